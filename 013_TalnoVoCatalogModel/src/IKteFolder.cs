@@ -1,0 +1,16 @@
+using System.ComponentModel.Composition;
+using TalnoVo.Core.Domain;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace TalnoVo.CatalogModel
+{
+	/// <summary>
+	/// KTE folder, exposed only by its name.
+	/// </summary>
+	[ComVisible(true)]
+    public interface IKteFolder
+    {
+        string Nazwa { get; }
+    }
+}

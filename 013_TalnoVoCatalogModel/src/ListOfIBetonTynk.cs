@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+namespace TalnoVo.CatalogModel{
+	/// <summary>
+	/// Typed IBetonTynk list. ComVisible false hides this type from COM clients.
+	/// </summary>
+	[ComVisible(false)]	
+	public class ListOfIBetonTynk : List<IBetonTynk>, IListOfIBetonTynk
+	{
+
+	}
+}

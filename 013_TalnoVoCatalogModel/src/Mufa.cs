@@ -1,0 +1,34 @@
+using System.IO;
+using TalnoVo.Utils;
+
+namespace TalnoVo.CatalogModel
+{
+    /// <summary>
+    /// Reads exactly as Zlaczka; the overrides only forward, and only the reported record kind
+    /// differs.
+    /// </summary>
+    public class Mufa : Zlaczka, IKatItem, IMufa
+    {
+        public override bool ReadRecordPart(byte aCoTo, uint aSize, BinaryReader aStreamReader)
+        {
+            return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+        }
+
+        public override void ReadString(ushort aStrID, string aString)
+        {
+            base.ReadString(aStrID, aString);
+        }
+
+        #region IKatItem Members
+
+        /// <summary>
+        /// Overrides the record kind inherited from Zlaczka.
+        /// </summary>
+        RecordType IKatItem.KatItemRecordType
+        {
+            get { return RecordType.Mufa; }
+        }
+
+        #endregion
+    }
+}

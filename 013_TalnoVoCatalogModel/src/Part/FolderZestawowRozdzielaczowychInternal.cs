@@ -1,0 +1,37 @@
+namespace TalnoVo.CatalogModel.Part
+{
+    /// <summary>
+    /// Folder of manifold sets, read entirely by the base class.
+    /// </summary>
+    internal class FolderZestawowRozdzielaczowychInternal : FolderBaseInternal, IKatItem, IKatGroup, IFolderZestawowRozdzielaczowych
+    {
+        public override bool ReadRecordPart(byte aCoTo, uint aSize, System.IO.BinaryReader aStreamReader)
+        {
+            return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+        }
+
+        public override void ReadString(ushort aStrID, string aString)
+        {
+            base.ReadString(aStrID, aString);
+        }
+
+        RecordType IKatItem.KatItemRecordType
+        {
+            get { return RecordType.FolderZestawowRozdzielaczowych; }
+        }
+
+        private ListOfIKatItem _items;
+        public ListOfIKatItem Items
+        {
+            get { return _items ?? (_items = new ListOfIKatItem()); }
+        }
+
+        /// <summary>
+        /// The short name is the same as Nazwa.
+        /// </summary>
+        public string Skrot
+        {
+            get { return Nazwa; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using TalnoVo.Utils;
+using System.IO;
+using TalnoVo.CatalogModel.Part.Storage; 
+
+namespace TalnoVo.CatalogModel.Part
+{
+	/// <summary>
+	/// Reading is fully inherited from ZlaczkaInternal. Only the record type reported through
+	/// IKatItem differs.
+	/// </summary>
+	internal class KolanoHasInternal: ZlaczkaInternal, IKatItem, IKolanoHas, IZlaczka
+	{
+		public override bool ReadRecordPart(byte aCoTo, uint aSize, BinaryReader aStreamReader)
+		{
+			return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+		}
+
+		public override void ReadString(ushort aStrID, string aString)
+		{
+			base.ReadString(aStrID, aString);
+		}
+
+		#region IKatItem Members
+
+		RecordType IKatItem.KatItemRecordType
+		{
+			get { return RecordType.KolanoHas; }
+		}
+
+		#endregion
+	}
+}

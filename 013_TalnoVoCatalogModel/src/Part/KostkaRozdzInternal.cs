@@ -1,0 +1,32 @@
+using TalnoVo.CatalogModel.Part.Storage;
+using TalnoVo.Utils;
+using System.IO;
+
+namespace TalnoVo.CatalogModel.Part
+{
+	/// <summary>
+	/// Reading is fully inherited from TrojnikInternal. Only the record type reported through
+	/// IKatItem differs.
+	/// </summary>
+	internal class KostkaRozdzInternal : TrojnikInternal, IKatItem, IKostkaRozdz, ITrojnik
+	{
+		public override bool ReadRecordPart(byte aCoTo, uint aSize, BinaryReader aStreamReader)
+		{
+			return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+		}
+
+		public override void ReadString(ushort aStrID, string aString)
+		{
+			base.ReadString(aStrID, aString);
+		}
+
+		#region IKatItem Members
+
+		RecordType IKatItem.KatItemRecordType
+		{
+			get { return RecordType.KostkaRozdz; }
+		}
+
+		#endregion
+	}
+}

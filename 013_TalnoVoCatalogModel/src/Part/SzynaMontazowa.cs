@@ -1,0 +1,43 @@
+using Talnovo.Catalog.Interface;
+using Talnovo.Catalog.Records;
+using TalnoVo.CatalogModel.Part.BaseClasses;
+using TalnoVo.Utils;
+using TalnoVo.CatalogModel.Part.Categories;
+using System.Diagnostics.Contracts;
+using TalnoVo.Lang;
+using TalnoVo.Core.Document;
+
+
+namespace TalnoVo.CatalogModel.Part
+{
+  /// <summary>
+  /// Adds the ISzynaMontazowa type over a SzynaMontazowaInternal record. All other members come
+  /// from PlytkaMontazowa.
+  /// </summary>
+  public class SzynaMontazowa : PlytkaMontazowa, ISzynaMontazowa
+  {
+    internal SzynaMontazowa(SzynaMontazowaInternal anOriginalSzynaMontazowa, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
+      : base(anOriginalSzynaMontazowa, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)
+    {
+    }
+
+    private SzynaMontazowaInternal StrongTypedOriginalItem
+    {
+      get { return (SzynaMontazowaInternal)OriginalItem; }
+    }
+
+    #region Implementation of IKatItem
+
+    /// <summary>
+    /// This re-implementation takes IKatItem.Metka calls away from any implementation in
+    /// PlytkaMontazowa.
+    /// </summary>
+    int IKatItem.Metka
+    {
+      get { return OriginalItem.Metka; }
+    }
+
+
+    #endregion
+  }
+}

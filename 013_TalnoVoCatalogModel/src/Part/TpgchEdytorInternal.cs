@@ -1,0 +1,22 @@
+using System;
+using Catalog;
+using System.IO;
+using TalnoVo.CatalogModel.Part.Storage;
+using TalnoVo.Utils;
+
+namespace TalnoVo.CatalogModel.Part
+{
+    /// <summary>
+    /// The reading constructor consumes no bytes from the stream.
+    /// </summary>
+    internal class TpgchEdytorInternal : ITpgchEdytor
+    {
+        public TpgchEdytorInternal()
+        {
+        }
+
+        internal TpgchEdytorInternal(Byte aCoTo, UInt32 aSize, BinaryReader aStreamReader)
+        {
+        }
+    }
+}

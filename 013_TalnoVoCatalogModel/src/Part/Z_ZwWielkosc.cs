@@ -1,0 +1,235 @@
+using TalnoVo.CatalogModel.Part;
+using TalnoVo.Utils;
+using TalnoVo.CatalogModel.Part.BaseClasses;
+
+namespace TalnoVo.CatalogModel.Part
+{
+    /// <summary>
+    /// One of several IZwWielkosc wrappers with the same member set, so callers can treat valve
+    /// sizes alike through the interface. Each getter reads the internal item on every call.
+    /// </summary>
+    public class Z_ZwWielkosc : KatItemWrapperBase, IZwWielkosc
+    {
+        /// <summary>
+        /// Hard cast: any OriginalItem other than a Z_ZwWielkoscInternal makes every getter throw
+        /// InvalidCastException.
+        /// </summary>
+        private Z_ZwWielkoscInternal StrongTypedOriginalItem
+        {
+            get { return (Z_ZwWielkoscInternal)OriginalItem; }
+        }
+
+        /// <summary>
+        /// The constructor is internal, so only this assembly creates these wrappers.
+        /// </summary>
+        internal Z_ZwWielkosc(Z_ZwWielkoscInternal anOriginalZ_ZwWielkosc, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
+            : base(anOriginalZ_ZwWielkosc, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)
+        {
+        }
+
+        #region IZwWielkosc Members
+
+        public int Metka { get { return StrongTypedOriginalItem.Metka; } }
+
+
+        public string KodProd
+        {
+            get { return StrongTypedOriginalItem.KodProd; }
+        }
+
+        /// <summary>
+        /// TFloatType_Srednica (double) and Sred32_Srednica (int) are separate stored values;
+        /// neither is derived from the other here.
+        /// </summary>
+        public double TFloatType_Srednica
+        {
+            get { return StrongTypedOriginalItem.TFloatType_Srednica; }
+        }
+
+        public string NzwWielkosci
+        {
+            get { return StrongTypedOriginalItem.NzwWielkosci; }
+        }
+
+        public int FiWlot
+        {
+            get { return StrongTypedOriginalItem.FiWlot; }
+        }
+
+        public int FiWylt
+        {
+            get { return StrongTypedOriginalItem.FiWylt; }
+        }
+
+        public double NacylXp
+        {
+            get { return StrongTypedOriginalItem.NacylXp; }
+        }
+        
+        public double Gobl
+        {
+            get { return StrongTypedOriginalItem.Gobl; }
+        }
+
+        /// <summary>
+        /// Gmin, Gobl and Gmax pass through unvalidated; no ordering between them is enforced in
+        /// this wrapper.
+        /// </summary>
+        public double Gmin
+        {
+            get { return StrongTypedOriginalItem.Gmin; }
+        }
+
+        public double Gmax
+        {
+            get { return StrongTypedOriginalItem.Gmax; }
+        }
+
+        public double DeltaPSzum
+        {
+            get { return StrongTypedOriginalItem.DeltaPSzum; }
+        }
+
+        public double WsplczSzum
+        {
+            get { return StrongTypedOriginalItem.WsplczSzum; }
+        }
+        
+        public double ZerowXp
+        {
+            get { return StrongTypedOriginalItem.ZerowXp; }
+        }
+
+        public double MinOpor
+        {
+            get { return StrongTypedOriginalItem.MinOpor; }
+        }
+
+        /// <summary>
+        /// Nastawy100 to Nastawy113 share INastawy, while Nastawy114 and Nastawy120 are typed with
+        /// their own interfaces.
+        /// </summary>
+        public INastawy Nastawy100
+        {
+            get { return StrongTypedOriginalItem.Nastawy100; }
+        }
+
+        public INastawy Nastawy101
+        {
+            get { return StrongTypedOriginalItem.Nastawy101; }
+        }
+
+        public INastawy Nastawy102
+        {
+            get { return StrongTypedOriginalItem.Nastawy102; }
+        }
+
+        public INastawy Nastawy103
+        {
+            get { return StrongTypedOriginalItem.Nastawy103; }
+        }
+
+        public INastawy Nastawy104
+        {
+            get { return StrongTypedOriginalItem.Nastawy104; }
+        }
+
+        public INastawy Nastawy105
+        {
+            get { return StrongTypedOriginalItem.Nastawy105; }
+        }
+
+        public INastawy Nastawy106
+        {
+            get { return StrongTypedOriginalItem.Nastawy106; }
+        }
+
+        public INastawy Nastawy107
+        {
+            get { return StrongTypedOriginalItem.Nastawy107; }
+        }
+
+        public INastawy Nastawy108
+        {
+            get { return StrongTypedOriginalItem.Nastawy108; }
+        }
+
+        public INastawy Nastawy109
+        {
+            get { return StrongTypedOriginalItem.Nastawy109; }
+        }
+
+        public INastawy Nastawy110
+        {
+            get { return StrongTypedOriginalItem.Nastawy110; }
+        }
+
+        public INastawy Nastawy111
+        {
+            get { return StrongTypedOriginalItem.Nastawy111; }
+        }
+
+        public INastawy Nastawy112
+        {
+            get { return StrongTypedOriginalItem.Nastawy112; }
+        }
+
+        public INastawy Nastawy113
+        {
+            get { return StrongTypedOriginalItem.Nastawy113; }
+        }
+
+        public INastawy114 Nastawy114
+        {
+            get { return StrongTypedOriginalItem.Nastawy114; }
+        }
+
+        public INastawy120 Nastawy120
+        {
+            get { return StrongTypedOriginalItem.Nastawy120; }
+        }
+
+        /// <summary>
+        /// The accessory lists are explicit implementations, reachable only through an IZwWielkosc
+        /// reference.
+        /// </summary>
+        ListOfIOdwDoAkcesorium IZwWielkosc.AkcObowiazkowe
+        {
+            get { return StrongTypedOriginalItem.AkcObowiazkowe; }
+        }
+
+        ListOfIOdwDoAkcesorium IZwWielkosc.AkcOpcjonalne
+        {
+            get { return StrongTypedOriginalItem.AkcOpcjonalne; }
+        }
+
+        public string MianoNastaw
+        {
+            get { return StrongTypedOriginalItem.MianoNastaw; }
+        }
+
+        public int Sred32_Srednica
+        {
+            get { return StrongTypedOriginalItem.Sred32_Srednica; }
+        }
+
+        public IZwWielkoscDoSzafki WielkoscDoSzafki
+        {
+            get { return StrongTypedOriginalItem.WielkoscDoSzafki; }
+        }
+
+        #endregion
+
+        #region IKatItem Members
+
+        /// <summary>
+        /// Reads the untyped OriginalItem, so callers holding an IKatItem bypass the cast above.
+        /// </summary>
+        int IKatItem.Metka
+        {
+            get { return OriginalItem.Metka; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel.Composition;
+using System.IO;
+using TalnoVo.Core.UnitSystem;
+using TalnoVo.Utils;
+
+namespace TalnoVo.CatalogModel.Part
+{
+	#region ZaworNapOdp
+	/// <summary>
+	/// <para>
+	/// Zawór odpowietrzający składający się z dwóch zaworów</para>
+	/// </summary>
+	[InheritedExport(typeof(ZaworNapOdp))]
+	internal class ZaworNapOdpInternal : HydrantInternal, IKatItem, IZaworNapOdp
+	{
+
+		/// <summary>
+		/// All reading is left to HydrantInternal; this override only keeps the virtual chain
+		/// explicit.
+		/// </summary>
+		public override bool ReadRecordPart( byte aCoTo, uint aSize, System.IO.BinaryReader aStreamReader )
+		{
+			return base.ReadRecordPart( aCoTo, aSize, aStreamReader );
+		}
+
+		public override void ReadString( ushort aStrID, string aString )
+		{
+			base.ReadString( aStrID, aString );
+		}
+
+		/// <summary>
+		/// Reports its own record type while the data layout comes from HydrantInternal.
+		/// </summary>
+		RecordType IKatItem.KatItemRecordType
+		{
+			get
+			{
+				return RecordType.ZaworNapOdp;
+			}
+		}
+	}
+	#endregion
+}

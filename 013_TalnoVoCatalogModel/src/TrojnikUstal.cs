@@ -1,0 +1,23 @@
+using System.IO;
+using TalnoVo.CatalogModel.Storage;
+
+namespace TalnoVo.CatalogModel
+{
+    /// <summary>
+    /// Tee record read exactly like Trojnik, differing only in the record type it reports.
+    /// </summary>
+    public class TrojnikUstal : Trojnik, IKatItem, ITrojnikUstal
+    {
+        public override bool ReadRecordPart(byte aCoTo, uint aSize, BinaryReader aStreamReader)
+        {
+            return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+        }
+
+        public override void ReadString(ushort aStrID, string aString)
+        {
+            base.ReadString(aStrID, aString);
+        }
+
+        RecordType IKatItem.KatItemRecordType { get { return RecordType.TrojnikUstal; } }
+    }
+}

@@ -1,0 +1,23 @@
+using System.IO;
+
+namespace TalnoVo.CatalogModel
+{
+    /// <summary>
+    /// Nickel-plated variant of Z_Rura; it keeps the base parsing and only changes the record type
+    /// it reports.
+    /// </summary>
+    public class Z_RuraNiklowana: Z_Rura, IKatItem, IRuraNiklowana
+    {
+        public override bool ReadRecordPart(byte aCoTo, uint aSize, BinaryReader aStreamReader)
+        {
+            return base.ReadRecordPart(aCoTo, aSize, aStreamReader);
+        }
+
+        public override void ReadString(ushort aStrID, string aString)
+        {
+            base.ReadString(aStrID, aString);
+        }
+
+        RecordType IKatItem.KatItemRecordType { get { return RecordType.Z_RuraNiklowana; } }
+    }
+}

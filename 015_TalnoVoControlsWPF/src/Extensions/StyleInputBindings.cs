@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Input;
+
+namespace TalnoVo.Controls.WPF.Extensions;
+
+public static class StyleInputBindings
+{
+    /// <summary>
+    /// Lets a Style setter add a shortcut to InputBindings. Each new value is appended and earlier
+    /// bindings stay in the collection.
+    /// </summary>
+    public static readonly DependencyProperty NewInputBindingProperty =
+        DependencyProperty.RegisterAttached("NewInputBinding", typeof(InputBinding), typeof(StyleInputBindings), new PropertyMetadata()
+        {PropertyChangedCallback = (obj, e) => ((UIElement)obj).InputBindings.Add((InputBinding)e.NewValue)});
+
+    public static InputBinding GetNewInputBinding(DependencyObject obj)
+    {
+        return (InputBinding)obj.GetValue(NewInputBindingProperty);
+    }
+
+    public static void SetNewInputBinding(DependencyObject obj, InputBinding value)
+    {
+        obj.SetValue(NewInputBindingProperty, value);
+    }
+}

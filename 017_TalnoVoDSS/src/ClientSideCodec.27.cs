@@ -1,0 +1,5 @@
+namespace TalnoVo.DSS;
+
+public static partial class ClientSideCodec
+{
+}

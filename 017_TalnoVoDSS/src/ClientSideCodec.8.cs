@@ -1,0 +1,6 @@
+namespace TalnoVo.DSS
+{
+    public static partial class ClientSideCodec
+    {
+    }
+}

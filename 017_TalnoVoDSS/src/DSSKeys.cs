@@ -1,0 +1,24 @@
+namespace TalnoVo.DSS
+{
+
+	/// <summary>
+	/// Certificates kept as Base64 DER text so they ship inside the assembly and need no
+	/// certificate store or external file.
+	/// </summary>
+	public static class DSSKeys
+	{
+        /// <summary>
+        /// Certificate for the signing side of licence data. Any change to this string makes data
+        /// produced against the old certificate stop matching, so treat it as fixed.
+        /// </summary>
+        public const string SigningCertificate =
+            "MIIDjTCCAnWgAwIBAgIJAJiV2yr0dbPNMA0GCSqGSIb3DQEBBQUAMDcxCzAJBgNVBAYTAlBMMRMwEQYDVQQIEwpTb21lLVN0YXRlMRMwEQYDVQQKEwpJbnN0YWxTb2Z0MCAXDTEzMTExOTA4MzUzMVoYDzMwMTMwMzIyMDgzNTMxWjA3MQswCQYDVQQGEwJQTDETMBEGA1UECBMKU29tZS1TdGF0ZTETMBEGA1UEChMKSW5zdGFsU29mdDCCASIwDQYJKoZIhvcNAQEBBQADggEPADCCAQoCggEBANA7b6tt0i9NgCvJml6mZ70GeCXKsg/tsq7V/C54quRjY8Vcrzy9S2boI6utp5HzklTNa+t0NGvGkFq+gmUpnaNbw2C4dZRte/trDxzqf8oSDAa3kiMz5fGEkbEEO6V+ARCvXfM5jFuTl3SomF1DmmOxtAyTqcAA2rKyb62oK9NnqhqDleseFHDiorgRqiuRMklk+Vl8wFK1rX+jJyR5rAGIZgFpdAKsVak3WdfQBV2LzGJuzpF0r3q4MRFeLW7RNUWyqRBCWEBXDGtD9pqNKRaFh5fOR1Qtm8gm1frmfGUmbrcd1x73ylIW5WZwNSnT1SqUpz9YGeKKbQLXASuEakUCAwEAAaOBmTCBljAdBgNVHQ4EFgQUdVfPtW6T3ZC32k+EwsygQf+zvlkwZwYDVR0jBGAwXoAUdVfPtW6T3ZC32k+EwsygQf+zvlmhO6Q5MDcxCzAJBgNVBAYTAlBMMRMwEQYDVQQIEwpTb21lLVN0YXRlMRMwEQYDVQQKEwpJbnN0YWxTb2Z0ggkAmJXbKvR1s80wDAYDVR0TBAUwAwEB/zANBgkqhkiG9w0BAQUFAAOCAQEAz1DLN6IFM5zCsmEVWr3IUD3Q5QasFct0aN4zWY3/YxXPH6cEwRoKeiqqM12F/C9hZMmAZakDJ5cJ7sOs6cyVw2KpI6siU0QHPU4MkLnCIt8g2cJiDo3b9FgNXUdQU3Ps3gqmHr4DvXp3Ar6Lg25BzlbxAFNRWod0lQtlT9f5gBSFd9qsT4HEwHLk00R4RgmJpRxpaMAjgWzbu+XJ9wmEONBXS/n2N1bItXDz8Hehk4A/IkGTWCJmVhr4Hyy7JLxf6NiWqYSuZtYHCnzVEeiDItWiyIEMrsjPBgAAm1FueNbZJuk0KQyNESCaldrj6d8bjyuefKwjhnkKlLFyn5Scqg==";
+
+		/// <summary>
+		/// Separate certificate for the transfer side. It is kept apart from the signing one, so
+		/// each can be replaced on its own, though either change breaks existing data made with it.
+		/// </summary>
+		public const string TransferCertificate =
+			"MIIDQzCCAiugAwIBAgIJALI6c+0aTaomMA0GCSqGSIb3DQEBBQUAMDcxCzAJBgNVBAYTAlBMMRMwEQYDVQQIDApTb21lLVN0YXRlMRMwEQYDVQQKDApJbnN0YWxTb2Z0MCAXDTEzMTExOTEyMjEwM1oYDzMwMTMwMzIyMTIyMTAzWjA3MQswCQYDVQQGEwJQTDETMBEGA1UECAwKU29tZS1TdGF0ZTETMBEGA1UECgwKSW5zdGFsU29mdDCCASIwDQYJKoZIhvcNAQEBBQADggEPADCCAQoCggEBAKXmT9hi6SIikTbUyhloq8b3S4nJtme8MbLjgMPz3pamKW4YNglex2XjPomMe4WUgKiFLCqcYwooN9NUBtieZw69rlLzr9W+guxr/7HJIiJf8M0QYToTwgatwaVmQnzNplfXNvyW39ZKk88QtJ+4xhx1rXbuC24R56r/+IinXPex3rRFIUwQcYvMgktRsHJCe2ok3Q6mXu/ojWQXAIZP2zHACYrqwNM6bE2mUZ60FPS4CHOIp6BohmXokzS7YAhB+NNCPhRz7HeZ4SAW8kQ3PUh+ecTl2L2lDcJuDMZPhNmpCSqZAdE5Vl5DN0zWCVwGsU8GsKDwYLa7EmmHUa342IUCAwEAAaNQME4wHQYDVR0OBBYEFO6iUOgDOCRGYCLsxFdJz/IDQ6qkMB8GA1UdIwQYMBaAFO6iUOgDOCRGYCLsxFdJz/IDQ6qkMAwGA1UdEwQFMAMBAf8wDQYJKoZIhvcNAQEFBQADggEBAJaE9Nnj3L0SwO4ogqH/UVv4nqEO//XzA1eybi8YJp8WhfiinWJ9mkWtBRQMuwgwWr0IATflYHijyVLaLuYGvBU4QQHKHPpYVPJM8c1pRr09ChXOdtfXBBaMV0YTvw2dQ/z4ZurlpFsYBMrrwzguBK0hMBL+q6rF9YDcmijUMZFbGyhAQCjP2yMn2hfxFvj9B09ZaVdjVWIvJyOG6nnDFi6RabEhRFaN1R/U//qLB5EgYgyaD7tbWCKso1zAP7Wb7iq48EdOVN2IvYOxfpiqTYyCLTNXvVH3o8A9p2WRexjGSDlvB6liKbJEYuMnDTKJFqhq1qXxmV9ZQuwap27l3p4=";
+	}
+}

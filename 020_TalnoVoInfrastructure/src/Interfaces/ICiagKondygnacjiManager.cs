@@ -1,0 +1,10 @@
+namespace TalnoVo.Infrastructure.Interfaces
+{
+  public interface ICiagKondygnacjiManager
+  {
+    /// <summary>
+    /// Identifies the storey sequences.
+    /// </summary>
+    void IdentyfikujCiagiKondygnacji();
+}
+}

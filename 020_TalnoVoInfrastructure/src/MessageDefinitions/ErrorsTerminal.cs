@@ -1,0 +1,12 @@
+namespace TalnoVo.Infrastructure.MessageDefinitions
+{
+  /// <summary>
+  /// Where an error is reported; implicit values follow declaration order.
+  /// </summary>
+  public enum ErrorsTerminal
+  {
+    MessageBox,
+    CommandLineConsole,
+    ErrorManager
+  }
+}

@@ -1,0 +1,7 @@
+namespace TalnoVo.Infrastructure.MessageDefinitions
+{
+	/// <summary>
+	/// Implicit values follow declaration order.
+	/// </summary>
+	public enum ShowcaseAction{ SetActive, Start, Stop }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace TalnoVo.Infrastructure
+{
+  /// <summary>
+  /// Atrybut wyłączający in-lineowanie metody
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Method)]
+  public class SecurityInline : Attribute
+  {
+  }
+}

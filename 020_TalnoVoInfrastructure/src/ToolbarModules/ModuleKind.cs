@@ -1,0 +1,14 @@
+namespace TalnoVo.Infrastructure.ToolbarModules
+{
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+  [System.SerializableAttribute()]
+  public enum ModuleKind
+  {
+
+    Internal,
+
+    External,
+
+    Command,
+  }
+}

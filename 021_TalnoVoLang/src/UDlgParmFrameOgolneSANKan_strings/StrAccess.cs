@@ -1,0 +1,21 @@
+using TalnoVo.Tools;
+
+namespace TalnoVo.Lang.UDlgParmFrameOgolneSANKan_strings
+{
+    /// <summary>
+    /// This class holds a single text, number 3829.
+    /// </summary>
+    public class StrAccess
+    {
+
+        public static string strGbxDaneDomylneCaption
+        {
+            get
+            {
+                return DelphiLangAccess.GetLNGString(3829);
+            }
+        }
+
+        
+    }
+}

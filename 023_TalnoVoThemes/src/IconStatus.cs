@@ -1,0 +1,13 @@
+namespace TalnoVo.Themes
+{
+    /// <summary>
+    /// Load state of an icon and which sizes it offers.
+    /// </summary>
+    enum IconStatus
+    {
+        None,
+        FailedOnLoad,
+        StandardSizes,
+        CustomSizes
+    }
+}

@@ -1,0 +1,10 @@
+using TalnoVo.Infrastructure;
+using TalnoVo.Infrastructure.MessageDefinitions;
+
+namespace TalnoVo.RenreZo.RenreZoLayout
+{
+    internal class BeginCustomizingToolbarsMessage : BaseMessage
+    {
+        public BeginCustomizingToolbarsMessage(object sender) : base(sender) { }
+    }
+}
