@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using TalnoVo.Lang;
+using WSNStrings = TalnoVo.Lang.WSNStrings;
 
 namespace TalnoVo.CatalogModel.WSN
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
@@ -37,10 +38,19 @@ namespace TalnoVo.CommunicationInterface
                     {
                         // Rethrows on the UI dispatcher with the action's method name; the loop
                         // keeps processing later actions.
-                        Application.Current.Dispatcher.BeginInvoke(new Action(() => {throw new Exception(string.Format("Error in async operation: {0}", act.Method.Name), exc); }));
+                        RethrowOnDispatcher(act, exc);
                     }
                 }
             }, TaskCreationOptions.LongRunning);
+        }
+
+        /// <summary>
+        /// Kept out of the loop, so the loop itself needs no WPF assembly until an action fails.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void RethrowOnDispatcher(Action act, Exception exc)
+        {
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => {throw new Exception(string.Format("Error in async operation: {0}", act.Method.Name), exc); }));
         }
         #region ICommunicationOperationsQueueManager implementation
         public void EnqueueAction(Action anAct)

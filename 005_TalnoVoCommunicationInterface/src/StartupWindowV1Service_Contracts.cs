@@ -42,7 +42,7 @@ namespace TalnoVo.CommunicationInterface
 		void Subscribe(VersionInfo aVersionInfo);
 
 		[OperationContract(IsOneWay = true)]
-		void ActualizeRecentFiles(VersionInfo aVersionInfo, RenreZoSettings.RecentFileData aRecentFile);
+		void ActualizeRecentFiles(VersionInfo aVersionInfo, Infrastructure.RenreZoSettings.RecentFileData aRecentFile);
 
 		[OperationContract]
 		[FaultContract(typeof(ServiceErrorDetails))]
@@ -69,7 +69,7 @@ namespace TalnoVo.CommunicationInterface
 		void NewFileResponse();
 
 		[OperationContract(IsOneWay = true)]
-		void SetRecentFilesData(RenreZoSettings.RecentFileData[] aRecentFilesData);
+		void SetRecentFilesData(Infrastructure.RenreZoSettings.RecentFileData[] aRecentFilesData);
 
 		[OperationContract(IsOneWay = true)]
 		void Close();

@@ -51,7 +51,7 @@ namespace TalnoVo.CommunicationInterface
 
 		void Close();
 
-		void SetRecentFilesData(RenreZoSettings.RecentFileData[] aRecentFilesData);
+		void SetRecentFilesData(Infrastructure.RenreZoSettings.RecentFileData[] aRecentFilesData);
 
 		void TemplateFileSelected(ICallbackAdapterDataProvider aCallbackDataProvider);
 	}

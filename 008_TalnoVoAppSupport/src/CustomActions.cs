@@ -3,7 +3,6 @@ using System.Linq;
 using Microsoft.Deployment.WindowsInstaller;
 using System.Windows.Forms;
 using System.Diagnostics;
-using TalnoVo.AppSupport.Properties;
 using System.IO;
 using System.Reflection;
 using TalnoVo.Utils;

@@ -7,7 +7,7 @@ using System.Xml;
 using System.Runtime.CompilerServices;
 namespace TalnoVo.AppSupport
 {
-    public class Manager : IAppSupportManager
+    public class AppSupportManager : IAppSupportManager
     {
         private IProtectionProvider protectionProvider;
         private readonly AppEvent _event;
@@ -30,7 +30,7 @@ namespace TalnoVo.AppSupport
         /// Defaults to no debug wait, so background events never block the caller.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-public Manager(IProtectionProvider protectionProvider) : this(protectionProvider, false)
+public AppSupportManager(IProtectionProvider protectionProvider) : this(protectionProvider, false)
         {
         }
 
@@ -39,7 +39,7 @@ public Manager(IProtectionProvider protectionProvider) : this(protectionProvider
         /// Execute on it concurrently.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-public Manager(IProtectionProvider protectionProvider, bool debugWait)
+public AppSupportManager(IProtectionProvider protectionProvider, bool debugWait)
         {
             ProtectionProvider = protectionProvider;
             ProviderFactory fc = new ProviderFactory();
@@ -111,6 +111,20 @@ public void Dezaktywacja(string machineUid, string appCode, string buildVersion)
 public void DezaktywacjaReczna(string machineUid, string appCode, string buildVersion)
         {
             AddEvent(InfoType.DezaktywacjaReczna, appCode, string.Empty, buildVersion, machineUid, null, false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AppSupportManager() : this(null, false)
+        {
+        }
+
+        /// <summary>
+        /// An unhandled exception: its text goes in the comment slot, sent synchronously.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddExceptionEvent(string exceptionText, string appName, string appDirectory)
+        {
+            AddEvent(InfoType.Wyjatek, appName, string.Empty, appDirectory, exceptionText, null, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

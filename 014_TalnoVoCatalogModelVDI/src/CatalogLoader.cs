@@ -56,7 +56,7 @@ namespace TalnoVo.CatalogModel.VDI
             List<String> scrLines = new List<String>();
             bool headIsFound = false;
             Regex startFuncRegexp = new Regex(@"\s*function\s+geometrie\s*\(", RegexOptions.IgnoreCase);
-            Regex endFuncRegexp = new Regex(@"\s*end\s+function\s", RegexOptions.IgnoreCase);
+            Regex endFuncRegexp = new Regex(@"\s*end\s+function\b", RegexOptions.IgnoreCase);
 
             int lineInd = 0;
             try

@@ -98,5 +98,25 @@ namespace TalnoVo.CatalogModel.VDI
             int GroupElCount();
             string Name { get; }
         }
+
+        [ComVisible(true)]
+        [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+        [GuidAttribute("5B0E8C2D-7A41-4F6E-9D3B-2C8A1F4E6D70")]
+        public interface IVDICatalog
+        {
+            IVDIFolder FolderEl(int aInd);
+            int FolderElCount();
+            string Name { get; }
+            VDICatalogKind CatalogKind { get; }
+        }
+
+        [ComVisible(true)]
+        [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+        [GuidAttribute("C4D9A7E1-3F62-4B8D-A5E0-9B1C7D2F8E43")]
+        public interface IVDITGANumber
+        {
+            string TGANumber { get; }
+            string Kod { get; }
+        }
     }
 }

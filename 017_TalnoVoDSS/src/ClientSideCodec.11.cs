@@ -17,16 +17,16 @@ namespace TalnoVo.DSS
             bool returnEdges = false;
             ResultCodes resultCode = default(ResultCodes);
 
-            aParameters29004 = SetWith(SetWith(SetWith(SetWith(new Dictionary<string, string>(),
+            aParameters29004 = WithParameter(WithParameter(WithParameter(WithParameter(new Dictionary<string, string>(),
                 "operationCode", OperationCodes.LICENCE_ACTIVATION_2),
                 "licenceNumber", number),
                 "packageCode", GetActualPackageCode().ToString()),
-                "userSystemEncodedID64", GetSystemEncodedID64().ToString(CultureInfo.InvariantCulture));
+                "userSystemEncodedID64", GetCurrentSysEncId64().ToString(CultureInfo.InvariantCulture));
 
             // securityCfgID is only added when a value is given. The log call later checks for
             // this key.
             if (ignoreUserID.HasValue == true) {
-                SetWith(aParameters29004, "securityCfgID", ignoreUserID.Value.ToString());
+                WithParameter(aParameters29004, "securityCfgID", ignoreUserID.Value.ToString());
             }
 
             try {
@@ -49,7 +49,7 @@ namespace TalnoVo.DSS
 
                 DateTime fileDateTime = System.IO.File.GetCreationTimeUtc(filePath);
                 DateTime utc = fileDateTime.ToUniversalTime();
-                TimeSpan diff = utc.Subtract(GetUnixEpoch());
+                TimeSpan diff = utc.Subtract(getDSSReferenceDate());
                 // Whole seconds since the Unix epoch, truncated to int. For example, 90.7 seconds
                 // after the epoch gives "90".
                 int unixTimestamp = (int)diff.TotalSeconds;
@@ -65,12 +65,12 @@ namespace TalnoVo.DSS
 
                     fileDateTime = System.IO.File.GetCreationTimeUtc(assemblyDirectory);
                     utc = fileDateTime.ToUniversalTime();
-                    diff = utc.Subtract(GetUnixEpoch());
+                    diff = utc.Subtract(getDSSReferenceDate());
                     unixTimestamp = (int)diff.TotalSeconds;
                     aParameters29004["folderTimeStamp"] = unixTimestamp.ToString(CultureInfo.InvariantCulture);
 
-                    aParameters29004["random1"] = GetRandomUInt32().ToString(CultureInfo.InvariantCulture);
-                    aParameters29004["random2"] = GetRandomUInt32().ToString(CultureInfo.InvariantCulture);
+                    aParameters29004["random1"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
+                    aParameters29004["random2"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
 
                     LicenceType licenceType = LicenceType.STANDARD;
                     // If the licence type cannot be read, it stays STANDARD, so ignoreUserSmart is
@@ -84,7 +84,7 @@ namespace TalnoVo.DSS
                         aParameters29004["ignoreUserSmart"] = "true";
                     }
 
-                    string response = ClientSideCryptUtils.HttpPost(AppUrls.CertUrl + Urls.OperationUrl2, aParameters29004);
+                    string response = SendRequest(EncodeCommand(aParameters29004));
                     DecodeResponse(response, out resultCode, out data);
 
                     if (resultCode == ResultCodes.LICENCE_ACTIVATION_LICENCE_ACTIVATED) {

@@ -29,18 +29,18 @@ public static partial class ClientSideCodec {
             return;
         }
 
-        var random1 = GetRandomNumber();
-        var random2 = GetRandomNumber();
+        var random1 = NextRandomNumber();
+        var random2 = NextRandomNumber();
 
-        var parameters = AddParameter(AddParameter(AddParameter(AddParameter(AddParameter(AddParameter(new Dictionary<string, string>(),
+        var parameters = WithParameter(WithParameter(WithParameter(WithParameter(WithParameter(WithParameter(new Dictionary<string, string>(),
             "operationCode", OperationCodes.LICENCE_ACTIVATION_2),
             "packageCode", GetActualPackageCode().ToString()),
-            "userSystemEncodedID64", GetUserSystemEncodedID64().ToString()),
+            "userSystemEncodedID64", GetCurrentSysEncId64().ToString()),
             "licenceNumber", licenceNumber),
             "random1", random1.ToString(CultureInfo.InvariantCulture)),
             "random2", random2.ToString(CultureInfo.InvariantCulture));
 
-        var activationFilePath = GetActivationCodesFilePath();
+        var activationFilePath = GetActivationFilePath();
         var activationFileDir = Path.GetDirectoryName(activationFilePath);
         // The folder may not exist yet, so it is created before the file is written.
         EnsureDirectoryForFileExists(activationFileDir);

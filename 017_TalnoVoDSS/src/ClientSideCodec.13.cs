@@ -12,7 +12,7 @@ namespace TalnoVo.DSS
         {
             if (IsManualActivationMode)
             {
-                File.Delete(GetManualActivationFilePath());
+                File.Delete(GetActivationFilePath());
             }
         }
 
@@ -48,9 +48,9 @@ namespace TalnoVo.DSS
             ResultCodes resultCode;
             string by;
 
-            Dictionary<string, string> dictionary = AddArgument(AddArgument(new Dictionary<string, string>(), "operationCode", OperationCodes.LICENCE_AVAILABILITY), "packageCode", GetActualPackageCode().ToString());
+            Dictionary<string, string> dictionary = WithParameter(WithParameter(new Dictionary<string, string>(), "operationCode", OperationCodes.LICENCE_AVAILABILITY), "packageCode", GetActualPackageCode().ToString());
             k = dictionary;
-            r = SendRequest(EncodeRequest(k));
+            r = SendRequest(EncodeCommand(k));
 
             // Both result code and message are passed on unchanged; the false flag is fixed for
             // this request.

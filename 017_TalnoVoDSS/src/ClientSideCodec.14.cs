@@ -17,13 +17,13 @@ namespace TalnoVo.DSS
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static RequestResult GetLicenceInfoV4(string licenceNumber)
 		{
-			var dictionaryForV4Request = AddParameter(AddParameter(AddParameter(new Dictionary<string, string>(),
+			var dictionaryForV4Request = WithParameter(WithParameter(WithParameter(new Dictionary<string, string>(),
 				"operationCode", OperationCodes.LICENCE_INFO_V4_2),
 				"licenceNumber", licenceNumber /* LICENCE_NUMBER IS ALREADY OBFUSCATED */),
 				"packageCode", GetActualPackageCode().ToString());
 			// The request dictionary is encrypted before sending, so the server only ever receives
 			// the encoded body, never the plain parameters.
-			var responseInBytes = GetResponseFromServer(CodecAESEncodeForNewLicAv2(dictionaryForV4Request));
+			var responseInBytes = SendRequest(EncodeCommand(dictionaryForV4Request));
 			// The result code and data come back as out values; this method returns them as they
 			// are and does not check the result code.
 			DecodeResponse(responseInBytes, out var resultCode, out var responseData);
@@ -42,11 +42,11 @@ namespace TalnoVo.DSS
 		{
 			// Only two parameters are sent here, the operation code and the package code, since
 			// this query takes no licence number.
-			var dictionaryForV4Request = AddParameter(AddParameter(new Dictionary<string, string>(),
+			var dictionaryForV4Request = WithParameter(WithParameter(new Dictionary<string, string>(),
 				"operationCode", OperationCodes.NEW_LICENCE_QUERY),
 				"packageCode", GetActualPackageCode().ToString());
-			var body = CodecAESEncodeForNewLicAv2(dictionaryForV4Request);
-			var responseInBytes = GetResponseFromServer(body);
+			var body = (dictionaryForV4Request);
+			var responseInBytes = SendRequest(EncodeCommand(body));
 			DecodeResponse(responseInBytes, out var resultCode, out var responseData);
 
 			return new RequestResult(resultCode, responseData, false);
@@ -62,10 +62,10 @@ namespace TalnoVo.DSS
 		{
 			// Same request shape as the first configurations query; only the operation code
 			// differs.
-			var dictionaryForV4Request = AddParameter(AddParameter(new Dictionary<string, string>(),
+			var dictionaryForV4Request = WithParameter(WithParameter(new Dictionary<string, string>(),
 				"operationCode", OperationCodes.NEW_LICENCE_QUERY_2),
 				"packageCode", GetActualPackageCode().ToString());
-			var responseInBytes = GetResponseFromServer(CodecAESEncodeForNewLicAv2(dictionaryForV4Request));
+			var responseInBytes = SendRequest(EncodeCommand(dictionaryForV4Request));
 			DecodeResponse(responseInBytes, out var resultCode, out var responseData);
 			return new RequestResult(resultCode, responseData, false);
 		}
@@ -79,11 +79,11 @@ namespace TalnoVo.DSS
 		public static RequestResult GetAvailableConfigurationsForServiceLicenceQuery()
 		{
 			// Same request shape again, using the service licence operation code.
-			var dictionaryForV4Request = AddParameter(AddParameter(new Dictionary<string, string>(),
+			var dictionaryForV4Request = WithParameter(WithParameter(new Dictionary<string, string>(),
 				"operationCode", OperationCodes.CONFIG_FOR_SERVICE_LICENCE_QUERY),
 				"packageCode", GetActualPackageCode().ToString());
 			var responseInBytes =
-				GetResponseFromServer(CodecAESEncodeForNewLicAv2(dictionaryForV4Request));
+				SendRequest(EncodeCommand(dictionaryForV4Request));
 			DecodeResponse(responseInBytes, out var resultCode, out var responseData);
 
 			return new RequestResult(resultCode, responseData, false);

@@ -23,7 +23,7 @@ namespace TalnoVo.DSS
                 { "packageCode", GetActualPackageCode().ToString() }
             };
 
-            string dataString = SendRequest(EncodeRequest(valMap));
+            string dataString = SendRequest(EncodeCommand(valMap));
             DecodeResponse(dataString, out ResultCodes resultCode, out string message);
             // The false flag is the same in both upgrade queries. Only the server's result code
             // and message vary.
@@ -41,7 +41,7 @@ namespace TalnoVo.DSS
                 { "packageCode", GetActualPackageCode().ToString() }
             };
 
-            string dataString = SendRequest(EncodeRequest(valMap));
+            string dataString = SendRequest(EncodeCommand(valMap));
             DecodeResponse(dataString, out ResultCodes resultCode, out string message);
             return new RequestResult(resultCode, message, false);
         }

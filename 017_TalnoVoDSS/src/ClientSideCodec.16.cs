@@ -5,12 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
-using TalnoVo.AppSupport.AppParameterManager;
-using TalnoVo.DSS.ClientSideLicenceGenerators;
-using TalnoVo.DSS.ClientSideLicenceGenerators.BaseLicence;
 using TalnoVo.DSSBase;
-using TalnoVo.DSSBase.Data_Structures;
-using TalnoVo.DSSBase.Security;
 
 namespace TalnoVo.DSS
 {
@@ -50,17 +45,17 @@ namespace TalnoVo.DSS
 
             // Dictionary.Add throws on a duplicate key, so the licensee keys added below must not
             // match any key set here or by AddUserData.
-            encPairsDict = AddPair(
-                AddPair(
-                    AddPair(
-                        AddUserData(
-                            AddPair(
-                                AddPair(new Dictionary<string, string>(), "operationCode", OperationCodes.NEW_LICENCE_REQUEST),
+            encPairsDict = WithParameter(
+                WithParameter(
+                    WithParameter(
+                        WithUserData(
+                            WithParameter(
+                                WithParameter(new Dictionary<string, string>(), "operationCode", OperationCodes.NEW_LICENCE_REQUEST),
                                 "packageCode", GetActualPackageCode().ToString(CultureInfo.InvariantCulture)),
                             user),
                         "securityCfgID", encodedPackageCode),
                     "isTerminowa", isTerminowa),
-                "userSystemEncodedID64", GetUserSystemEncodedID64().ToString());
+                "userSystemEncodedID64", GetCurrentSysEncId64().ToString());
 
             // A non-empty licenceeID replaces the name, e-mail and NIP, which are then not sent at
             // all; a null or empty ID sends the three fields as given, even when they are null.
@@ -77,7 +72,7 @@ namespace TalnoVo.DSS
 
             pairsDict = encPairsDict;
 
-            encodedLicence = SendRequest(EncodePairs(pairsDict));
+            encodedLicence = SendRequest(EncodeCommand(pairsDict));
 
             // The response code and text come only from decoding the server reply; this method
             // adds nothing of its own.

@@ -8,32 +8,32 @@ namespace TalnoVo.DSS
 	/// Builds and sends licence requests; each method encodes a parameter dictionary, sends it,
 	/// decodes the reply into a code and message, and wraps it in a RequestResult.
 	/// </summary>
-	public static class ClientSideCodec
+	public static partial class ClientSideCodec
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static RequestResult LicenceUpgradeRequest(int securityCfgID, bool isV5Licence, string isTerminowa)
 		{
 			// read license file
-			var contents = DSSUtils.ReadActivationFile(DSSUtils.GetActivationFilePath());
+			var contents = ReadActivationFile(GetActivationFilePath());
 			// compute request dictionary
-			string licenceNoWithCrc = DSSUtils.ReadLicenceNoWithCrc(contents);
+			string licenceNoWithCrc = ReadLicenceNoWithCrc(contents);
 			// Formatted once with the invariant culture so the request and the log carry identical
 			// digits whatever the user's locale.
 			string securityCfgIDText = securityCfgID.ToString(CultureInfo.InvariantCulture);
 
 			var requestDict = new Dictionary<string, string>()
-				.AddParameter("operationCode", OperationCodes.LICENCE_UPGRADE_REQUEST)
-				.AddParameter("packageCode", Cipher.GetActualPackageCode().ToString(CultureInfo.InvariantCulture))
-				.AddParameter("securityCfgID", securityCfgIDText)
-				.AddParameter("isV5Licence", isV5Licence.ToString())
-				.AddParameter("licenceNumber", licenceNoWithCrc)
-				.AddParameter("isTerminowa", isTerminowa)
-				.AddParameter("userSystemEncodedID64", Cipher.GetUserSystemEncodedID().ToString())
+				.WithParameter("operationCode", OperationCodes.LICENCE_UPGRADE_REQUEST)
+				.WithParameter("packageCode", GetActualPackageCode().ToString(CultureInfo.InvariantCulture))
+				.WithParameter("securityCfgID", securityCfgIDText)
+				.WithParameter("isV5Licence", isV5Licence.ToString())
+				.WithParameter("licenceNumber", licenceNoWithCrc)
+				.WithParameter("isTerminowa", isTerminowa)
+				.WithParameter("userSystemEncodedID64", GetCurrentSysEncId64().ToString())
 				;
 			
-			var resDict = Cipher.ProcessRequest(Cipher.Encode(requestDict));
+			var resDict = SendRequest(EncodeCommand(requestDict));
 
-			Cipher.DecodeResponse(resDict, out var result, out var message);
+			DecodeResponse(resDict, out var result, out var message);
 
 			var requestResult = new RequestResult(result, message, false);
 			
@@ -50,22 +50,22 @@ namespace TalnoVo.DSS
 			string licenceeID, string licenceeName, string licenceeEmail, string NIP)
 		{
 			var requestDict = new Dictionary<string, string>()
-				.AddParameter("operationCode", OperationCodes.LICENCE_UPGRADE_REQUEST)
-				.AddParameter("packageCode", Cipher.GetActualPackageCode().ToString(CultureInfo.InvariantCulture))
-				.AddParameter("licenceNumber", licenceNumberV4)
-				.AddParameter("securityCfgID", securityCfgID.ToString())
-				.AddParameter("isV5Licence", "false")
-				.AddParameter("isTerminowa", isTerminowa)
-				.Concat(userData)
-				.AddParameter("licenceeID", licenceeID)
-				.AddParameter("licenceeName", licenceeName)
-				.AddParameter("licenceeEmail", licenceeEmail)
-				.AddParameter("NIP", NIP)
-				.AddParameter("userSystemEncodedID64", Cipher.GetUserSystemEncodedID().ToString())
+				.WithParameter("operationCode", OperationCodes.LICENCE_UPGRADE_REQUEST)
+				.WithParameter("packageCode", GetActualPackageCode().ToString(CultureInfo.InvariantCulture))
+				.WithParameter("licenceNumber", licenceNumberV4)
+				.WithParameter("securityCfgID", securityCfgID.ToString())
+				.WithParameter("isV5Licence", "false")
+				.WithParameter("isTerminowa", isTerminowa)
+				.WithUserData(userData)
+				.WithParameter("licenceeID", licenceeID)
+				.WithParameter("licenceeName", licenceeName)
+				.WithParameter("licenceeEmail", licenceeEmail)
+				.WithParameter("NIP", NIP)
+				.WithParameter("userSystemEncodedID64", GetCurrentSysEncId64().ToString())
 				;
 			
-			var resDict = Cipher.ProcessRequest(Cipher.Encode(requestDict));
-			Cipher.DecodeResponse(resDict, out var result, out var message);
+			var resDict = SendRequest(EncodeCommand(requestDict));
+			DecodeResponse(resDict, out var result, out var message);
 
 			var requestResult = new RequestResult(result, message, false);
 			
@@ -79,14 +79,14 @@ namespace TalnoVo.DSS
 		public static RequestResult GetLicenceeDataByLicenceNumber(string licenceNumber)
 		{
 			var requestDict = new Dictionary<string, string>()
-				.AddParameter("operationCode", OperationCodes.USER_DATA_QUERY_BY_LIC_NUMBER)
-				.AddParameter("packageCode", Cipher.GetActualPackageCode().ToString())
-				.AddParameter("licenceNumber", licenceNumber.ToString())
+				.WithParameter("operationCode", OperationCodes.USER_DATA_QUERY_BY_LIC_NUMBER)
+				.WithParameter("packageCode", GetActualPackageCode().ToString())
+				.WithParameter("licenceNumber", licenceNumber.ToString())
 				;
 
-			var resDict = Cipher.ProcessRequest(Cipher.Encode(requestDict));
+			var resDict = SendRequest(EncodeCommand(requestDict));
 
-			Cipher.DecodeResponse(resDict, out var result, out var message);
+			DecodeResponse(resDict, out var result, out var message);
 
 			// This lookup is not logged, unlike the upgrade requests.
 			return new RequestResult(result, message, false);

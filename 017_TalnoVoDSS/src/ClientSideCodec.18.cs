@@ -22,12 +22,12 @@ namespace TalnoVo.DSS
                 // query adds the licensee ID, formatted with the current culture.
                 defaultParams =
                     new Dictionary<string, string>()
-                        .AddParameter("operationCode", OperationCodes.USER_DATA_QUERY)
-                        .AddParameter("packageCode", GetActualPackageCode().ToString())
-                        .AddParameter("licenceeID", licenceeID.ToString());
+                        .WithParameter("operationCode", OperationCodes.USER_DATA_QUERY)
+                        .WithParameter("packageCode", GetActualPackageCode().ToString())
+                        .WithParameter("licenceeID", licenceeID.ToString());
             }
 
-            string response = InvokeRequest(CreateRequest(defaultParams));
+            string response = SendRequest(EncodeCommand(defaultParams));
 
             ResultCodes resultCode;
             string result;
@@ -49,11 +49,11 @@ namespace TalnoVo.DSS
                 // are sent.
                 defaultParams =
                     new Dictionary<string, string>()
-                        .AddParameter("operationCode", OperationCodes.LINK_FOR_GDPR_WEB_PAGE)
-                        .AddParameter("packageCode", GetActualPackageCode().ToString());
+                        .WithParameter("operationCode", OperationCodes.LINK_FOR_GDPR_WEB_PAGE)
+                        .WithParameter("packageCode", GetActualPackageCode().ToString());
             }
 
-            string response = InvokeRequest(CreateRequest(defaultParams));
+            string response = SendRequest(EncodeCommand(defaultParams));
 
             ResultCodes resultCode;
             string result;
@@ -67,7 +67,7 @@ namespace TalnoVo.DSS
         private static RequestResult ExecuteInternalServerRequest(Dictionary<string, string> aParams)
         {
             // The URL is read when the delegate runs, not when it is created.
-            Func<string> function = () => HTTPHelper.SendRequest(DataServiceCoreProvider.RequestConstructorClass.GetUrl(), aParams);
+            Func<string> function = () => SendRequest(EncodeCommand(aParams));
 
             string response =
                     function.Invoke();

@@ -19,14 +19,14 @@ namespace TalnoVo.DSS
             bool requiresUserIdentyficaiton = false;
 
             var responseParameters = new Dictionary<string, string>();
-            responseParameters = AddParameter(responseParameters, "operationCode", OperationCodes.LICENCE_ACTIVATION_2);
-            responseParameters = AddParameter(responseParameters, "licenceNumber", licenceNumber);
-            responseParameters = AddParameter(responseParameters, "licenceeName", licenceeName);
-            responseParameters = AddParameter(responseParameters, "licenceeEmail", licenceeEmail);
-            responseParameters = AddParameter(responseParameters, "NIP", NIP);
-            responseParameters = AddClientSideData(responseParameters, requestedUserData);
-            responseParameters = AddParameter(responseParameters, "packageCode", GetActualPackageCode().ToString());
-            responseParameters = AddParameter(responseParameters, "userSystemEncodedID64", GetCurrentUserDataUserSystemEncodedID64().ToString());
+            responseParameters = WithParameter(responseParameters, "operationCode", OperationCodes.LICENCE_ACTIVATION_2);
+            responseParameters = WithParameter(responseParameters, "licenceNumber", licenceNumber);
+            responseParameters = WithParameter(responseParameters, "licenceeName", licenceeName);
+            responseParameters = WithParameter(responseParameters, "licenceeEmail", licenceeEmail);
+            responseParameters = WithParameter(responseParameters, "NIP", NIP);
+            responseParameters = WithUserData(responseParameters, requestedUserData);
+            responseParameters = WithParameter(responseParameters, "packageCode", GetActualPackageCode().ToString());
+            responseParameters = WithParameter(responseParameters, "userSystemEncodedID64", GetCurrentSysEncId64().ToString());
 
             string logMessage = string.Empty;
             rawResult = string.Empty;
@@ -41,7 +41,7 @@ namespace TalnoVo.DSS
                     Directory.CreateDirectory(activationFolderPath);
                 }
                 // Runs on every call, whether or not the folder was just created.
-                SecureActivationFolder(activationFolderPath);
+                PrepareActivationFolder(activationFolderPath);
 
                 if (!File.Exists(activationFilePath))
                 {
@@ -54,26 +54,26 @@ namespace TalnoVo.DSS
                     File.WriteAllBytes(activationFilePath, buffer);
                 }
 
-                // This is seconds since GetEpoch(), cast to int. A creation time more than about
+                // This is seconds since getDSSReferenceDate(), cast to int. A creation time more than about
                 // 68 years after the epoch overflows.
-                var resultFileStamp = (int)File.GetCreationTimeUtc(activationFilePath).ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+                var resultFileStamp = (int)File.GetCreationTimeUtc(activationFilePath).ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                 responseParameters["fileTimeStamp"] = resultFileStamp.ToString(CultureInfo.InvariantCulture);
 
                 // The directory name comes from a path that was already used to create the folder
                 // above. Null here ends the call with LackOfActivationFolder.
                 if (activationFolderPath != null)
                 {
-                    var oldUserSystemEncID64 = GetOldUserSystemEncID64();
+                    var oldUserSystemEncID64 = GetOldUserSystemEncID64Table();
                     if (!string.IsNullOrEmpty(oldUserSystemEncID64))
                     {
                         responseParameters["oldUserSystemEncID64Table"] = oldUserSystemEncID64;
                     }
 
-                    var folderStamp = (int)File.GetCreationTimeUtc(activationFolderPath).ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+                    var folderStamp = (int)File.GetCreationTimeUtc(activationFolderPath).ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                     responseParameters["folderTimeStamp"] = folderStamp.ToString(CultureInfo.InvariantCulture);
 
-                    responseParameters["random1"] = NextRandom().ToString(CultureInfo.InvariantCulture);
-                    responseParameters["random2"] = NextRandom().ToString(CultureInfo.InvariantCulture);
+                    responseParameters["random1"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
+                    responseParameters["random2"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
 
                     var licenceType = LicenceType.STANDARD;
                     // A failure while reading the licence type is ignored, and STANDARD is used in
@@ -93,7 +93,7 @@ namespace TalnoVo.DSS
                         responseParameters["ignoreUserSmart"] = "true";
                     }
 
-                    var response = new Func<string>(() => SendActivationRequest(responseParameters)).Invoke();
+                    var response = new Func<string>(() => SendRequest(EncodeCommand(responseParameters))).Invoke();
 
                     DecodeResponse(response, out resultCode, out rawResult);
 
@@ -132,7 +132,7 @@ namespace TalnoVo.DSS
                     {
                         // Local activation data is removed when the server rejects the licence,
                         // the system ID, or the user.
-                        RemoveActivationData();
+                        WipeActivationFile();
                     }
                 }
                 else

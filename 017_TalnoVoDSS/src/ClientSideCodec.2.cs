@@ -31,7 +31,7 @@ namespace TalnoVo.DSS
                     Directory.CreateDirectory(dirpatch);
                 }
 
-                CheckDirectoryAccess(dirpatch);
+                PrepareActivationFolder(dirpatch);
 
                 // The placeholder is written only when the file is missing, so an existing file
                 // keeps its creation time and its fileTimeStamp stays the same between calls.
@@ -46,9 +46,9 @@ namespace TalnoVo.DSS
                 }
 
                 DateTime fileCreationTime = File.GetCreationTimeUtc(activationfile);
-                // Whole seconds since GetTimeStampOrigin, truncated toward zero and cast to int. A
+                // Whole seconds since getDSSReferenceDate, truncated toward zero and cast to int. A
                 // file created 90.7 seconds after the origin gives 90.
-                int fileTimeStamp = (int)fileCreationTime.ToUniversalTime().Subtract(GetTimeStampOrigin()).TotalSeconds;
+                int fileTimeStamp = (int)fileCreationTime.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                 aParameters["fileTimeStamp"] = fileTimeStamp.ToString(CultureInfo.InvariantCulture);
 
                 if (dirpatch != null) //null gdy ścieżka = root dysku np. C:\
@@ -62,11 +62,11 @@ namespace TalnoVo.DSS
                     // File.GetCreationTimeUtc is used here on a directory path; the value is sent
                     // as folderTimeStamp in the same seconds format as fileTimeStamp.
                     DateTime folderCreationTime = File.GetCreationTimeUtc(dirpatch);
-                    int folderTimeStamp = (int)folderCreationTime.ToUniversalTime().Subtract(GetTimeStampOrigin()).TotalSeconds;
+                    int folderTimeStamp = (int)folderCreationTime.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                     aParameters["folderTimeStamp"] = folderTimeStamp.ToString(CultureInfo.InvariantCulture);
 
-                    aParameters["random1"] = GetRandomUInt().ToString(CultureInfo.InvariantCulture);
-                    aParameters["random2"] = GetRandomUInt().ToString(CultureInfo.InvariantCulture);
+                    aParameters["random1"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
+                    aParameters["random2"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
 
                     LicenceType licenceType = LicenceType.STANDARD;
                     // A failure while reading the licence type is ignored, and the request goes
@@ -84,7 +84,7 @@ namespace TalnoVo.DSS
                     if (ActivationFileExists && licenceType == LicenceType.SMARTDESKTOP)
                         aParameters["ignoreUserSmart"] = "true";
 
-                    string response = SendActivationRequest(aParameters);
+                    string response = SendRequest(EncodeCommand(aParameters));
                     DecodeResponse(response, out ErrorResult, out Result);
 
                     // Successful activation must return file content. The content is saved and
@@ -122,7 +122,7 @@ namespace TalnoVo.DSS
                     if (ErrorResult.In(ResultCodes.LICENCE_ACTIVATION_LICENCE_NOT_FOUND, ResultCodes.INVALID_SYSENCID64,
                         ResultCodes.LICENCE_USER_IS_LOCKED))
                     {
-                        ClearActivationCache();
+                        WipeActivationFile();
                     }
                 }
                 else

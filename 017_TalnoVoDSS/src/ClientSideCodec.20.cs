@@ -7,7 +7,6 @@ namespace TalnoVo.DSS
     using System.Runtime.CompilerServices;
 
     using TalnoVo.AppSupport;
-    using TalnoVo.DSS.Contracts;
     using TalnoVo.Utils;
     using TalnoVo.DSS;
     using System.Linq;
@@ -25,9 +24,9 @@ namespace TalnoVo.DSS
             aParameters["operationCode"] = OperationCodes.LICENCE_ACTIVATION_2;
             aParameters["licenceNumber"] = licenceNumber;
             aParameters["licenceeID"] = licenceeID;
-            aParameters = LicenceActivationParams(aParameters, userData);
+            aParameters = WithUserData(aParameters, userData);
             aParameters["packageCode"] = GetActualPackageCode().ToString();
-            aParameters["userSystemEncodedID64"] = GetUserSystemEncodedID64().ToString();
+            aParameters["userSystemEncodedID64"] = GetCurrentSysEncId64().ToString();
             if (overridedSecurityCfgId.HasValue)
                 aParameters["securityCfgID"] = overridedSecurityCfgId.Value.ToString();
 
@@ -57,10 +56,10 @@ namespace TalnoVo.DSS
                 }
 
                 DateTime date = File.GetCreationTimeUtc(activationFilePath);
-                // Seconds since GetEpoch(), truncated to int; for example a creation time 1000.9
+                // Seconds since getDSSReferenceDate(), truncated to int; for example a creation time 1000.9
                 // seconds after the epoch gives 1000. Dates far enough from the epoch would
                 // overflow the int cast.
-                int fileTimeStamp = (int)date.ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+                int fileTimeStamp = (int)date.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                 aParameters["fileTimeStamp"] = fileTimeStamp.ToString(CultureInfo.InvariantCulture);
 
                 if (ActivationFolder != null)
@@ -70,10 +69,10 @@ namespace TalnoVo.DSS
                         aParameters["oldUserSystemEncID64Table"] = oldUserSystemEncID64Table;
 
                     DateTime timestamp = File.GetCreationTimeUtc(ActivationFolder);
-                    int folderTimeStamp = (int)timestamp.ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+                    int folderTimeStamp = (int)timestamp.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
                     aParameters["folderTimeStamp"] = folderTimeStamp.ToString(CultureInfo.InvariantCulture);
-                    aParameters["random1"] = GetRandomUInt32().ToString(CultureInfo.InvariantCulture);
-                    aParameters["random2"] = GetRandomUInt32().ToString(CultureInfo.InvariantCulture);
+                    aParameters["random1"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
+                    aParameters["random2"] = NextRandomNumber().ToString(CultureInfo.InvariantCulture);
 
                     LicenceType licenceType = LicenceType.STANDARD;
                     // A failure to read the licence type is ignored and the default STANDARD is
@@ -91,7 +90,7 @@ namespace TalnoVo.DSS
                         aParameters["ignoreUserSmart"] = "true";
                     }
 
-                    string sResp = new Func<string>(() => SendRequest(CompressAndEncryptRequestData(aParameters))).Invoke();
+                    string sResp = new Func<string>(() => SendRequest(EncodeCommand(aParameters))).Invoke();
 
                     DecodeResponse(sResp, out code, out msg);
 
@@ -127,7 +126,7 @@ namespace TalnoVo.DSS
                     // These three codes send the user back to licence entry.
                     if (new[] { ResultCodes.LICENCE_ACTIVATION_LICENCE_NOT_FOUND, ResultCodes.INVALID_SYSENCID64, ResultCodes.LICENCE_USER_IS_LOCKED }.Contains(code))
                     {
-                        MustEnterLicence();
+                        WipeActivationFile();
                     }
                 }
                 else

@@ -14,20 +14,20 @@ namespace TalnoVo.DSS
             string source;
             try
             {
-                m request = new m();
+                ParameterHolder request = new ParameterHolder();
                 // The calls nest, so operationCode is applied first and userSystemEncodedID64
                 // last. When there is no default customer info, appName is sent as an empty string
                 // rather than omitted.
-                request.prms = EKJELFJLEGJNFOEMFMGGCGGMCIIGBOFEOLDJ(
-                    EKJELFJLEGJNFOEMFMGGCGGMCIIGBOFEOLDJ(
-                        EKJELFJLEGJNFOEMFMGGCGGMCIIGBOFEOLDJ(
-                            EKJELFJLEGJNFOEMFMGGCGGMCIIGBOFEOLDJ(
-                                EKJELFJLEGJNFOEMFMGGCGGMCIIGBOFEOLDJ(new Dictionary<string, string>(), "operationCode", OperationCodes.REMIND_LICENCE_NUMBER),
+                request.prms = WithParameter(
+                    WithParameter(
+                        WithParameter(
+                            WithParameter(
+                                WithParameter(new Dictionary<string, string>(), "operationCode", OperationCodes.REMIND_LICENCE_NUMBER),
                                 "userEmail", b),
                             "packageCode", GetActualPackageCode().ToString()),
                         "appName", CustomerInfo.DefaultCustomerInfo != null ? CustomerInfo.DefaultCustomerInfo.ApplicationTitle : string.Empty),
-                    "userSystemEncodedID64", APPELOBCEJDDOHOABLIHGAOBOAMNIOGALDFH().ToString());
-                source = new Func<string>(request.cw).Invoke();
+                    "userSystemEncodedID64", GetCurrentSysEncId64().ToString());
+                source = SendRequest(EncodeCommand(request.prms));
                 // The message text from the response is discarded; only the result code is
                 // returned.
                 DecodeResponse(source, out result, out string _);

@@ -15,22 +15,22 @@ namespace TalnoVo.DSS
             ResultCodes resultCode = default(ResultCodes);
             try
             {
-                byte[] activationFile = ReadActivationFile(DeactivateFileName());
+                byte[] activationFile = ReadActivationFile(GetActivationFilePath());
 
                 Dictionary<string, string> prms = new Dictionary<string, string>() { { "operationCode", OperationCodes.LICENCE_DEACTIVATION },
-                                                                                     { "userSystemEncodedID64", GetSystemEncGuidAsID64().ToString() },
+                                                                                     { "userSystemEncodedID64", GetCurrentSysEncId64().ToString() },
                                                                                      { "licenceNumber", ReadLicenceNoWithCrc(activationFile) },
                                                                                      { "random1", ReadRandom1(activationFile).ToString() },
                                                                                      { "random2", ReadRandom2(activationFile).ToString() }
                                                                                    };
 
-                string systemEncTable = SystemEncGuidID64Table();
+                string systemEncTable = GetOldUserSystemEncID64Table();
                 // The old system ID table is sent only when one exists; an empty table leaves the
                 // parameter out.
                 if (!string.IsNullOrEmpty(systemEncTable))
                     prms["oldUserSystemEncID64Table"] = systemEncTable;
 
-                string emptyResp = SendRequest(prms);
+                string emptyResp = SendRequest(EncodeCommand(prms));
 
                 // The licence number is written locally only for non-trial licences, and this
                 // happens before the response is decoded, so it is saved whatever result the
@@ -38,7 +38,7 @@ namespace TalnoVo.DSS
                 if (GetLicenceType() != LicenceType.TRIALV5)
                 {
                     string licenceNumber = ReadLicenceNoWithCrc(activationFile);
-                    string licenceNoFilePath = LicenceNoFilePath();
+                    string licenceNoFilePath = GetDeactivatedFilename();
                     // Any existing file is removed first so the new file holds only the current
                     // licence number.
                     if (File.Exists(licenceNoFilePath))

@@ -17,7 +17,7 @@ namespace TalnoVo.DSS
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetManualDeactivationCode()
         {
-            var activationData = ReadActivationFile(GetActivationFilename());
+            var activationData = ReadActivationFile(GetActivationFilePath());
             var parameters = new Dictionary<string, string>
             {
                 {"operationCode", OperationCodes.LICENCE_DEACTIVATION},
@@ -28,7 +28,7 @@ namespace TalnoVo.DSS
             };
             // The encoded request is URL-encoded last, so the code can be pasted into a query
             // string.
-            return HttpUtility.UrlEncode(EncodeRequest(GetRequestString(parameters)));
+            return HttpUtility.UrlEncode(EncodeRequest(EncodeCommand(parameters)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -37,7 +37,7 @@ namespace TalnoVo.DSS
             ResultCodes resultCode;
             var errorString = String.Empty;
             try {
-                var activationData = ReadActivationFile(GetActivationFilename());
+                var activationData = ReadActivationFile(GetActivationFilePath());
                 var licenceNumber = ReadLicenceNoWithCrc(activationData);
                 var deactivatedFilename = GetDeactivatedFilename();
                 // An older marker file is removed first, so the file ends up holding only this

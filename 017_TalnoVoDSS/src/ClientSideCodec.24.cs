@@ -16,12 +16,12 @@ namespace TalnoVo.DSS
             var aParams = new Dictionary<string, string>();
             aParams["operationCode"] = OperationCodes.USER_DATA_CHANGE;
             aParams["licenceNumber"] = licence;
-            aParams["userSystemEncodedID64"] = SystemRelatedID64.GetRawSystemID64_CallOnClientSide().ToString();
+            aParams["userSystemEncodedID64"] = GetCurrentSysEncId64().ToString();
             aParams["userName"] = userName;
             aParams["userEmail"] = userEmail;
             aParams["licenceeEmail"] = licenceeEmail;
 
-            string rawData64Table = SMVeryRawData64Table.GetRawDataTable_CallOnClientSide();
+            string rawData64Table = GetOldUserSystemEncID64Table();
             if (!string.IsNullOrEmpty(rawData64Table))
             {
                 aParams["oldUserSystemEncID64Table"] = rawData64Table;
@@ -47,7 +47,7 @@ namespace TalnoVo.DSS
                 fileAge = (int)fileCreationDate.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
                 aParams["folderTimeStamp"] = fileAge.ToString(CultureInfo.InvariantCulture);
 
-                responseStr = DoOperationRequestWithRetries(aParams);
+                responseStr = SendRequest(EncodeCommand(aParams));
                 DecodeResponse(responseStr, out resultCode, out activationData);
 
                 // Success needs both the right code and non-empty activation data; any other

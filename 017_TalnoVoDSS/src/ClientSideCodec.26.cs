@@ -10,7 +10,7 @@ using TalnoVo.AppSupport;
 namespace TalnoVo.DSS
 {
 
-    public static class ClientSideCodec
+    public static partial class ClientSideCodec
     {
         #region Client side fixed codec logic
         

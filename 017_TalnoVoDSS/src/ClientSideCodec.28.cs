@@ -27,7 +27,7 @@ namespace TalnoVo.DSS
             try
             {
                 // The encoded request is URL-encoded so it travels as a single query value.
-                var url = string.Format("{0}?{1}={2}", ServicePath(), "request",
+                var url = string.Format("{0}?{1}={2}", GetGate(), "request",
                     HttpUtility.UrlEncode(encodedRequest));
                 var webRequest = WebRequest.Create(url);
                 // The proxy is set first because the next two lines read it; its credentials are

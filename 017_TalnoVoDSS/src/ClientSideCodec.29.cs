@@ -6,7 +6,7 @@ using System;
 
 namespace TalnoVo.DSS
 {
-    public static class ClientSideCodec
+    public static partial class ClientSideCodec
     {
         public static string EncodeRequest(string response)
         {

@@ -13,14 +13,14 @@ namespace TalnoVo.DSS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static uint NextRandomNumber()
 		{
-			if (DIFGPOPFMIBMPMBICKPJIMMGKNDFBBDGBNMD == null)
+			if (RandomForUser == null)
 			{
-				DIFGPOPFMIBMPMBICKPJIMMGKNDFBBDGBNMD = new Random();
+				RandomForUser = new Random();
 			}
 
 			// The upper bound is exclusive, so results lie in 0..2147483645 and the cast to uint
 			// never wraps.
-			return (uint)DIFGPOPFMIBMPMBICKPJIMMGKNDFBBDGBNMD.Next(0, 2147483646);
+			return (uint)RandomForUser.Next(0, 2147483646);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), SecurityInline]
@@ -33,15 +33,15 @@ namespace TalnoVo.DSS
 			DateTime fileCreationTime = File.GetCreationTimeUtc(activationFilePath);
 			// The cast truncates fractional seconds. ToUniversalTime leaves a value that is
 			// already UTC unchanged.
-			int seconds = (int)fileCreationTime.ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+			int seconds = (int)fileCreationTime.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
 			parameters["fileTimeStamp"] = seconds.ToString(CultureInfo.InvariantCulture);
 
 			DateTime folderCreationTime = File.GetCreationTimeUtc(activationFolderPath);
-			seconds = (int)folderCreationTime.ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+			seconds = (int)folderCreationTime.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
 			parameters["folderTimeStamp"] = seconds.ToString(CultureInfo.InvariantCulture);
 
 			// URL encoding comes last so the encoded request can travel in a query string.
-			return HttpUtility.UrlEncode(EncodeRequest(SerializeParameters(parameters)));
+			return HttpUtility.UrlEncode(EncodeRequest(EncodeCommand(parameters)));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

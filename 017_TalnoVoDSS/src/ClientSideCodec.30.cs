@@ -10,7 +10,7 @@ namespace TalnoVo.DSS
             uint realRandom2;
             string realLicenceNo;
             string temporaryLicenceNo;
-            temporaryLicence = ReadActivationFile(GetActivationFileName());
+            temporaryLicence = ReadActivationFile(GetActivationFilePath());
             temporaryRandom1 = ReadTemporaryRandom1(temporaryLicence);
             realRandom1 = ReadRandom1(realLicence);
             // Each failure is logged before the exception is thrown, so the reason is recorded
@@ -33,7 +33,7 @@ namespace TalnoVo.DSS
                 throw new NotActivatedException(12);
             }
             // Reached only when all three fields match.
-            ValidateLicence(realLicence, false);
+            ValidateLicenceFile(realLicence, false);
         }
     }
 }

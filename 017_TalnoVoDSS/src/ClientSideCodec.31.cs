@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
@@ -15,7 +16,7 @@ namespace TalnoVo.DSS
         private static void ValidateLicenceFile(byte[] data, bool silent)
         {
             int minimumFileVersion = 2;
-            long[] userSystemIds = GetUserSystemEncodedIds64();
+            IEnumerable<long> userSystemIds = GetUserSystemEncodedIds64();
 
             // A version of 0 and a version below the minimum both report code 2.
             if (ReadFileVersion(data) == 0)
@@ -130,7 +131,7 @@ namespace TalnoVo.DSS
                 throw new NotActivatedException(8);
             }
 
-            DateTime referenceDate = GetRewindReferenceDate(generationDate);
+            DateTime referenceDate = LimitStoredDate(generationDate);
             if (TimeWasRewinded(referenceDate))
             {
                 if (!silent)

@@ -17,11 +17,11 @@ namespace TalnoVo.DSS
             switch (BPHDFCDPADCMECJCODGPHDBCOFODLICKOFBM)
             {
                 case 0:
-                    return Path.Combine(GetDataFolder(folder), "data.file");
+                    return Path.Combine(GetConfigFilePathFromAppData(folder), "data.file");
                 default:
                     // A nonzero slot number prefixes the file name, so slot 3 gives "3_data.file"
                     // while slot 0 keeps plain "data.file".
-                    return Path.Combine(GetDataFolder(folder), String.Format("{0}_{1}", BPHDFCDPADCMECJCODGPHDBCOFODLICKOFBM, "data.file"));
+                    return Path.Combine(GetConfigFilePathFromAppData(folder), String.Format("{0}_{1}", BPHDFCDPADCMECJCODGPHDBCOFODLICKOFBM, "data.file"));
             }
         }
 
@@ -30,14 +30,14 @@ namespace TalnoVo.DSS
         {
             // Must match the file name used by SaveRecentUsedKey and ReadRecentUsedKey.
             string licenseFile = "lk.file";
-            return Path.Combine(GetDataFolder(string.Empty), licenseFile);
+            return Path.Combine(GetConfigFilePathFromAppData(string.Empty), licenseFile);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecurityInline] public static void SaveRecentUsedKey(string licenseData)
         {
             string licenseFile = "lk.file";
-            string fullPath = Path.Combine(GetDataFolder(string.Empty), licenseFile);
+            string fullPath = Path.Combine(GetConfigFilePathFromAppData(string.Empty), licenseFile);
             // An existing key file is removed first, so the new text fully replaces the earlier
             // key.
             if (File.Exists(fullPath)) { File.Delete(fullPath); }
@@ -48,7 +48,7 @@ namespace TalnoVo.DSS
         [SecurityInline] public static string ReadRecentUsedKey()
         {
             string licenseFile = "lk.file";
-            var fullPath = Path.Combine(GetDataFolder(string.Empty), licenseFile);
+            var fullPath = Path.Combine(GetConfigFilePathFromAppData(string.Empty), licenseFile);
             // A missing key file yields empty text instead of an exception, so callers must treat
             // empty as "no recent key".
             if (File.Exists(fullPath)) { return File.ReadAllText(fullPath); } else { return string.Empty; }

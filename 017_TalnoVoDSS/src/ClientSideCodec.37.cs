@@ -35,13 +35,13 @@ namespace TalnoVo.DSS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string ReadLicenceNoWithCrc(byte[] b)
         {
-            return HCHLMHLNANANNLOBLJFPAHMMIKIBAHHOKFLA(b, 3);
+            return DecodeString(b, 3);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string ReadLicenceeName(byte[] b)
         {
-            return HCHLMHLNANANNLOBLJFPAHMMIKIBAHHOKFLA(b, 8);
+            return DecodeString(b, 8);
         }
     }
 }

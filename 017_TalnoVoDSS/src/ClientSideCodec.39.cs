@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace TalnoVo.DSS
 {
-    public static class ClientSideCodec
+    public static partial class ClientSideCodec
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static LicenceType ReadLicenceType(byte[] b)

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO.Compression;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using TalnoVo.DSSBase.Common;
 using TalnoVo.Utils;
 
 namespace TalnoVo.DSS
@@ -22,17 +21,17 @@ namespace TalnoVo.DSS
                 return dict;
             }
 
-            byte[] protectionsInfo = ReadActivationFile(GetProtectionsInfoFilePath());
-            dict.Add('+', ReadProtections(protectionsInfo, ProtectionType.Protections, 0, CatalogProtectionTicketType.None).Distinct());
+            byte[] protectionsInfo = ReadActivationFile(GetActivationFilePath());
+            dict.Add('+', Decode(protectionsInfo, (int)ProtectionType.Protections, 0, (int)CatalogProtectionTicketType.None).Distinct());
             // Pipe limits skip Distinct, so repeated values stay in the log.
-            dict.Add('*', ReadProtections(protectionsInfo, ProtectionType.PipeLimits, 0, CatalogProtectionTicketType.None));
+            dict.Add('*', Decode(protectionsInfo, (int)ProtectionType.PipeLimits, 0, (int)CatalogProtectionTicketType.None));
             // Each letter's position (0 to 6) selects the catalogue; a repeated letter would make
             // Add throw.
             foreach (var p in "BEHIRSZ".Select((item, inx) => new {type = item, index = inx}))
             {
                 // Uppercase key holds open tickets, lowercase key the locked ones.
-                dict.Add(char.ToUpper(p.type), ReadProtections(protectionsInfo, ProtectionType.CatalogTicket, p.index, CatalogProtectionTicketType.None).Distinct());
-                dict.Add(char.ToLower(p.type), ReadProtections(protectionsInfo, ProtectionType.CatalogTicket, p.index, CatalogProtectionTicketType.Locked).Distinct());
+                dict.Add(char.ToUpper(p.type), Decode(protectionsInfo, (int)ProtectionType.CatalogTicket, p.index, (int)CatalogProtectionTicketType.None).Distinct());
+                dict.Add(char.ToLower(p.type), Decode(protectionsInfo, (int)ProtectionType.CatalogTicket, p.index, (int)CatalogProtectionTicketType.Locked).Distinct());
             }
 
             return dict;

@@ -17,23 +17,23 @@ namespace TalnoVo.DSS
 			{
 				return null;
 			}
-			return FromStoredSeconds(seconds);
+			return ToUtcDateTime(seconds);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DateTime ReadUtcFileTimeStamp(byte[] b)
 		{
 			byte[] field = ReadField(b, 18);
 			int seconds = BitConverter.ToInt32(field, 0);
-			EnsureInitialized();
-			return FromStoredSeconds(seconds);
+			getDSSReferenceDate();
+			return ToUtcDateTime(seconds);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DateTime ReadUtcFolderTimeStamp(byte[] b)
 		{
 			byte[] field = ReadField(b, 19);
 			int seconds = BitConverter.ToInt32(field, 0);
-			EnsureInitialized();
-			return FromStoredSeconds(seconds);
+			getDSSReferenceDate();
+			return ToUtcDateTime(seconds);
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 
 namespace TalnoVo.DSS {
-    public static class ClientSideCodec {
+    public static partial class ClientSideCodec {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static UInt32 ReadRandom1(byte[] b) {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace TalnoVo.DSS
 {
-	public static class ClientSideCodec
+	public static partial class ClientSideCodec
 	{
 		//this exists only to confuse reversing this code and maintain compatibility for the first generation of protected clients
 		[MethodImpl(MethodImplOptions.NoInlining)]

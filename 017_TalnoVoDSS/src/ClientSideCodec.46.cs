@@ -19,7 +19,7 @@ namespace TalnoVo.DSS
             // Cast truncates toward zero, so fractional seconds are dropped; a date earlier than
             // the epoch gives a negative value. A date too far from the epoch overflows the int
             // cast.
-            return (int)dateTime.ToUniversalTime().Subtract(GetEpoch()).TotalSeconds;
+            return (int)dateTime.ToUniversalTime().Subtract(getDSSReferenceDate()).TotalSeconds;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -55,7 +55,7 @@ namespace TalnoVo.DSS
             }
             uiKeyTimestampV = uiKeyTimestampE;
             int ltsF = BitConverter.ToInt32(uiKeyTimestampV, 0);
-            DateTime dateTimeS = GetEpoch();
+            DateTime dateTimeS = getDSSReferenceDate();
             // Zero or a negative count is treated as an empty stored value, so no date is
             // returned.
             if (ltsF <= 0)

@@ -14,7 +14,7 @@ namespace TalnoVo.DSS
 
                 byte[] fileBytes;
 
-                fileBytes = ReadActivationFile(GetLicFilesBasePath());
+                fileBytes = ReadActivationFile(GetActivationFilePath());
 
                 if (fileBytes.Length != 32768)
                 {

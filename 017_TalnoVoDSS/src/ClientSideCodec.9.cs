@@ -12,28 +12,28 @@ namespace TalnoVo.DSS
         [TalnoVo.Infrastructure.SecurityInline]
         private static RequestResult RestoreActivationFile(Dictionary<string, string> parameters, ResultCodes expectedCode)
         {
-            var request = new e();
+            var request = new ParamsHolder();
             request.aParams = parameters;
             ResultCodes resCode = 0;
             try
             {
-                string activationFile = MJEINKCKCCDLENCFAEINGHOOFPGGKICKKJAC(string.Empty);
+                string activationFile = GetActivationFilePath(string.Empty);
                 string dirPath = Path.GetDirectoryName(activationFile);
                 DateTime fileCreated = File.GetCreationTimeUtc(activationFile);
 
                 // Send Activation file's timestamp
                 int fileTimestamp = (int)fileCreated.ToUniversalTime()
-                    .Subtract(EOCMFAJFOAHMOGNEMPDECOHGEBDNJPIDBPOF()).TotalSeconds;
+                    .Subtract(getDSSReferenceDate()).TotalSeconds;
                 // The invariant culture keeps the digits free of locale formatting.
                 request.aParams["fileTimeStamp"] = fileTimestamp.ToString(CultureInfo.InvariantCulture);
 
                 // Send Activation file's Directory timestamp
                 DateTime dirCreated = File.GetCreationTimeUtc(dirPath);
                 int dirTimestamp = (int)dirCreated.ToUniversalTime()
-                    .Subtract(EOCMFAJFOAHMOGNEMPDECOHGEBDNJPIDBPOF()).TotalSeconds;
+                    .Subtract(getDSSReferenceDate()).TotalSeconds;
                 request.aParams["folderTimeStamp"] = dirTimestamp.ToString(CultureInfo.InvariantCulture);
 
-                string finalResponse = new Func<string>(request.cr).Invoke();
+                string finalResponse = SendRequest(EncodeCommand(request.aParams));
                 string response;
                 DecodeResponse(finalResponse, out resCode, out response);
 
@@ -41,7 +41,7 @@ namespace TalnoVo.DSS
                 // file is ever written.
                 if (resCode == expectedCode && !string.IsNullOrEmpty(response))
                 {
-                    new Action(d.al.bw).Invoke();
+                    WipeActivationFile();
                     SaveActivationFile(response, activationFile);
                     // The file is read back after saving so that the creation time comes from the
                     // content just written, not from the response string.

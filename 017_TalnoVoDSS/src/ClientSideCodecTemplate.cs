@@ -23,7 +23,7 @@ namespace TalnoVo.DSS
             }
 
             // The activation file is read only after its validity check passes.
-            ValidateActivationDate(ReadActivationFile(GetActivationFileName()), b);
+            ValidateLicenceFile(ReadActivationFile(GetActivationFilePath()), b);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

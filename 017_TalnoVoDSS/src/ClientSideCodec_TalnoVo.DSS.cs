@@ -12,7 +12,7 @@ namespace TalnoVo.DSS
         [SecurityInline]
         private static DateTime ToUtcDateTime(int b)
         {
-            DateTime epoch = GetEpoch();
+            DateTime epoch = getDSSReferenceDate();
             // Negative seconds give a date before the epoch.
             return DateTime.SpecifyKind(epoch.AddSeconds((double)b), DateTimeKind.Utc);
         }

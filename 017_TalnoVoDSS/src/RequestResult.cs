@@ -38,5 +38,21 @@ namespace TalnoVo.DSS
             ErrorCode = errorCode;
             ActivationSuccessful = activationSuccessful;
         }
+
+        /// <summary>
+        /// A gate reply: its code, its data text and whether the server asks for the user's name.
+        /// </summary>
+        public RequestResult(ResultCodes errorCode, string additionalData, bool userIdentificationRequired)
+        {
+            ErrorCode = errorCode;
+            AdditionalData = additionalData;
+            UserIdentificationRequired = userIdentificationRequired;
+        }
+
+        public ResultCodes Code => ErrorCode;
+
+        public string AdditionalData;
+
+        public bool UserIdentificationRequired;
     }
 }

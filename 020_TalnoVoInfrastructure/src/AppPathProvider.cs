@@ -57,9 +57,9 @@ namespace TalnoVo.Infrastructure {
 			if ( IsNonVersionizedApp ) {
 				NonVersionizedAppPathFromExecutingAssembly = executingDirectory;
 				// A deployed binary under Rev\NonVer has its install root two folders up.
-				var isDeployedBinary = executingDirectory.EndsWith( @"Rev\NonVer", StringComparison.InvariantCultureIgnoreCase );
+				var isDeployedBinary = executingDirectory.EndsWith( Path.Combine( CommonConsts.RevDirectory, CommonConsts.NonVerPartInRevPath ), StringComparison.InvariantCultureIgnoreCase );
 				NonVersionizedAppPathFromInstalledFolder = isDeployedBinary ?
-					Path.GetFullPath( Path.Combine( NonVersionizedAppPathFromExecutingAssembly, @"..\.." ) ) : NonVersionizedAppPathFromExecutingAssembly;
+					Path.GetFullPath( Path.Combine( NonVersionizedAppPathFromExecutingAssembly, "..", ".." ) ) : NonVersionizedAppPathFromExecutingAssembly;
 			} else {
 				VersionizedAppPath = executingDirectory ?? String.Empty;
 				// The marker DLLs select the layout: one means a Redist subfolder, the other means

@@ -25,7 +25,11 @@ namespace TalnoVo.Lang
     {
       // Only one thread at a time may call into the library.
       lock (_syncObj)
-	return GetLNGStringExt(anId);
+      {
+        // Without the editor's native Lang.dll (Mono) the texts come from its stand-in.
+        try { return GetLNGStringExt(anId); }
+        catch (DllNotFoundException) { return global::Lang.StandIn.LangLibrary.GetLNGString(anId); }
+      }
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using instal.lang;
 
 namespace TalnoVo.Lang
 {

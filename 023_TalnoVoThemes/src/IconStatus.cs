@@ -5,7 +5,7 @@ namespace TalnoVo.Themes
     /// </summary>
     enum IconStatus
     {
-        None,
+        NotLoaded,
         FailedOnLoad,
         StandardSizes,
         CustomSizes

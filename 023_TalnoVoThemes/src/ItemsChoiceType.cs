@@ -5,7 +5,7 @@ namespace TalnoVo.Themes
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://namespaces.vendor.example/CustomerInfo", IncludeInSchema = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://namespaces.talnovo.com/CustomerInfo", IncludeInSchema = false)]
     public enum ItemsChoiceType
     {
         Angle,

@@ -22,14 +22,18 @@ namespace TalnoVo.TS.Common
     public enum TextValidationResult
     {
         Valid,
-        DatesDontMatch,
-        LineNumbersDontMatch,
-        DelphiParamsDontMatch,
-        FormulaScriptParamsDontMatch,
-        ComponentTextsDontMatch,
-        SourceTextUntranslated,
-        DestTextUntranslated,
-        InvalidNewLine,
-        CSharpParamsDontMatch
+        Outdated,
+        InvalidLineCount,
+        InvalidParameters,
+        InvalidFormulaScriptParameters,
+        InvalidComplexTextComponentsCount,
+        NotTranslated,
+        NullTranslated,
+        InvalidEOLCharacterUsed,
+        InvalidCurlyBracesParameters,
+        ShouldNotBeEmpty,
+        OriginalTextRemoved,
+        Equal,
+        Identical
     }
 }

@@ -27,15 +27,15 @@ namespace TalnoVo.TS.Common
             // checks are skipped, but a bad line ending still takes priority.
             TextValidationResult result = TextComponentRegex.Matches(aText).Count == aComponentsCount || !aValidateComponents 
                 ? TextValidationResult.Valid 
-                : TextValidationResult.ComponentTextsDontMatch;
+                : TextValidationResult.InvalidComplexTextComponentsCount;
 
             if (aText.HasInvalidEndOfLineStyle())
-                return TextValidationResult.InvalidNewLine;
+                return TextValidationResult.InvalidEOLCharacterUsed;
 
             // Only CR characters are counted, so texts that are already CRLF compare by line
             // count.
             if (result == TextValidationResult.Valid && LineNumbersRegex.Matches(aText).Count != LineNumbersRegex.Matches(aOriginalText).Count)
-                result = TextValidationResult.LineNumbersDontMatch;
+                result = TextValidationResult.InvalidLineCount;
 
             var originalMatches = DelphiParamsRegex.Matches(aOriginalText);
             var matches = DelphiParamsRegex.Matches(aText);
@@ -43,7 +43,7 @@ namespace TalnoVo.TS.Common
             // Delphi parameters must match in the same order, since format arguments here are
             // positional.
             if (result == TextValidationResult.Valid && aValidateFormatAndFormulaParams && !string.IsNullOrEmpty(aText) && MatchesToString(matches, false) != MatchesToString(originalMatches, false))
-                result = TextValidationResult.DelphiParamsDontMatch;
+                result = TextValidationResult.InvalidParameters;
 
             var originalCSharpMatches = CSharpParamsRegex.Matches(aOriginalText);
             var cSharpMatches = CSharpParamsRegex.Matches(aText);
@@ -51,7 +51,7 @@ namespace TalnoVo.TS.Common
             // C# placeholders are sorted before comparing because numbered arguments may be
             // reordered in a translation, e.g. "{1} {0}" matches "{0} {1}".
             if (result == TextValidationResult.Valid && aValidateFormatAndFormulaParams && !string.IsNullOrEmpty(aText) && MatchesToString(cSharpMatches, true) != MatchesToString(originalCSharpMatches, true))
-                result = TextValidationResult.CSharpParamsDontMatch;
+                result = TextValidationResult.InvalidCurlyBracesParameters;
 
             if (result == TextValidationResult.Valid && aValidateFormatAndFormulaParams && !string.IsNullOrEmpty(aText))
             {
@@ -59,13 +59,13 @@ namespace TalnoVo.TS.Common
                 var formulaMatches = FormulaScriptParamsRegex.Matches(aText);
 
                 if (MatchesToString(formulaMatches, false) != MatchesToString(originalFormulaMatches, false))
-                    result = TextValidationResult.FormulaScriptParamsDontMatch;
+                    result = TextValidationResult.InvalidFormulaScriptParameters;
             }
 
             // DateTime.MaxValue on either side means no date, which skips the check; an original
             // newer than its translation fails.
             if (result == TextValidationResult.Valid && !aOriginalModificationDate.Equals(System.DateTime.MaxValue) && !aTranslatedModificationDate.Equals(System.DateTime.MaxValue) && System.DateTime.Compare(aOriginalModificationDate, aTranslatedModificationDate) > 0)
-                result = TextValidationResult.DatesDontMatch;
+                result = TextValidationResult.Outdated;
 
             return result;
         }

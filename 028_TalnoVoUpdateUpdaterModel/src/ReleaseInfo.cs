@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using TalnoVo.AppSupport;
 
 namespace TalnoVo.Update.UpdaterModel
 {

@@ -8,7 +8,7 @@ namespace TalnoVo.Core.ExpressionValue
     /// Doubles are bounded by sentinels: MAX and MIN stand for ±INF, ERROR marks a failed result,
     /// and DISABLED marks a disabled value.
     /// </summary>
-    public class FloatType
+    public static class FloatType
     {
         public const double MAX = 1e+300;
         public const double MIN = -1e+300;
@@ -44,12 +44,12 @@ namespace TalnoVo.Core.ExpressionValue
             }
         }
 
-        public static bool IsMinOrMax(double aValue)
+        public static bool IsMinOrMax(this double aValue)
         {
             return IsMax(aValue) || IsMin(aValue) ? true : false;
         }
 
-        public static bool IsValid(double aValue)
+        public static bool IsValid(this double aValue)
         {
             // The bounds are ±1.1e300. ERROR and DISABLED are above this, so both count as
             // invalid.
@@ -114,7 +114,7 @@ namespace TalnoVo.Core.ExpressionValue
             return result;
         }
 
-        public static bool AreEqual(double a, double b)
+        public static bool AreEqual(this double a, double b)
         {
             // double.Epsilon is the smallest denormal, so in practice this is an exact equality
             // test.

@@ -28,7 +28,7 @@ namespace TalnoVo.Core.UnitSystem
        /// 273.15 = 293.15 K.
        /// </summary>
        private static readonly double Zero_C = 273.15;
-       private static readonly double Zero_F = 273.15;
+       private static readonly double Zero_F = Zero_C - 32 * 5.0 / 9.0;
        /// <summary>
        /// Scale factor shared by the Fahrenheit temperature and the Fahrenheit difference entries;
        /// 9 of either unit scales to 5 in SI.

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Read-only view over an AkcesoriumInternal. Every property forwards to that item, so values
     /// change only when the underlying item changes.
     /// </summary>
-    public class Akcesorium : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, IAkcesorium
+    public class Akcesorium : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, IAkcesorium, IKatItem
     {
         /// <summary>
         /// Internal, so only code in this assembly can create the wrapper.

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Read-only view over a BetonTynkInternal. Conductivity, load and the Gr values are passed
     /// through unchanged, with no range checks or unit conversion in this wrapper.
     /// </summary>
-    public class BetonTynk : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, IBetonTynk
+    public class BetonTynk : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, IBetonTynk, IKatItem
     {
         internal BetonTynk (BetonTynkInternal anOriginalBetonTynk, TalnoVo.CatalogModel.Part.BaseClasses.IKatalogWrappersProvider aCatalogWrappersProvider,
             TalnoVo.CatalogModel.Part.BaseClasses.IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance) :

@@ -71,7 +71,7 @@ namespace TalnoVo.CatalogModel.Part
       return aTicket / 1000000;
     }
 
-    public static int GetAAA000000Ticket(int aTicket)
+    public static int GetAAA000000Ticket(this int aTicket)
     {
       return GetAAAPart(aTicket) * 1000000;
     }

@@ -12,7 +12,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Holds a header record followed by a run of equal-sized fitting-part references, all read from
   /// one record of aSize bytes.
   /// </summary>
-  internal class ElPasujaceInternal : IElPasujace
+  internal class ElPasujaceInternal : IElPasujace, System.Collections.IEnumerable, IEnumerable<IEpOdwolanie>
   {
     #region constructors
     public ElPasujaceInternal()

@@ -1,6 +1,5 @@
 using System;
 using TalnoVo.Utils;
-using TalnoVo.Core.Con;
 using TalnoVo.Core.UnitSystem;
 using TalnoVo.CatalogModel.Part.Storage;
 

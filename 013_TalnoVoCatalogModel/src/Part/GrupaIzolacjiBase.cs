@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// call, so this class caches nothing and holds no copy of its own.
     /// </summary>
     public class GrupaIzolacjiBase : KatItemWrapperBase
-                                          , IGrupaIzolacjiBase
+                                          , IGrupaIzolacjiBase, IKatItem
     {
         #region Initialize
 

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// application filter of its own.
     /// </summary>
     public class GrupaPompowaMieszacz : KatItemWrapperBase
-                                          , IGrupaPompowaMieszacz
+                                          , IGrupaPompowaMieszacz, IKatItem
     {
         #region Initialize
 

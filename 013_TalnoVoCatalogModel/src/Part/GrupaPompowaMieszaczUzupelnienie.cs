@@ -9,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// or flag fields.
     /// </summary>
     public class GrupaPompowaMieszaczUzupelnienie : KatItemWrapperBase
-                                          , IGrupaPompowaMieszaczUzupelnienie
+                                          , IGrupaPompowaMieszaczUzupelnienie, IKatItem
     {
         #region Initialize
 

@@ -10,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// </summary>
     public class GrupaTypowGrzejnikow : KatItemWrapperBase
                                           , IKatGroup
-                                          , IGrupaTypowGrzejnikow
+                                          , IGrupaTypowGrzejnikow, IKatItem
     {
         #region Initialize
 

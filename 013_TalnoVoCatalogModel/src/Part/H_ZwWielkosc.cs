@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Valve-size wrapper with the same IZwWielkosc members as its siblings, so callers can use any
     /// of them through the interface. Every getter forwards to the internal item on each call.
     /// </summary>
-    public class H_ZwWielkosc : KatItemWrapperBase, IZwWielkosc
+    public class H_ZwWielkosc : KatItemWrapperBase, IZwWielkosc, IKatItem
     {
         /// <summary>
         /// Hard cast: an OriginalItem of any type other than H_ZwWielkoscInternal makes every

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.Core.ObjFactory;
 using TalnoVo.Core.UnitSystem;
 using TalnoVo.Utils;
 

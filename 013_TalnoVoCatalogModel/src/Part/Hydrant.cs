@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// it and add no properties of their own.
     /// </summary>
     public class Hydrant : KatItemWrapperBase
-                                          , IHydrant
+                                          , IHydrant, IKatItem
     {
         #region Initialize
 

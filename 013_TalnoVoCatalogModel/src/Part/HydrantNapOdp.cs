@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Adds no properties. Every value comes through the inherited Hydrant getters.
     /// </summary>
     public class HydrantNapOdp : Hydrant
-                                          , IHydrantNapOdp
+                                          , IHydrantNapOdp, IKatItem
     {
         #region Initialize
 

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Adds no properties. Every value comes through the inherited Hydrant getters.
     /// </summary>
     public class HydrantPodziemny : Hydrant
-                                          , IHydrantPodziemny
+                                          , IHydrantPodziemny, IKatItem
     {
         #region Initialize
 

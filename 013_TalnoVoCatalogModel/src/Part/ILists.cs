@@ -1,4 +1,3 @@
-using TalnoVo.Utils.DotNet;
 using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.InteropServices;
@@ -602,6 +601,222 @@ namespace TalnoVo.CatalogModel.Part
         /// Must agree with the Count inherited from ICollection&lt;T&gt;, as in every contract
         /// above.
         /// </summary>
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIDodatkowyObraz
+    [GuidAttribute("223d0d06-4112-4ff2-8528-f50572ed5a82")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIDodatkowyObraz : IList<IDodatkowyObraz>
+    {
+        IDodatkowyObraz this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIExtendedHeader
+    [GuidAttribute("f8fe1cce-fb00-4969-a773-99f2406a7560")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIExtendedHeader : IList<IExtendedHeader>
+    {
+        IExtendedHeader this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKatItem
+    [GuidAttribute("4ff71c3e-1b17-41ef-abb0-27147c01fc21")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKatItem : IList<IKatItem>
+    {
+        IKatItem this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKatalog
+    [GuidAttribute("2c088f2f-a991-4a6c-989f-f6bd3b3e6d8c")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKatalog : IList<IKatalog>
+    {
+        IKatalog this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtDeklaracjaKlasyKsztaltekLog
+    [GuidAttribute("f74b1e20-e949-414e-bdef-d28b9c6776c9")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtDeklaracjaKlasyKsztaltekLog : IList<IKtDeklaracjaKlasyKsztaltekLog>
+    {
+        IKtDeklaracjaKlasyKsztaltekLog this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtDeklaracjaKlasyPolOdb
+    [GuidAttribute("b560d642-3d41-428b-aa76-700e22ba8e01")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtDeklaracjaKlasyPolOdb : IList<IKtDeklaracjaKlasyPolOdb>
+    {
+        IKtDeklaracjaKlasyPolOdb this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtDeklaracjaKlasyPolaczenia
+    [GuidAttribute("9e7810c7-36ba-4bdb-81d1-46d28e8a4932")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtDeklaracjaKlasyPolaczenia : IList<IKtDeklaracjaKlasyPolaczenia>
+    {
+        IKtDeklaracjaKlasyPolaczenia this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtDeklaracjaKlasyWezla
+    [GuidAttribute("6650fb6d-3575-482c-9e72-cf413d0f0766")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtDeklaracjaKlasyWezla : IList<IKtDeklaracjaKlasyWezla>
+    {
+        IKtDeklaracjaKlasyWezla this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtDeklaracjaRodzajuPolaczenia
+    [GuidAttribute("2f5c2657-e80d-4f81-a55d-178dd948db24")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtDeklaracjaRodzajuPolaczenia : IList<IKtDeklaracjaRodzajuPolaczenia>
+    {
+        IKtDeklaracjaRodzajuPolaczenia this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtKsztaltkaLog
+    [GuidAttribute("2c113fe0-9f4e-46d5-b749-a59680786445")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtKsztaltkaLog : IList<IKtKsztaltkaLog>
+    {
+        IKtKsztaltkaLog this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtPolaczenie
+    [GuidAttribute("2d44b514-3359-42e0-94fe-935ec76a72cc")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtPolaczenie : IList<IKtPolaczenie>
+    {
+        IKtPolaczenie this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtPolaczenieOdb
+    [GuidAttribute("4bad73e1-17f1-4bc8-89ee-d2a93ad64bac")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtPolaczenieOdb : IList<IKtPolaczenieOdb>
+    {
+        IKtPolaczenieOdb this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtWezelTrojnikowy
+    [GuidAttribute("ba26bf8a-15c5-4cd9-bdb0-006c0151b047")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtWezelTrojnikowy : IList<IKtWezelTrojnikowy>
+    {
+        IKtWezelTrojnikowy this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtbDaneOgolne
+    [GuidAttribute("79c4e667-dcfe-4f87-86cd-1003ca3c176b")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtbDaneOgolne : IList<IKtbDaneOgolne>
+    {
+        IKtbDaneOgolne this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtbDaneOgolneExt
+    [GuidAttribute("c97dab8b-ee47-432c-a9b9-1d294f65caf8")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtbDaneOgolneExt : IList<IKtbDaneOgolneExt>
+    {
+        IKtbDaneOgolneExt this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKteFolder
+    [GuidAttribute("d60b1c89-5425-49e0-bee9-a78eaf5f28f7")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKteFolder : IList<IKteFolder>
+    {
+        IKteFolder this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIKtrDaneOgolne
+    [GuidAttribute("55038473-bb1e-475e-91c0-e851a2321b93")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIKtrDaneOgolne : IList<IKtrDaneOgolne>
+    {
+        IKtrDaneOgolne this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfILogo
+    [GuidAttribute("74443f1b-e393-4d88-a67f-d6ca41f91786")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfILogo : IList<ILogo>
+    {
+        ILogo this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIReakcja
+    [GuidAttribute("8c78f6fa-ad50-454c-985b-dae54f265862")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIReakcja : IList<IReakcja>
+    {
+        IReakcja this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIReakcjaZIlosciami
+    [GuidAttribute("c41c8357-6252-4fe4-9462-13d571cf8359")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIReakcjaZIlosciami : IList<IReakcjaZIlosciami>
+    {
+        IReakcjaZIlosciami this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfIRodzajPomieszczenia
+    [GuidAttribute("7149cd0a-f3ff-4bd8-9627-7020aa954e83")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfIRodzajPomieszczenia : IList<IRodzajPomieszczenia>
+    {
+        IRodzajPomieszczenia this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfISystemMocowania
+    [GuidAttribute("d2e19bfc-17ff-4a91-a493-3995a0acf120")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfISystemMocowania : IList<ISystemMocowania>
+    {
+        ISystemMocowania this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfITablicaInt32
+    [GuidAttribute("5f170c8a-3878-4ac9-bd20-d70568fca8f1")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfITablicaInt32 : IList<ITablicaInt32>
+    {
+        ITablicaInt32 this[int index] { get; } 
+        int Count { get; }
+    }
+    #endregion 
+    #region IListOfITablicaMetek
+    [GuidAttribute("58141177-8766-40e4-8aaa-4195e37a86b2")]
+    [ComVisibleAttribute(true)]
+    public interface IListOfITablicaMetek : IList<ITablicaMetek>
+    {
+        ITablicaMetek this[int index] { get; } 
         int Count { get; }
     }
     #endregion 

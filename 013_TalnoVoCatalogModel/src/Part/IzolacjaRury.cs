@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Read-only view of a pipe-insulation record with three accessory lists.
     /// </summary>
     public class IzolacjaRury : KatItemWrapperBase
-                                          , IIzolacjaRury
+                                          , IIzolacjaRury, IKatItem
     {
         #region Initialize
 

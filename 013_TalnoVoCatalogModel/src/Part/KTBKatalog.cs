@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Slowniki;
 
 namespace TalnoVo.CatalogModel.Part
 {

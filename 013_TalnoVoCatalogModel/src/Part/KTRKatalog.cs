@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Katalogs;
 
 namespace TalnoVo.CatalogModel.Part
 {

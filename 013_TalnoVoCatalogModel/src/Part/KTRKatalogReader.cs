@@ -5,9 +5,7 @@ using System.Linq;
 
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.CatalogModel.Part;
-using TalnoVo.CatalogModel.Part.Items;
 using TalnoVo.Utils;
-using TalnoVo.Utils.Exceptions;
 using TalnoVo.CatalogModel.Part.Storage;
 using System.ComponentModel.Composition;
 
@@ -17,7 +15,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Exported under the IFileReader contract so that a MEF container gathering IFileReader parts
     /// can discover this class.
     /// </summary>
-    [Export(typeof(Utils.IFileReader))]    
+    [Export(typeof(TalnoVo.Utils.IFileReader))]    
     class KTRKatalogReader : KatalogReader, IFileReader
     {
         /// <summary>

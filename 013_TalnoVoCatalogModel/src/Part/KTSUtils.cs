@@ -184,7 +184,7 @@ namespace TalnoVo.CatalogModel.Part
 			if (HasIntegratedCase(aManifoldFolder) && aManifoldFolder.Szafki != null && aManifoldFolder.Szafki.Any())
 			{
 				IFolderSzafek szafy = (IFolderSzafek)aCatalProvider.FindItemByMetka(Appliance.ProgramAll, aManifoldFolder.Szafki.First().Odwolanie.First().Metka);
-				szafka = (ISzafka)szafy.Items.First();
+				szafka = (ISzafka)((IKatGroup)szafy).Items.First();
 			}
 			return szafka;
 		}

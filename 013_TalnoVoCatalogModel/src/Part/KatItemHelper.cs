@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.Composition;
-using TalnoVo.CatalogModel.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {

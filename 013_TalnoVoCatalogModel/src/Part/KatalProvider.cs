@@ -132,6 +132,9 @@ namespace TalnoVo.CatalogModel.Part
                                                               return new ListOfIKatalog(catalogs.Distinct(new MainMetkaComparer()));
                                                           });
 
+                // Files the readers could not read (wrong header version, broken file).
+                errors.AddRange(_readers.OfType<KatalogReader>().SelectMany(r => r.CatalogReadErrors));
+
                 // Uses the lists already reduced per reader, so this second pass reports only
                 // MainMetka values repeated across different readers.
                 var catalogsBrokenReference = _previewedCatalogs.SelectMany(r => r.Value);

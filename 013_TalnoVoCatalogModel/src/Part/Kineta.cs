@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// data and two angle-range objects.
     /// </summary>
     public class Kineta : KatItemWrapperBase
-                                          , IKineta
+                                          , IKineta, IKatItem
     {
         #region Initialize
 

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// pipes and snapping lines.
     /// </summary>
     public class KlocekDrySys : KatItemWrapperBase
-                                          , IKlocekDrySys
+                                          , IKlocekDrySys, IKatItem
     {
         #region Initialize
 

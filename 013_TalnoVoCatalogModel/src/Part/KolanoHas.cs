@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Adds no properties over Zlaczka. Its values come through the inherited getters.
     /// </summary>
     public class KolanoHas : Zlaczka
-                                          , IKolanoHas
+                                          , IKolanoHas, IKatItem
     {
         #region Initialize
 

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Wraps a KtKsztaltkaLogInternal fitting record. Every property reads through to the record on
 	/// each call, and this class holds no state of its own.
 	/// </summary>
-	public class KtKsztaltkaLog :  KatItemWrapperBase, IKtKsztaltkaLog
+	public class KtKsztaltkaLog :  KatItemWrapperBase, IKtKsztaltkaLog, IKatItem
     {
         internal KtKsztaltkaLog(KtKsztaltkaLogInternal anOriginalKtKsztaltkaLog, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalKtKsztaltkaLog, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

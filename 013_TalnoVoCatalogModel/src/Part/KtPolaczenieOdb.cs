@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Wraps a KtPolaczenieOdbInternal connection record. Each property reads straight through to
 	/// it on every call, and this class holds no state of its own.
 	/// </summary>
-	public class KtPolaczenieOdb :  KatItemWrapperBase, IKtPolaczenieOdb
+	public class KtPolaczenieOdb :  KatItemWrapperBase, IKtPolaczenieOdb, IKatItem
     {
         internal KtPolaczenieOdb(KtPolaczenieOdbInternal anOriginalKtPolaczenieOdb, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalKtPolaczenieOdb, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

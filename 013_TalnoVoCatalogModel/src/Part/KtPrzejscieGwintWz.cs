@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Wraps a thread transition record. Properties read through to the record, and nothing is
 	/// cached here.
 	/// </summary>
-	public class KtPrzejscieGwintWz :  KatItemWrapperBase, IKtPrzejscieGwintWz
+	public class KtPrzejscieGwintWz :  KatItemWrapperBase, IKtPrzejscieGwintWz, IKatItem
     {
         internal KtPrzejscieGwintWz(KtPrzejscieGwintWzInternal anOriginalKtPrzejscieGwintWz, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalKtPrzejscieGwintWz, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

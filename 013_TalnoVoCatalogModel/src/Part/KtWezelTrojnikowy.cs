@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// <summary>
 	/// Wraps a tee node record. Properties read through to the record on each call.
 	/// </summary>
-	public class KtWezelTrojnikowy :  KatItemWrapperBase, IKtWezelTrojnikowy
+	public class KtWezelTrojnikowy :  KatItemWrapperBase, IKtWezelTrojnikowy, IKatItem
     {
         internal KtWezelTrojnikowy(KtWezelTrojnikowyInternal anOriginalKtWezelTrojnikowy, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalKtWezelTrojnikowy, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Baza danych klimatycznych stacji meteorologicznych (statusy: aktualny)
     /// </summary>
-	public class KteStacjaMeteo :  KatItemWrapperBase, IKteStacjaMeteo
+	public class KteStacjaMeteo :  KatItemWrapperBase, IKteStacjaMeteo, IKatItem
     {
         /// <summary>
         /// Every getter below reads straight from the wrapped record on each call. This class keeps

@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Baza danych klimatycznych stacji meteorologicznych do SNiP 23-01-99
     /// </summary>
-	public class KteStacjaMeteoSnip :  KteStacjaMeteo, IKteStacjaMeteoSnip
+	public class KteStacjaMeteoSnip :  KteStacjaMeteo, IKteStacjaMeteoSnip, IKatItem
     {
         /// <summary>
         /// The base constructor takes a KteStacjaMeteoInternal, so the SNiP record also serves

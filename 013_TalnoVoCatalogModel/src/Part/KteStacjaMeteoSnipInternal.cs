@@ -2,7 +2,7 @@ using System.IO;
 
 namespace TalnoVo.CatalogModel.Part
 {
-	using Utils;
+	using TalnoVo.Utils;
 	using Storage;
 
 	#region interface-internal pairs

@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// <summary>
 	/// General selection settings. Every property reads through to the wrapped record on each call.
 	/// </summary>
-	public class KtrDaneOgolne :  KatItemWrapperBase, IKtrDaneOgolne
+	public class KtrDaneOgolne :  KatItemWrapperBase, IKtrDaneOgolne, IKatItem
     {
         internal KtrDaneOgolne(KtrDaneOgolneInternal anOriginalKtrDaneOgolne, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalKtrDaneOgolne, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Adds no properties of its own. All meter data comes through FiltrWodomierz, and Metka is
 	/// exposed only through IKatItem.
 	/// </summary>
-	public class LicznikUltra :  FiltrWodomierz, ILicznikUltra
+	public class LicznikUltra :  FiltrWodomierz, ILicznikUltra, IKatItem
     {
         internal LicznikUltra(LicznikUltraInternal anOriginalLicznikUltra, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalLicznikUltra, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Adds no properties of its own. All water meter data comes through FiltrWodomierz, and Metka
 	/// is exposed only through IKatItem.
 	/// </summary>
-	public class LicznikWodomierz :  FiltrWodomierz, ILicznikWodomierz
+	public class LicznikWodomierz :  FiltrWodomierz, ILicznikWodomierz, IKatItem
     {
         internal LicznikWodomierz(LicznikWodomierzInternal anOriginalLicznikWodomierz, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalLicznikWodomierz, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

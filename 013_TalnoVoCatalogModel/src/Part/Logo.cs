@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Wraps a logo record. Picture returns the record's picture object on every call, and this
 	/// class does not cache it.
 	/// </summary>
-	public class Logo :  KatItemWrapperBase, ILogo
+	public class Logo :  KatItemWrapperBase, ILogo, IKatItem
     {
         internal Logo(LogoInternal anOriginalLogo, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalLogo, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Łuk kołowy
     /// </summary>
-	public class Luk :  Zlaczka, ILuk
+	public class Luk :  Zlaczka, ILuk, IKatItem
     {
         /// <summary>
         /// Adds no members beyond the IKatItem.Metka implementation. All bend data comes from

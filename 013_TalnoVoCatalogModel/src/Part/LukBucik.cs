@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Łuk uzupełniający.
     /// </summary>
-	public class LukBucik :  ElmAkcesorium, ILukBucik
+	public class LukBucik :  ElmAkcesorium, ILukBucik, IKatItem
     {
         /// <summary>
         /// Adds no members beyond the IKatItem.Metka implementation. All data for this bend comes

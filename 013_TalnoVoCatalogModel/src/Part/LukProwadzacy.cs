@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Łuk prowadzący
     /// </summary>
-	public class LukProwadzacy :  ElmAkcesorium, ILukProwadzacy
+	public class LukProwadzacy :  ElmAkcesorium, ILukProwadzacy, IKatItem
     {
         /// <summary>
         /// Adds no members beyond the IKatItem.Metka implementation. All data for this guide bend

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace TalnoVo.CatalogModel.Part
 {   
-	public class MacierzIzolacji :  KatItemWrapperBase, IMacierzIzolacji
+	public class MacierzIzolacji :  KatItemWrapperBase, IMacierzIzolacji, IKatItem, IKatGroup
     {
         internal MacierzIzolacji(MacierzIzolacjiInternal anOriginalMacierzIzolacji, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalMacierzIzolacji, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

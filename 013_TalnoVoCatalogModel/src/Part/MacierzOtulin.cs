@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Inherits the appliance-filtered Items and Skrot from MacierzIzolacji unchanged. It adds only
 	/// the explicit Metka.
 	/// </summary>
-	public class MacierzOtulin :  MacierzIzolacji, IMacierzOtulin
+	public class MacierzOtulin :  MacierzIzolacji, IMacierzOtulin, IKatItem
     {
         internal MacierzOtulin(MacierzOtulinInternal anOriginalMacierzOtulin, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalMacierzOtulin, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

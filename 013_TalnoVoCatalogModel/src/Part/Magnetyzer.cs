@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Adds no properties of its own. All data comes through FiltrWodomierz, and Metka is exposed
 	/// only through IKatItem.
 	/// </summary>
-	public class Magnetyzer :  FiltrWodomierz, IMagnetyzer
+	public class Magnetyzer :  FiltrWodomierz, IMagnetyzer, IKatItem
     {
         internal Magnetyzer(MagnetyzerInternal anOriginalMagnetyzer, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalMagnetyzer, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

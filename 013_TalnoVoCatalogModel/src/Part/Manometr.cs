@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Adds no properties of its own. All gauge data comes from Zlaczka, and Metka is exposed only
 	/// through IKatItem.
 	/// </summary>
-	public class Manometr :  Zlaczka, IManometr
+	public class Manometr :  Zlaczka, IManometr, IKatItem
     {
         internal Manometr(ManometrInternal anOriginalManometr, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalManometr, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -1,6 +1,5 @@
 using System.Linq;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Crud;
 using TalnoVo.Core;
 using TalnoVo.Utils;
 

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// two accessory lists.
     /// </summary>
     public class Peszel : KatItemWrapperBase
-                                          , IPeszel
+                                          , IPeszel, IKatItem
     {
         #region Initialize
 

@@ -1,6 +1,4 @@
 using System.IO;
-using TalnoVo.CatalogModel.Core;
-using TalnoVo.Utils.ExtensionMethods;
 
 namespace TalnoVo.CatalogModel.Part
 {

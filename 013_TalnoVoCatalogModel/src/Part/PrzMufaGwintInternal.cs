@@ -1,5 +1,4 @@
 using System.IO;
-using TalnoVo.CatalogModel.Core;
 
 namespace TalnoVo.CatalogModel.Part
 {

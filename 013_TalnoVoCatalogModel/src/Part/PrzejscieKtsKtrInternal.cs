@@ -1,6 +1,5 @@
 using System.IO;
 using System.Runtime.InteropServices;
-using TalnoVo.CatalogModel.Core;
 using TalnoVo.CatalogModel.Part.Storage;
 using TalnoVo.Lang;
 using TalnoVo.Utils;

@@ -1,4 +1,3 @@
-using TalnoVo.CatalogModel.Core;
 
 namespace TalnoVo.CatalogModel.Part
 {

@@ -1,5 +1,4 @@
 using System.IO;
-using TalnoVo.CatalogModel.Core;
 using TalnoVo.CatalogModel.Part.Storage;
 using TalnoVo.Lang;
 using TalnoVo.Utils;

@@ -1,11 +1,7 @@
 using System.IO;
-using TalnoVo.Core.Akce;
 using TalnoVo.Utils;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.CatalogModel.Part.Akce;
 using TalnoVo.Core.UnitSystem;
-using TalnoVo.Core.Czesci;
-using TalnoVo.Core.Macro;
 
 namespace TalnoVo.CatalogModel.Part
 {

@@ -1,7 +1,6 @@
 using System;
 using TalnoVo.CatalogModel.Part.Storage;
 using TalnoVo.Utils;
-using TalnoVo.Core.Con;
 using TalnoVo.Core.UnitSystem;
 
 namespace TalnoVo.CatalogModel.Part

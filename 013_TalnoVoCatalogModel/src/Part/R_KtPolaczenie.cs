@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Reguła łączenia pionu z grzejnikiem reguła wchodząca w skład KtCOReguly
     /// </summary>
-	public class R_KtPolaczenie :  KatItemWrapperBase, IKtPolaczenie
+	public class R_KtPolaczenie :  KatItemWrapperBase, IKtPolaczenie, IKatItem
     {
         /// <summary>
         /// Reads everything through to the R_KtPolaczenieInternal record. Here the IKtPolaczenie

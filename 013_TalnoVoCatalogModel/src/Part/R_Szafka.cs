@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps an R_SzafkaInternal record as an ISzafka. Z_Szafka and S_Szafka do the same for their
   /// own record types and expose the same members.
   /// </summary>
-  public class R_Szafka : KatItemWrapperBase, ISzafka
+  public class R_Szafka : KatItemWrapperBase, ISzafka, IKatItem
   {
     internal R_Szafka(R_SzafkaInternal anOriginalR_Szafka, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalR_Szafka, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Valve-size wrapper exposing the shared IZwWielkosc member set. Each getter reads the
     /// internal item on every call, with no caching or validation.
     /// </summary>
-    public class R_ZwWielkosc : KatItemWrapperBase, IZwWielkosc
+    public class R_ZwWielkosc : KatItemWrapperBase, IZwWielkosc, IKatItem
     {
         /// <summary>
         /// Hard cast: if OriginalItem is not an R_ZwWielkoscInternal, every getter throws

@@ -1,11 +1,7 @@
 using System;
 using System.IO;
-using TalnoVo.Core.Akce;
 using TalnoVo.Utils;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.CatalogModel.Part.Akce;
-using TalnoVo.Core.ModelModif;
-using TalnoVo.Core.Czesci;
 
 namespace TalnoVo.CatalogModel.Part
 {

@@ -6,7 +6,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Predefiniowane łączenie z katalogu KtPolaczenie
     /// </summary>
-    public class S_KtPolaczenie : KatItemWrapperBase, IKtPolaczenie
+    public class S_KtPolaczenie : KatItemWrapperBase, IKtPolaczenie, IKatItem
     {
         /// <summary>
         /// Unlike the other joint wrappers, this class gives different ListaMetek and Zastosowanie

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps an S_SzafkaInternal record as an ISzafka. Z_Szafka and R_Szafka do the same for their
   /// own record types and expose the same members.
   /// </summary>
-  public class S_Szafka : KatItemWrapperBase, ISzafka
+  public class S_Szafka : KatItemWrapperBase, ISzafka, IKatItem
   {
     internal S_Szafka(S_SzafkaInternal anOriginalS_Szafka, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalS_Szafka, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

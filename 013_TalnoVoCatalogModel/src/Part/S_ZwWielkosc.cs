@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Same IZwWielkosc member set as the other valve-size wrappers. Members are declared in a
     /// different order, which has no effect because the interface binds them by name.
     /// </summary>
-    public class S_ZwWielkosc : KatItemWrapperBase, IZwWielkosc
+    public class S_ZwWielkosc : KatItemWrapperBase, IZwWielkosc, IKatItem
     {
         /// <summary>
         /// Hard cast: an OriginalItem that is not an S_ZwWielkoscInternal makes every getter throw

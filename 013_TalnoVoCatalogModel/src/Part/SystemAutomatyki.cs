@@ -1,12 +1,8 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
 using System.Linq;
-using TalnoVo.Core.Document;
 
 namespace TalnoVo.CatalogModel.Part
 {
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps a SystemAutomatykiInternal record. Every member reads the record on each call, except
   /// Items, which is filtered by this wrapper's Appliance and then cached.
   /// </summary>
-  public class SystemAutomatyki : KatItemWrapperBase, ISystemAutomatyki
+  public class SystemAutomatyki : KatItemWrapperBase, ISystemAutomatyki, IKatItem, IKatGroup
   {
     internal SystemAutomatyki(SystemAutomatykiInternal anOriginalSystemAutomatyki, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalSystemAutomatyki, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps a SystemMocowaniaInternal record. Every member reads the record on each call and nothing
   /// is cached. Unlike SystemAutomatyki.Items, no list here is filtered by Appliance.
   /// </summary>
-  public class SystemMocowania : KatItemWrapperBase, ISystemMocowania
+  public class SystemMocowania : KatItemWrapperBase, ISystemMocowania, IKatItem
   {
     internal SystemMocowania(SystemMocowaniaInternal anOriginalSystemMocowania, IKatalogWrappersProvider aCatalogWrappersProvider,  IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalSystemMocowania, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

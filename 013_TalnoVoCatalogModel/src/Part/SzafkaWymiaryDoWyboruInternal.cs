@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Catalog;
 using TalnoVo.Utils;
 using TalnoVo.CatalogModel.Part.Storage;
 

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Adds the ISzynaMontazowa type over a SzynaMontazowaInternal record. All other members come
   /// from PlytkaMontazowa.
   /// </summary>
-  public class SzynaMontazowa : PlytkaMontazowa, ISzynaMontazowa
+  public class SzynaMontazowa : PlytkaMontazowa, ISzynaMontazowa, IKatItem
   {
     internal SzynaMontazowa(SzynaMontazowaInternal anOriginalSzynaMontazowa, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalSzynaMontazowa, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -1,5 +1,4 @@
 using System;
-using Catalog;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +8,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {
-    internal class TabWielkosciIntInternal : ITabWielkosciInt
+    internal class TabWielkosciIntInternal : ITabWielkosciInt, IEnumerable, IEnumerable<ITwiTablica>
     {
         public TabWielkosciIntInternal()
         {

@@ -1,5 +1,4 @@
 using System;
-using Catalog;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +8,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {
-    internal class TablicaChkiCieplnejSmInternal : ITablicaChkiCieplnejSm
+    internal class TablicaChkiCieplnejSmInternal : ITablicaChkiCieplnejSm, IEnumerable, IEnumerable<IChcsmTablica>
     {
         public TablicaChkiCieplnejSmInternal()
         {

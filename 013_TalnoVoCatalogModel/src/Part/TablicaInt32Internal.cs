@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// An array of Int32 read from a binary catalog stream as a count followed by that many values.
     /// </summary>
-    class TablicaInt32Internal : ITablicaInt32
+    class TablicaInt32Internal : ITablicaInt32, IEnumerable, IEnumerable<int>
     {
         /// <summary>
         /// The parameterless constructor leaves Tablica null, so enumerating or indexing such an

@@ -9,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
     /// A label array read from a binary stream with the same layout as TablicaInt32Internal: an
     /// Int32 count and then the Int32 values.
     /// </summary>
-    class TablicaMetekInternal : ITablicaMetek
+    class TablicaMetekInternal : ITablicaMetek, IEnumerable, IEnumerable<int>
     {
         /// <summary>
         /// Tablica stays null here, so the indexer and enumerators throw until a stream-reading

@@ -1,5 +1,4 @@
 using System;
-using Catalog;
 using System.IO;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +8,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {
-    internal class TablicaOdcinkow2dInternal : ITablicaOdcinkow2d
+    internal class TablicaOdcinkow2dInternal : ITablicaOdcinkow2d, IEnumerable, IEnumerable<IO2dTablica>
     {
         public TablicaOdcinkow2dInternal()
         {

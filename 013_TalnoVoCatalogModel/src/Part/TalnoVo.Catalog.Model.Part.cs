@@ -8,8 +8,6 @@ namespace TalnoVo.CatalogModel.Part
 	using System.Drawing.Design;
 	using TalnoVo.Lang;
 	using TalnoVo.Utils;
-	using TalnoVo.CatalogModel.Objects;
-	using TalnoVo.Catalog.Core;
 
 	/// <summary>
 	/// These COM interfaces expose getters only, so a client reads catalog data through them and
@@ -411,6 +409,7 @@ namespace TalnoVo.CatalogModel.Part
 	{
 		DoborSzafkiWdlugWymiarowRozdzielaczy = 0x1,
 		NiePokazujWLiscie = 0x2,
+		ElementNieDoZestawienia = 0x4,
 	}
 	
 	[Flags]

@@ -12,7 +12,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Insulation size table: a fixed header holding a count, followed by that many equal-sized
     /// size entries.
     /// </summary>
-    internal class MiIzolacjeInternal : IMiIzolacje
+    internal class MiIzolacjeInternal : IMiIzolacje, IEnumerable, IEnumerable<IMizIzolacja>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MiIzolacjeInternal"/> class.

@@ -12,7 +12,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Preset table whose rows are N114TablicaInternal entries; it is laid out the same way as
     /// NastawyInternal.
     /// </summary>
-    internal class Nastawy114Internal : INastawy114
+    internal class Nastawy114Internal : INastawy114, IEnumerable, IEnumerable<IN114Tablica>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="Nastawy114Internal"/> class.

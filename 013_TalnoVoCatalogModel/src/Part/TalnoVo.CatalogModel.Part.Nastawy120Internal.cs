@@ -12,7 +12,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Preset table whose rows are N120TablicaInternal entries; it is laid out the same way as
     /// NastawyInternal.
     /// </summary>
-    internal class Nastawy120Internal : INastawy120
+    internal class Nastawy120Internal : INastawy120, IEnumerable, IEnumerable<IN120Tablica>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="Nastawy120Internal"/> class.

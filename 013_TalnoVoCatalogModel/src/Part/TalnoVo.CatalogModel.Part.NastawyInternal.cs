@@ -11,7 +11,7 @@ namespace TalnoVo.CatalogModel.Part
     /// <summary>
     /// Preset table: a fixed header holding a row count, followed by that many equal-sized rows.
     /// </summary>
-    internal class NastawyInternal : INastawy
+    internal class NastawyInternal : INastawy, IEnumerable, IEnumerable<INTablica>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="NastawyInternal"/> class.

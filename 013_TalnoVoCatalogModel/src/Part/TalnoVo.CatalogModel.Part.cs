@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Read-only view of a Z_FolderRurInternal pipe folder. Its data members pass straight through
     /// to the original, and Items lists only the children that fit the chosen Appliance.
     /// </summary>
-    public class Z_FolderRur : KatItemWrapperBase, IFolderRur {
+    public class Z_FolderRur : KatItemWrapperBase, IFolderRur, IKatItem, IKatGroup {
         
         /// <summary>
         /// Stays null until Items is first read. After that it holds the filtered and wrapped
@@ -231,7 +231,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Read-only view of an S_FolderRurInternal. It has the same members and the same Appliance
     /// filtering of Items as Z_FolderRur and differs only in the wrapped type.
     /// </summary>
-    public class S_FolderRur : KatItemWrapperBase, IFolderRur {
+    public class S_FolderRur : KatItemWrapperBase, IFolderRur, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -424,7 +424,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Read-only view of an R_FolderRurInternal. It has the same members and the same Appliance
     /// filtering of Items as Z_FolderRur and differs only in the wrapped type.
     /// </summary>
-    public class R_FolderRur : KatItemWrapperBase, IFolderRur {
+    public class R_FolderRur : KatItemWrapperBase, IFolderRur, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -617,7 +617,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Casing-pipe folder wrapper. The only members it adds to FolderBase are the
     /// Appliance-filtered Items and the explicit IKatItem and IKatGroup members.
     /// </summary>
-    public class FolderRurOslonowych : FolderBase, IFolderRurOslonowych {
+    public class FolderRurOslonowych : FolderBase, IFolderRurOslonowych, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -658,7 +658,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Actuator folder wrapper. Like the casing-pipe folder, it adds only the filtered Items and
     /// the explicit interface members.
     /// </summary>
-    public class FolderSilownikow : FolderBase, IFolderSilownikow {
+    public class FolderSilownikow : FolderBase, IFolderSilownikow, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -699,7 +699,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Siphon folder wrapper built on FolderOgolnyBase rather than FolderBase. It also exposes
     /// which kinds of element the siphons fit and which they are the default for.
     /// </summary>
-    public class FolderSyfonow : FolderOgolnyBase, IFolderSyfonow {
+    public class FolderSyfonow : FolderOgolnyBase, IFolderSyfonow, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -755,7 +755,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Cabinet folder wrapper. Beyond the filtered Items it exposes the folder's cabinet data as
     /// one object.
     /// </summary>
-    public class FolderSzafek : FolderBase, IFolderSzafek {
+    public class FolderSzafek : FolderBase, IFolderSzafek, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -802,7 +802,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Valve folder wrapper. It derives from KatItemWrapperBase rather than FolderBase, which is
     /// why it declares Metka and Flagi itself.
     /// </summary>
-    public class FolderZaworow : KatItemWrapperBase, IFolderZaworow {
+    public class FolderZaworow : KatItemWrapperBase, IFolderZaworow, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -877,7 +877,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Manifold-set folder wrapper. Beyond FolderBase it adds only the filtered Items and the
     /// explicit interface members.
     /// </summary>
-    public class FolderZestawowRozdzielaczowych : FolderBase, IFolderZestawowRozdzielaczowych {
+    public class FolderZestawowRozdzielaczowych : FolderBase, IFolderZestawowRozdzielaczowych, IKatItem, IKatGroup {
         
         private ListOfIKatItem _itemsByAppliance;
         
@@ -918,7 +918,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Thermostatic-head wrapper. It is a leaf entry with no Items and no cache, and every member
     /// reads straight from the original.
     /// </summary>
-    public class Glowica : KatItemWrapperBase, IGlowica {
+    public class Glowica : KatItemWrapperBase, IGlowica, IKatItem {
         
         internal Glowica(GlowicaInternal anOriginalGlowica, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance) : 
                 base(anOriginalGlowica, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance) {
@@ -1018,7 +1018,7 @@ namespace TalnoVo.CatalogModel.Part {
     /// Large-pipe wrapper. It is a leaf entry with no Items, and its dimensions and limits pass
     /// through from the original unchanged.
     /// </summary>
-    public class GrubaRura : KatItemWrapperBase, IGrubaRura {
+    public class GrubaRura : KatItemWrapperBase, IGrubaRura, IKatItem {
         
         internal GrubaRura(GrubaRuraInternal anOriginalGrubaRura, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance) : 
                 base(anOriginalGrubaRura, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance) {

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -13,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
   /// <summary>
   /// Adds the ITermometr type over a TermometrInternal record. All other members come from Zlaczka.
   /// </summary>
-  public class Termometr : Zlaczka, ITermometr
+  public class Termometr : Zlaczka, ITermometr, IKatItem
   {
     internal Termometr(TermometrInternal anOriginalTermometr, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTermometr, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps a TermostatPokInternal record. Every member reads the record on each call and nothing is
   /// cached.
   /// </summary>
-  public class TermostatPok : KatItemWrapperBase, ITermostatPok
+  public class TermostatPok : KatItemWrapperBase, ITermostatPok, IKatItem
   {
     internal TermostatPok(TermostatPokInternal anOriginalTermostatPok, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTermostatPok, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

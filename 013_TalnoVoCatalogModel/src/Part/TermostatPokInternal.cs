@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using TalnoVo.CatalogModel.Lang;
 using TalnoVo.CatalogModel.Part.Storage;
 using TalnoVo.Utils;
-using Catalog;
 
 namespace TalnoVo.CatalogModel.Part
 {

@@ -1,5 +1,4 @@
 using System;
-using Catalog;
 using System.IO;
 using TalnoVo.CatalogModel.Part.Storage;
 using TalnoVo.Utils;

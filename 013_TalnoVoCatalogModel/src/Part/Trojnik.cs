@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// through unchanged, and nothing here checks that they are positive or consistent with each
     /// other.
     /// </summary>
-    public class Trojnik : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, ITrojnik
+    public class Trojnik : TalnoVo.CatalogModel.Part.BaseClasses.KatItemWrapperBase, ITrojnik, IKatItem
     {
         internal Trojnik (TrojnikInternal anOriginalTrojnik, TalnoVo.CatalogModel.Part.BaseClasses.IKatalogWrappersProvider aCatalogWrappersProvider,
             TalnoVo.CatalogModel.Part.BaseClasses.IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance) :

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Adds the ITrojnikPodw type over a TrojnikPodwInternal record. All other members come from
   /// Trojnik.
   /// </summary>
-  public class TrojnikPodw : Trojnik, ITrojnikPodw
+  public class TrojnikPodw : Trojnik, ITrojnikPodw, IKatItem
   {
     internal TrojnikPodw(TrojnikPodwInternal anOriginalTrojnikPodw, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTrojnikPodw, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

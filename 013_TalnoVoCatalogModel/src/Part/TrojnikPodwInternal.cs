@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Catalog;
-using TalnoVo.CatalogModel.Lang;
 using TalnoVo.Utils;
 using TalnoVo.CatalogModel.Part.Storage;
 

@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 
 namespace TalnoVo.CatalogModel.Part
@@ -14,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Adds the ITrojnikZasuwa type over a TrojnikZasuwaInternal record. All other members come from
   /// Trojnik.
   /// </summary>
-  public class TrojnikZasuwa : Trojnik, ITrojnikZasuwa
+  public class TrojnikZasuwa : Trojnik, ITrojnikZasuwa, IKatItem
   {
     internal TrojnikZasuwa(TrojnikZasuwaInternal anOriginalTrojnikZasuwa, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTrojnikZasuwa, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -1,7 +1,6 @@
 using System.Diagnostics.Contracts;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 namespace TalnoVo.CatalogModel.Part
 {
@@ -9,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Adds the ITulejkaWewn type over a TulejkaWewnInternal record. All other members come from
   /// ElmAkcesorium.
   /// </summary>
-  public class TulejkaWewn : ElmAkcesorium, ITulejkaWewn
+  public class TulejkaWewn : ElmAkcesorium, ITulejkaWewn, IKatItem
   {
     internal TulejkaWewn(TulejkaWewnInternal anOriginalTulejkaWewn, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTulejkaWewn, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

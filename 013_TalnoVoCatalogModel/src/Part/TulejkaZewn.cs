@@ -1,7 +1,6 @@
 using System.Diagnostics.Contracts;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 namespace TalnoVo.CatalogModel.Part
 {
@@ -9,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Adds the ITulejkaZewn type over a TulejkaZewnInternal record. All other members come from
   /// ElmAkcesorium.
   /// </summary>
-  public class TulejkaZewn : ElmAkcesorium, ITulejkaZewn
+  public class TulejkaZewn : ElmAkcesorium, ITulejkaZewn, IKatItem
   {
     internal TulejkaZewn(TulejkaZewnInternal anOriginalTulejkaZewn, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalTulejkaZewn, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Interfaces;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -14,7 +11,7 @@ namespace TalnoVo.CatalogModel.Part
         /// the wrapped TypGrzejnikaInternal on every call, so values are neither copied nor checked
         /// here. Only Items is built once and kept.
         /// </summary>
-        public class TypGrzejnika : KatItemWrapperBase , ITypGrzejnika
+        public class TypGrzejnika : KatItemWrapperBase , ITypGrzejnika, IKatItem, IKatGroup
         {
             
             /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.LangResources;
 using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -12,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Read-only view of a heating/cooling panel type for one Appliance. Members pass through
         /// to the internal item on every read; only Items is cached.
         /// </summary>
-        public class TypPanelaGrzewczoChlodzacego : KatItemWrapperBase , ITypPanelaGrzewczoChlodzacego
+        public class TypPanelaGrzewczoChlodzacego : KatItemWrapperBase , ITypPanelaGrzewczoChlodzacego, IKatItem, IKatGroup
         {
             /// <summary>
             /// Null until Items is first read, then reused.

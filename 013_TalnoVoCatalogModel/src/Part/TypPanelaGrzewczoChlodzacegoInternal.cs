@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.LangResources;
 using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -12,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Read-only view of an apartment station type for one Appliance. Only Items is cached;
         /// everything else reads through on each call.
         /// </summary>
-        public class TypStacjiMieszkaniowej : KatItemWrapperBase , ITypStacjiMieszkaniowej
+        public class TypStacjiMieszkaniowej : KatItemWrapperBase , ITypStacjiMieszkaniowej, IKatItem, IKatGroup
         {
             ListOfIKatItem _itemsByAppliance = null;
 

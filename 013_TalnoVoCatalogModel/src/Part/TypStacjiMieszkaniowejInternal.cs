@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using TalnoVo.Utils;
 using TalnoVo.CatalogModel.Part.Storage;
-using TalnoVo.LangResources;
 
 namespace TalnoVo.CatalogModel.Part
 {

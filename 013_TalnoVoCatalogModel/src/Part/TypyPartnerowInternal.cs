@@ -7,7 +7,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {
-	internal class TypyPartnerowInternal : ITypyPartnerow
+	internal class TypyPartnerowInternal : ITypyPartnerow, IEnumerable, IEnumerable<ITpPartnerzy>
 	{
 		public TypyPartnerowInternal()
 		{

@@ -7,7 +7,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {
-	internal class TypyUrzadzenPasujacychInternal : ITypyUrzadzenPasujacych
+	internal class TypyUrzadzenPasujacychInternal : ITypyUrzadzenPasujacych, IEnumerable, IEnumerable<ITupTablica>
 	{
 		public TypyUrzadzenPasujacychInternal()
 		{

@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -11,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Wrapper for an UmocowanieStale entry. All of its data comes from PunktStalyLubRuchomy;
         /// this class adds only the explicit IKatItem.Metka.
         /// </summary>
-        public class UmocowanieStale : PunktStalyLubRuchomy , IUmocowanieStale
+        public class UmocowanieStale : PunktStalyLubRuchomy , IUmocowanieStale, IKatItem
             {
 
             #region Properties (1)

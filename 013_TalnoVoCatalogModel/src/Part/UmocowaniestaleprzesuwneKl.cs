@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -12,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
         /// PunktStalyLubRuchomy, so it exposes the Zlaczka members. It adds only the explicit
         /// IKatItem.Metka.
         /// </summary>
-        public class UmocowaniestaleprzesuwneKl : Zlaczka , IUmocowaniestaleprzesuwneKl
+        public class UmocowaniestaleprzesuwneKl : Zlaczka , IUmocowaniestaleprzesuwneKl, IKatItem
         {
 
             #region Properties (1)

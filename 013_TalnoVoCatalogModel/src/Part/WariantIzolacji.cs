@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
     
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -11,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Read-only view of an insulation variant. Every member reads WariantIzolacjiInternal on
         /// each call. Unlike the type wrappers, it has no Items and does no filtering by Appliance.
         /// </summary>
-        public class WariantIzolacji : KatItemWrapperBase , IWariantIzolacji
+        public class WariantIzolacji : KatItemWrapperBase , IWariantIzolacji, IKatItem
         {
 
             #region Properties (11)

@@ -7,7 +7,7 @@ using TalnoVo.Utils;
 
 namespace TalnoVo.CatalogModel.Part
 {  	
-	internal class WiDaneSystemowInternal : IWiDaneSystemow
+	internal class WiDaneSystemowInternal : IWiDaneSystemow, IEnumerable, IEnumerable<IWiPasujaceSystemy>
 	{		
 		public WiDaneSystemowInternal()
 		{			

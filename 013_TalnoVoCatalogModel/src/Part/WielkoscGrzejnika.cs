@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {
@@ -11,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Read-only view of one radiator size. Its Parent must be a TypGrzejnika, because
         /// QInParams reads the reference temperatures and flags from it.
         /// </summary>
-        public class WielkoscGrzejnika : KatItemWrapperBase, IWielkoscGrzejnika
+        public class WielkoscGrzejnika : KatItemWrapperBase, IWielkoscGrzejnika, IKatItem
         {
 
             #region Properties (16)

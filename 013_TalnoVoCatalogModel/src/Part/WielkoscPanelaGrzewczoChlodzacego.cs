@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
 
 namespace TalnoVo.CatalogModel.Part
 {        
@@ -12,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
         /// WielkoscPanelaGrzewczoChlodzacegoInternal on each call and returns the value unchanged,
         /// so units, ranges and steps are exactly as stored in the catalog.
         /// </summary>
-        public class WielkoscPanelaGrzewczoChlodzacego : KatItemWrapperBase , IWielkoscPanelaGrzewczoChlodzacego
+        public class WielkoscPanelaGrzewczoChlodzacego : KatItemWrapperBase , IWielkoscPanelaGrzewczoChlodzacego, IKatItem
             {
 
             #region Properties (17)

@@ -1,9 +1,6 @@
 using System;
-using TalnoVo.CatalogModel.Part.Interfaces;
 using TalnoVo.CatalogModel.Part.BaseClasses;
-using TalnoVo.CatalogModel.Part.Enums;
 using TalnoVo.Utils;
-using TalnoVo.Image.Part.Interfaces;
     
 
 namespace TalnoVo.CatalogModel.Part
@@ -12,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
         /// Read-only view of an apartment station size. All members read through to the internal
         /// item; nothing is cached, copied or validated here.
         /// </summary>
-        public class WielkoscStacjiMieszkaniowej : KatItemWrapperBase , IWielkoscStacjiMieszkaniowej
+        public class WielkoscStacjiMieszkaniowej : KatItemWrapperBase , IWielkoscStacjiMieszkaniowej, IKatItem
         {
 
             #region Properties (16)

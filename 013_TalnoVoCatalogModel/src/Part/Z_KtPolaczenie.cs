@@ -7,7 +7,7 @@ namespace TalnoVo.CatalogModel.Part
 	/// Wraps a Z_KtPolaczenieInternal joint record as IKtPolaczenie. All getters read through to
 	/// the record and nothing is cached here, unlike S_KtPolaczenie.
 	/// </summary>
-	public class Z_KtPolaczenie :  KatItemWrapperBase, IKtPolaczenie
+	public class Z_KtPolaczenie :  KatItemWrapperBase, IKtPolaczenie, IKatItem
     {
         internal Z_KtPolaczenie(Z_KtPolaczenieInternal anOriginalZ_KtPolaczenie, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider ,Appliance anAppliance)
             : base(anOriginalZ_KtPolaczenie, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

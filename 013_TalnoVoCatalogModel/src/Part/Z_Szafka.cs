@@ -1,11 +1,7 @@
-using Talnovo.Catalog.Interface;
-using Talnovo.Catalog.Records;
 using TalnoVo.CatalogModel.Part.BaseClasses;
 using TalnoVo.Utils;
-using TalnoVo.CatalogModel.Part.Categories;
 using System.Diagnostics.Contracts;
 using TalnoVo.Lang;
-using TalnoVo.Core.Document;
 
 namespace TalnoVo.CatalogModel.Part
 {
@@ -13,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
   /// Wraps a Z_SzafkaInternal record as an ISzafka. S_Szafka and R_Szafka do the same for their own
   /// record types and expose the same members.
   /// </summary>
-  public class Z_Szafka : KatItemWrapperBase, ISzafka
+  public class Z_Szafka : KatItemWrapperBase, ISzafka, IKatItem
   {
     internal Z_Szafka(Z_SzafkaInternal anOriginalZ_Szafka, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
       : base(anOriginalZ_Szafka, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

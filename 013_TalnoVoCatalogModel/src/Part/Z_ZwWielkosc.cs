@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// One of several IZwWielkosc wrappers with the same member set, so callers can treat valve
     /// sizes alike through the interface. Each getter reads the internal item on every call.
     /// </summary>
-    public class Z_ZwWielkosc : KatItemWrapperBase, IZwWielkosc
+    public class Z_ZwWielkosc : KatItemWrapperBase, IZwWielkosc, IKatItem
     {
         /// <summary>
         /// Hard cast: any OriginalItem other than a Z_ZwWielkoscInternal makes every getter throw

@@ -6,7 +6,7 @@ using TalnoVo.Utils;
 namespace TalnoVo.CatalogModel.Part
 {
 	#region ZerEdytorZestawuRozdzielacza
-	[InheritedExport(typeof(ZerEdytorZestawuRozdzielacza))]
+	[InheritedExport(typeof(IZerEdytorZestawuRozdzielacza))]
 	internal class ZerEdytorZestawuRozdzielaczaInternal : IZerEdytorZestawuRozdzielacza
 	{
 		public ZerEdytorZestawuRozdzielaczaInternal()

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Read-only view of one manifold-set catalogue entry. Every member forwards to the internal
     /// item on each call, so nothing is cached or validated here.
     /// </summary>
-    public class ZestawRozdzielaczowy : KatItemWrapperBase, IZestawRozdzielaczowy
+    public class ZestawRozdzielaczowy : KatItemWrapperBase, IZestawRozdzielaczowy, IKatItem
     {
         /// <summary>
         /// Hard cast: if OriginalItem is not a ZestawRozdzielaczowyInternal, every getter below

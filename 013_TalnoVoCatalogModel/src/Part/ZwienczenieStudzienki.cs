@@ -9,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
     /// on every call, and the cast in StrongTypedOriginalItem throws InvalidCastException if
     /// OriginalItem has another type.
     /// </summary>
-    public class ZwienczenieStudzienki : KatItemWrapperBase, IZwienczenieStudzienki
+    public class ZwienczenieStudzienki : KatItemWrapperBase, IZwienczenieStudzienki, IKatItem
     {
         private ZwienczenieStudzienkiInternal StrongTypedOriginalItem
         {

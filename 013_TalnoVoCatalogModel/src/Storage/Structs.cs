@@ -3,20 +3,6 @@ using System.Runtime.InteropServices;
 namespace TalnoVo.CatalogModel.Storage
 {
 		/// <summary>
-		/// Pack = 1 and sequential layout match the file bytes exactly, with no padding. The size
-		/// is 8 bytes.
-		/// </summary>
-		[StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Unicode)]
-		internal struct AkcesoriumZaleznosc3_1
-		{
-				[MarshalAs(UnmanagedType.I4)]
-				internal int Prop3Od;
-
-				[MarshalAs(UnmanagedType.I4)]
-				internal int Prop3Do;
-		}
-
-		/// <summary>
 		/// Packed file header of 550 bytes: 22 bytes of arrays, 4 ints (16), 3 names of 80 UTF-16
 		/// chars each (480) and 32 bytes of help file. HdRevision sits at offset 22. Field order
 		/// and sizes must not change.

@@ -92,7 +92,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 			}
 
 			// The earliest match in the string wins, whichever translator produced it.
-			return matches.MinBy(tm => tm.Match.Index);
+			return matches.MinBy(tm => tm.Match.Index).First();
 		}
 	}
 

@@ -9,7 +9,7 @@ namespace TalnoVo.Controls.WPF.DelphiHwndHost
   using System.Windows.Input;
   using System.Windows.Interop;
 
-  using TalnoVo.Utils.WinAPI;
+  using TalnoVo.WinUtils.WinAPI;
   /// <summary>
   /// Base for hosting a native window; subclasses must set DelphiUIWindowHandle before key or focus
   /// messages arrive, as every notice is sent to it.

@@ -214,7 +214,7 @@ namespace TalnoVo.Controls.WPF.EditorEngineControl
 
         private CustomToolWindow CreateToolWindow(IModule aModule)
         {
-            double iconScale = Icons.GetIconScaleForControl(Shell.DockManager);
+            double iconScale = TalnoVo.Themes.Icons.GetIconScaleForControl(Shell.DockManager);
             // The icon size is 16 scaled for the display, rounded; for example a scale of 1.5
             // gives a 24 pixel icon.
             var w = new CustomToolWindow(Shell.DockManager, aModule.GetType().Name, aModule.Title, aModule.GetIcon((int)Math.Round(16 * iconScale)), aModule.ModuleView);
@@ -227,7 +227,7 @@ namespace TalnoVo.Controls.WPF.EditorEngineControl
 
         private DockingWindow CreateDocumentWindow(IModule aModule)
         {
-            double iconScale = Icons.GetIconScaleForControl(Shell.DockManager);
+            double iconScale = TalnoVo.Themes.Icons.GetIconScaleForControl(Shell.DockManager);
             var w = new CustomToolWindow(Shell.DockManager, aModule.GetType().Name, aModule.Title, aModule.GetIcon((int)Math.Round(16 * iconScale)), aModule.ModuleView);
             w.Name = w.SerializationId;
             RegisterDockWindowEvents(aModule, w);

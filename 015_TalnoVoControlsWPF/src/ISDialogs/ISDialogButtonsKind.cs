@@ -29,6 +29,7 @@ namespace TalnoVo.Controls.WPF.ISDialogs
         Send = 0x1000,
         CustomWithoutClose = 0x2000,
         Help = 0x4000,
+        DoNotShowMessageAnyMore = 0x8000,
         Custom = 0x40000000,
         /// <summary>
         /// Cancel uses the sign bit; unchecked is needed because 0x80000000 exceeds int.MaxValue.

@@ -102,7 +102,7 @@ namespace TalnoVo.Controls.WPF.ISDialogs
 			{
 				// 16 px at 96 DPI, 24 px at 144 DPI.
 				int size = (int)Math.Round(16 * Helpers.DPI / 96d);
-				wnd.Icon = Icons.Instance.GetIcon(aDialogParams.WindowIcon, size, size);
+				wnd.Icon = TalnoVo.Themes.Icons.Instance.GetIcon(aDialogParams.WindowIcon, size, size);
 			}
 
 			wnd.SetValue(ISHelpContext.KeyProperty, aDialogParams.HelpContext);

@@ -14,7 +14,7 @@ namespace TalnoVo.Controls.WPF.Licence
         /// </summary>
         public static void ShowLicence(IMessenger aMessenger)
         {
-            ISModalDialog.Show(new ISDialogParams(null, new LicenceWindow(), new ISDialogButtonsKind[] { ISDialogButtonsKind.Close }, new string[] { StrAccess.strBtnZamknijCaption }, null, true, 800, 500, StrAccess.TrescUmowy), aMessenger);
+            ISModalDialog.Show(new ISDialogParams(null, new LicenceWindow(), new ISDialogButtonsKind[] { ISDialogButtonsKind.Close }, new string[] { StrAccess.strBtnZamknijCaption }, null, true, 800, 500, StrAccess.TrescUmowy, true, false), aMessenger);
         }
     }
 }

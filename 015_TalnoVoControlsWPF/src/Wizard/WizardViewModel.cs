@@ -5,7 +5,6 @@ using System.Windows.Input;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using TalnoVo.Controls.WPF.ViewModel;
-using TalnoVo.Infrastructure.Application;
 
 namespace TalnoVo.Controls.WPF.Wizard {
   /// <summary>

@@ -46,7 +46,7 @@ namespace TalnoVo.Controls.WPF.Wizard {
       // exist when a focusable one is sought.
       Helpers.InvokeWithDispatcherOrDirect(
                                            () => {
-                                             DependencyObject lDescendant = VisualTreeHelperExtended.GetFirstFocusableDescendant(lFrameworkElement);
+                                             UIElement lDescendant = VisualTreeHelperExtended.GetFirstFocusableDescendant(lFrameworkElement);
                                              lDescendant?.Focus();
                                            },
                                            DispatcherPriority.Background

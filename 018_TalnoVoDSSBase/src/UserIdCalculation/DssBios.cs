@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security;
-using static TalnoVo.DSSBase.UserIdCalculation.SmbiosNative.Structures;
+using static TalnoVo.DSSBase.UserIdCalculation.DssBiosTypes;
 
 namespace TalnoVo.DSSBase.UserIdCalculation
 {
@@ -150,12 +150,12 @@ namespace TalnoVo.DSSBase.UserIdCalculation
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static unsafe int GetTableLength(byte* tableData)
         {
-            SMBIOSStruct* pTable = (SMBIOSStruct*)tableData;
-            int length = pTable->Length;
+            DMIHeader* pTable = (DMIHeader*)tableData;
+            int length = pTable->structLength;
 
             // Type 5 is measured without a string set; only the trailing zero run after its
             // formatted area is added.
-            if (pTable->Type != 5)
+            if (pTable->structType != 5)
             {
                 while (*(ushort*)(tableData + length) != 0)
                     length++;
@@ -244,21 +244,21 @@ namespace TalnoVo.DSSBase.UserIdCalculation
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static unsafe void SMBIOSMessageProcessor(byte* aTablePointer, ref byte* aCurrentDestinationStringPointer)
         {
-            SystemInformation* pBio = (SystemInformation*)aTablePointer;
+            DMIType1v21* pBio = (DMIType1v21*)aTablePointer;
             // Structures shorter than the expected layout contribute nothing, so fields are never
             // read past the formatted area.
-            if (pBio->Header.Length < sizeof(SystemInformation))
+            if (pBio->header.structLength < sizeof(DMIType1v21))
             {
                 return;
             }
-            CopyString(pBio->Manufacturer, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->Product, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->Version, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->SerialNumber, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->manufacturer, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->productName, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->version, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->serialNumber, aTablePointer, ref aCurrentDestinationStringPointer);
 
-            if (pBio->Header.Length >= sizeof(SystemInformationEx))
+            if (pBio->header.structLength >= sizeof(DMIType1v24))
             {
-                SystemInformationEx* pEx = (SystemInformationEx*)pBio;
+                DMIType1v24* pEx = (DMIType1v24*)pBio;
                 CopyString(pEx->SKUNumber, aTablePointer, ref aCurrentDestinationStringPointer);
                 CopyString(pEx->Family, aTablePointer, ref aCurrentDestinationStringPointer);
             }
@@ -271,16 +271,16 @@ namespace TalnoVo.DSSBase.UserIdCalculation
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static unsafe void RSMBMessageProcessor(byte* aTablePointer, ref byte* aCurrentDestinationStringPointer)
         {
-            BaseboardInformation* pBio = (BaseboardInformation*)aTablePointer;
-            if (pBio->Header.Length < sizeof(BaseboardInformation))
+            DMIType2* pBio = (DMIType2*)aTablePointer;
+            if (pBio->header.structLength < sizeof(DMIType2))
             {
                 return;
             }
 
-            CopyString(pBio->Manufacturer, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->Product, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->Version, aTablePointer, ref aCurrentDestinationStringPointer);
-            CopyString(pBio->SerialNumber, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->manufacturer, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->productName, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->version, aTablePointer, ref aCurrentDestinationStringPointer);
+            CopyString(pBio->serialNumber, aTablePointer, ref aCurrentDestinationStringPointer);
         }
 
         /// <summary>

@@ -3,5 +3,5 @@ namespace TalnoVo.Infrastructure.MessageDefinitions
 	/// <summary>
 	/// Implicit values follow declaration order.
 	/// </summary>
-	public enum ShowcaseAction{ SetActive, Start, Stop }
+	public enum ShowcaseAction{ SetActive, Start, Stop, Show, Hide, ShowMessage, ShowNotification, HideNotification, EnableLog, Disable }
 }

@@ -34,6 +34,15 @@ namespace TalnoVo.Lang.Catalog
             }
         }
 
+        public static String IzolationCaption
+        {
+            get
+            {
+                // Always returns an empty caption.
+                return "";
+            }
+        }
+
         /// <summary>
         /// Ids in this class are not in numeric order. Properties are grouped by catalog area, so a
         /// new entry can go into any group as long as its id is looked up in both places.

@@ -1,4 +1,3 @@
-using TalnoVo.LangAccess;
 
 namespace TalnoVo.Lang.ConstStr
 {

@@ -1,5 +1,4 @@
 using System;
-using TalnoVo.RVKatalogi.LiczenieKosztorysow;
 
 namespace TalnoVo.Lang.FormElementyBezCen_strings
 {

@@ -6,9 +6,9 @@ namespace TalnoVo.Lang.LanguageSwitch
   /// </summary>
   public class StrAccess
   {
-    public static string sCanNotLoadString { get { return DelphiLang.DelphiLangAccess.GetLNGString(11327); } }
-    public static string sCanNotLoadStrLib { get { return DelphiLang.DelphiLangAccess.GetLNGString(11328); } }
-    public static string sUndefineStrLib { get { return DelphiLang.DelphiLangAccess.GetLNGString(11329); } }
-    public static string sCanNotFindStrLib { get { return DelphiLang.DelphiLangAccess.GetLNGString(11330); } }
+    public static string sCanNotLoadString { get { return DelphiLangAccess.GetLNGString(11327); } }
+    public static string sCanNotLoadStrLib { get { return DelphiLangAccess.GetLNGString(11328); } }
+    public static string sUndefineStrLib { get { return DelphiLangAccess.GetLNGString(11329); } }
+    public static string sCanNotFindStrLib { get { return DelphiLangAccess.GetLNGString(11330); } }
   }
 }

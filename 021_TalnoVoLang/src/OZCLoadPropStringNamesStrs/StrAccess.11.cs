@@ -1,4 +1,3 @@
-using TalnoVo.Common;
 
 namespace TalnoVo.Lang.OZCLoadPropStringNamesStrs
 {

@@ -1,6 +1,6 @@
 namespace TalnoVo.Lang.OZCLoadPropStringNamesStrs
 {
-	public class StrAccess {
+	public partial class StrAccess {
 		// Kubatura netto ISFMieszkanieCE_Vx
 		public static string strs_expidISFMieszkanieCE_Vx { get { return DelphiLangAccess.GetLNGString(13515); } }
 		// NAZWA LOGICZNA [ISFMieszkanieCE_Vx] Kubatura netto mieszkania

@@ -9,7 +9,7 @@ namespace TalnoVo.Lang.OZCLoadPropStringNamesStrs
     /// on every read and keeps no copy, so a later language switch in that table is seen by the
     /// next read without any reset here.
     /// </summary>
-    public class StrAccess 
+    public partial class StrAccess
     {
         /// <summary>
         /// Names starting with strs_ hold the short form of a text and names starting with strl_

@@ -1,5 +1,4 @@
 using System.Text;
-using TalnoVo.Lang.Generated;
 
 namespace TalnoVo.Lang.ProjectBrowser {
     /// <summary>

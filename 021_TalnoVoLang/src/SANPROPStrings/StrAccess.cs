@@ -1,4 +1,3 @@
-using TalnoVo.Tools;
 
 namespace TalnoVo.Lang.SANPROPStrings
 {

@@ -1,6 +1,5 @@
 using System.Text;
 
-using TalnoVo.Lang.Launcher;
 
 namespace TalnoVo.Lang.Translation_quality_verification
 {

@@ -1,4 +1,3 @@
-using TalnoVo.Tools;
 
 namespace TalnoVo.Lang.UDlgParmFrameOgolneSAN_strings
 {

@@ -77,8 +77,7 @@ namespace TalnoVo.Lang.WSNStrings
         }
 
         /// <summary>
-        /// Fixture types continue from 14079. The run is not unbroken: 14090 is not read here, and
-        /// the next getter after 14089 uses 14091.
+        /// Fixture types continue from 14079.
         /// </summary>
         public static string strZawCzerpBezPerlatora
         {
@@ -169,6 +168,14 @@ namespace TalnoVo.Lang.WSNStrings
             get
             {
                 return DelphiLangAccess.GetLNGString(14089);
+            }
+        }
+
+        public static string strPralkaAutomatyczna015
+        {
+            get
+            {
+                return DelphiLangAccess.GetLNGString(14090);
             }
         }
 

@@ -7,6 +7,15 @@ namespace TalnoVo.Update.UpdaterModel.Model
 		/// </summary>
 		Error,
 		Success,
-		Cancelled
+		Cancelled,
+		/// <summary>
+		/// The name the Updater uses for Error.
+		/// </summary>
+		Failed = Error,
+		/// <summary>
+		/// The new update system (Rev\NonVer files or MSI) is installed; the Updater reports it and
+		/// does not restart the program itself.
+		/// </summary>
+		UpdatedNotSettingRestartServiceExternalProcessId
 	}
 }

@@ -39,7 +39,7 @@ namespace TalnoVo.WinUtils.InlineArgument
             // arguments.
             if (anArgumentType == typeof(HelpArgument))
             {
-                ((HelpArgument)argumentInstance).RegisteredArguments = _registeredArguments;
+                ((HelpArgument)argumentInstance).SetArguments(_registeredArguments);
             }
             
             IInlineArgument inlineArgument = argumentInstance as IInlineArgument;

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using TalnoVo.Utils;
-using TalnoVo.Utils.Types.Collections;
 
-using TalnoVo.Utils.Interfaces;
 using TalnoVo.Core.UnitSystem;
 using IS_BaseExtComAccessWrapper;
 using TalnoVo.Core.ExpressionContainer.COMCollectionsInterfaces;

@@ -1,11 +1,9 @@
 using System;
 using TalnoVo.Utils;
-using TalnoVo.Utils.Types;
 using TalnoVo.Core.UnitSystem;
 using IS_BaseExtComAccessWrapper;
 
 using System.Runtime.InteropServices;
-using TalnoVo.Utils.Interfaces;
 using TalnoVo.Core.ExpressionContainer.COMCollectionsInterfaces;
 using TalnoVo.Core.ExpressionValue.Interfaces;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using TalnoVo.Utils.Interfaces;
 using IS_BaseExtComAccessWrapper;
 using TalnoVo.Core.UnitSystem;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using IS_BaseExtComAccessWrapper;
 using TalnoVo.Core.ExpressionContainer.COMCollectionsInterfaces;
-using TalnoVo.Utils.Interfaces;
 
 namespace TalnoVo.Core.ExpressionContainer.Interfaces{
     /// <summary>

@@ -1,11 +1,9 @@
 using System;
-using TalnoVo.Utils.Types;
 using TalnoVo.Core.UnitSystem;
 using IS_BaseExtComAccessWrapper;
 
 using TalnoVo.Core.ExpressionContainer.Interfaces;
 using System.Runtime.InteropServices;
-using TalnoVo.Utils.Interfaces;
 
 namespace TalnoVo.Core.ExpressionValue.Interfaces{
     /// <summary>

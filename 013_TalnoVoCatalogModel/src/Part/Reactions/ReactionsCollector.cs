@@ -18,7 +18,7 @@ namespace TalnoVo.CatalogModel.Part.Reactions
 		/// </summary>
 		public void DiagnoseLoops(List<MBEReaction> aReactions, List<string> anErrorList)
 		{
-			var sortAlgoritm = new Utils.Algorithms.TopologicalSort<MBEReaction>();
+			var sortAlgoritm = new TalnoVo.Utils.Algorithms.TopologicalSort<MBEReaction>();
 
 			foreach (var outer in aReactions)
 			{

@@ -14,6 +14,8 @@ namespace TalnoVo.CatalogModel.Part.Storage
 	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
 	struct RodzinaGrzejnikow_1
 	{
+		/// <summary>Id of the name string of the record.</summary>
+		internal const ushort StrRec_StrInfNazwa = 10;
 		/// <summary>
 		/// An 8-byte record: an int followed by a uint, no padding.
 		/// </summary>

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct OdwDoRysunku
+    internal struct OdwDoRysunku_1
     {
         /// <summary>
         /// Sequential layout with Pack = 1 makes declaration order the byte order. These are
@@ -36,7 +36,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct OdwOdwolanie
+    internal struct OdwOdwolanie_1
     {
         /// <summary>
         /// The record is 16 bytes in all, four Int32 values in this order.
@@ -51,7 +51,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct Okladzina
+    internal struct Okladzina_1
     {
         /// <summary>
         /// The record is 80 bytes: 4 for Numer, 64 for the 32-character Nazwa, then three 4-byte
@@ -72,7 +72,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct OpcjeDoboruSrednic
+    internal struct OpcjeDoboruSrednic_1
     {
         /// <summary>
         /// The record is 36 bytes, made of nine 4-byte fields. The three U4 fields keep a set top
@@ -93,7 +93,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct OsElementy
+    internal struct OsElementy_1
     {
         /// <summary>
         /// The record is 8 bytes, two Int32 values in this order.
@@ -106,7 +106,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct Peszel
+    internal struct Peszel_1
     {
         /// <summary>
         /// The record is 116 bytes: 4, then 64 for KodKat (32 characters), then twelve 4-byte
@@ -137,7 +137,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PkkListaPrzejsc
+    internal struct PkkListaPrzejsc_1
     {
         /// <summary>
         /// The record is 8 bytes, two Int32 values in this order.
@@ -150,7 +150,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PlytaIzolacyjna
+    internal struct PlytaIzolacyjna_1
     {
         /// <summary>
         /// The record is 236 bytes: 4, then 96 for Nazwa (48 characters), 4, then 64 for NrKat (32
@@ -183,7 +183,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PlytaSysIzolDokladneGrubosci
+    internal struct PlytaSysIzolDokladneGrubosci_1
     {
         /// <summary>
         /// The record is 8 bytes, two Int32 values in this order.
@@ -196,7 +196,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PlytaSystemowa
+    internal struct PlytaSystemowa_1
     {
         /// <summary>
         /// This has the same fields, types and order as PlytaIzolacyjna, so it is also 236 bytes.
@@ -226,7 +226,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PlytkaMontazowa
+    internal struct PlytkaMontazowa_1
     {
         /// <summary>
         /// The record is 232 bytes: 4, then 64 for KodKat, 4, then 128 for Nazwa (64 characters),
@@ -250,7 +250,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PmpBiegPompy
+    internal struct PmpBiegPompy_1
     {
         /// <summary>
         /// With CharSet.Unicode, SizeConst counts UTF-16 characters, so this field takes 20 bytes.
@@ -276,7 +276,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct Pompa
+    internal struct Pompa_1
     {
         /// <summary>
         /// The record is 256 bytes: 4, then 128 for Nazwa, 40 for Skrot (20 characters), 64 for
@@ -297,7 +297,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PrzejscieKtsKtr
+    internal struct PrzejscieKtsKtr_1
     {
         /// <summary>
         /// This is a single Int32, so the record is exactly 4 bytes.
@@ -310,7 +310,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PrzepompowniaDaneUzup
+    internal struct PrzepompowniaDaneUzup_1
     {
         /// <summary>
         /// The record is 28 bytes, seven Int32 values in this order.
@@ -328,7 +328,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct Przepompownia
+    internal struct Przepompownia_1
     {
         /// <summary>
         /// The record is 120 bytes: 4, then 64 for Nazwa, 4, then twelve Int32 values.
@@ -358,7 +358,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PsDaneRysunku
+    internal struct PsDaneRysunku_1
     {
         /// <summary>
         /// The record is 28 bytes, seven Int32 values in this order.
@@ -376,7 +376,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PunktPodlaczenia
+    internal struct PunktPodlaczenia_1
     {
         /// <summary>
         /// The record is 48 bytes, twelve Int32 values in this order.
@@ -399,7 +399,7 @@ namespace TalnoVo.CatalogModel.Part.Storage
     /// File format
     /// </summary>
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]
-    internal struct PunktStalyLubRuchomy
+    internal struct PunktStalyLubRuchomy_1
     {
         /// <summary>
         /// The record is 88 bytes: 4, then 64 for KodKat, 4, then four Int32 values.

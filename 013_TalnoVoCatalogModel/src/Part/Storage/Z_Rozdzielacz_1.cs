@@ -8,6 +8,8 @@ namespace TalnoVo.CatalogModel.Part.Storage
     [StructLayout(LayoutKind.Sequential,  Pack = 1, CharSet = CharSet.Unicode)]
     internal struct Z_Rozdzielacz_1
     {
+        /// <summary>Id of the producer designation string of the record.</summary>
+        internal const ushort StrRec_StrInfOznProd = 1410;
         [MarshalAs(UnmanagedType.I4)]
         internal int Metka;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]

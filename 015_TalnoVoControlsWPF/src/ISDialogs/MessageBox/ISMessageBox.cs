@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using GalaSoft.MvvmLight.Messaging;
 using System.Windows;
-using TalnoVo.Controls.WPF.ISDialogs.Modal;
 using TalnoVo.Lang.Controls;
 
 namespace TalnoVo.Controls.WPF.ISDialogs.MessageBox {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using ActiproSoftware.Windows.Controls;
 using GalaSoft.MvvmLight.Messaging;
-using TalnoVo.Controls.WPF.Infrastructure;
 using TalnoVo.Controls.WPF.TreeDataEditor.DataTree.ViewModel;
 
 namespace TalnoVo.Controls.WPF.TreeDataEditor.DataTree

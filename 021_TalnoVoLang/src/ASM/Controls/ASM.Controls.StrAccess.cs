@@ -1,4 +1,3 @@
-using TalnoVo.Lang.Generated;
 
 namespace TalnoVo.Lang.ASM.Controls {
     /// <summary>

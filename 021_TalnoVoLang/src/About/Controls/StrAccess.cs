@@ -1,12 +1,6 @@
 using System;
 using System.Windows;
 using System.Text;
-using TalnoVo.UI.Controls.ECAD;
-using TalnoVo.VelveRel.Controls.ECAD.RemarksRW;
-using TalnoVo.VelveRel.Controls.ECAD;
-using TalnoVo.VelveRel.Controls.GraphMenu;
-using TalnoVo.VelveRel.Controls.GraphMenu.Items;
-using TalnoVo.UI.Controls.Graph;
 
 
 

@@ -1,12 +1,6 @@
 using System.Text;
 
-using TalnoVo.Lang.Expression;
-using TalnoVo.Lang.Standard;
 
-using TalnoVo.Common;
-using TalnoVo.Common.Items;
-using TalnoVo.Common.Collections;
-using TalnoVo.System.Country.Standard;
 using TalnoVo.Lang;
 namespace TalnoVo.Lang.DEM.OZC
 {

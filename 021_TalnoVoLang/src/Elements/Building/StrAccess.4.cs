@@ -6,7 +6,7 @@ namespace TalnoVo.Lang.Elements.Building
     /// identifier, then the resource text for that same identifier. New entries should copy this
     /// form so every label behaves the same way.
     /// </summary>
-    public class StrAccess
+    public partial class StrAccess
     {
         /// <summary>
         /// Nothing is cached. Each read runs both lookups again, so a change of language or of the

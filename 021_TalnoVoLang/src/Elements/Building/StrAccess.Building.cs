@@ -2,10 +2,6 @@ using System.Text;
 using System.Resources;
 using System.Windows;
 using System.Windows.Controls;
-using TalnoVo.ISUtils;
-using TalnoVo.ISUtils.Variables;
-using TalnoVo.ISUtils.Elements;
-using TalnoVo.ISUtils.MultiResources;
 
 namespace TalnoVo.Lang.Elements.Building {
 	/// <summary>

@@ -13,7 +13,7 @@ namespace TalnoVo.Utils {
             return Regex.IsMatch(aLicNumber, LicenceKeyPattern) || Regex.IsMatch(aLicNumber, LicenceKeyWithoutDashPattern);
         }
 
-        public static string AddDashesToLicenseNumber(string aNumber) {
+        public static string AddDashesToLicenseNumber(this string aNumber) {
             if (aNumber.Length == 16) {
                 StringBuilder aLicense = new StringBuilder();
                 aLicense.Append(aNumber);

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace TalnoVo.CatalogModel.Part.Storage
+{
+#pragma warning disable 1591
+	/// <summary>
+	/// The fields its reader takes, in the order it takes them (Pack=1, Unicode strings).
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential,Pack=1,CharSet=CharSet.Unicode)]
+	internal struct ElPasujace_1
+	{
+		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+		internal int TypAkcesorium;
+		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+		internal int IleElementow;
+	};
+#pragma warning restore 1591
+}

@@ -1,0 +1,57 @@
+namespace TalnoVo.Infrastructure
+{
+  /// <summary>
+  /// Commands of the drawing editor named by the toolbar lists; only the commands these lists use.
+  /// </summary>
+  public enum ISApplicationCommands
+  {
+    DivideHeatingZoneInto2PartsHorizontally,
+    DivideHeatingZoneInto3PartsHorizontally,
+    DivideHeatingZoneInto4PartsHorizontally,
+    DivideHeatingZoneIntoNPartsHorizontally,
+    DivideHeatingZoneInto2PartsVertically,
+    DivideHeatingZoneInto3PartsVertically,
+    DivideHeatingZoneInto4PartsVertically,
+    DivideHeatingZoneIntoNPartsVertically,
+    DivideHeatingZoneInto2PartsWithSplittingEdge,
+    DivideHeatingZoneInto3PartsWithSplittingEdge,
+    DivideHeatingZoneInto4PartsWithSplittingEdge,
+    DivideHeatingZoneIntoNPartsWithSplittingEdge,
+    DivideHeatingZoneWithDilatationInto2PartsHorizontally,
+    DivideHeatingZoneWithDilatationInto3PartsHorizontally,
+    DivideHeatingZoneWithDilatationInto4PartsHorizontally,
+    DivideHeatingZoneWithDilatationIntoNPartsHorizontally,
+    DivideHeatingZoneWithDilatationInto2PartsVertically,
+    DivideHeatingZoneWithDilatationInto3PartsVertically,
+    DivideHeatingZoneWithDilatationInto4PartsVertically,
+    DivideHeatingZoneWithDilatationIntoNPartsVertically,
+    DivideHeatingZoneWithDilatationInto2PartsWithSplittingEdge,
+    DivideHeatingZoneWithDilatationInto3PartsWithSplittingEdge,
+    DivideHeatingZoneWithDilatationInto4PartsWithSplittingEdge,
+    DivideHeatingZoneWithDilatationIntoNPartsWithSplittingEdge,
+    DivideHeatingCircuitInto2PartsHorizontally,
+    DivideHeatingCircuitInto3PartsHorizontally,
+    DivideHeatingCircuitInto4PartsHorizontally,
+    DivideHeatingCircuitIntoNPartsHorizontally,
+    DivideHeatingCircuitInto2PartsVertically,
+    DivideHeatingCircuitInto3PartsVertically,
+    DivideHeatingCircuitInto4PartsVertically,
+    DivideHeatingCircuitIntoNPartsVertically,
+    DivideHeatingCircuitInto2PartsWithSplittingEdge,
+    DivideHeatingCircuitInto3PartsWithSplittingEdge,
+    DivideHeatingCircuitInto4PartsWithSplittingEdge,
+    DivideHeatingCircuitIntoNPartsWithSplittingEdge,
+    InsertParyWyjscRozdzielacza0,
+    InsertParyWyjscRozdzielacza1,
+    InsertParyWyjscRozdzielacza2,
+    InsertParyWyjscRozdzielacza3,
+    InsertParyWyjscRozdzielacza4,
+    InsertParyWyjscRozdzielacza5,
+    InsertParyWyjscRozdzielacza6,
+    InsertParyWyjscRozdzielacza7,
+    InsertParyWyjscRozdzielacza8,
+    InsertParyWyjscRozdzielacza9,
+    InsertParyWyjscRozdzielacza10,
+    InsertParyWyjscRozdzielacza11
+  }
+}

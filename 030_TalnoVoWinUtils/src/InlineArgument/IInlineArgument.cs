@@ -1,0 +1,21 @@
+namespace TalnoVo.WinUtils.InlineArgument
+{
+    /// <summary>
+    /// A command-line switch run by InlineArgumentsManager: "-Name" or "-Alias" followed by values.
+    /// </summary>
+    public interface IInlineArgument
+    {
+        string Name { get; }
+
+        string[] Aliases { get; }
+
+        string HelpInformation { get; }
+
+        InlineArgumentParameter Parameter { get; }
+
+        /// <summary>
+        /// Runs the switch with the values that followed it; the text is printed to the console.
+        /// </summary>
+        (bool, string) Execute(params string[] aParameters);
+    }
+}
