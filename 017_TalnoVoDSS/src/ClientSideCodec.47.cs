@@ -36,7 +36,7 @@ namespace TalnoVo.DSS
 
             //certificate calc
             startIndex += SecurityStorageConstsV1.OffsetsTable[0];
-            certBytes = Convert.FromBase64String(SigningCertificate);
+            certBytes = Convert.FromBase64String(DSSKeys.SigningCertificate);
             packetCert = new X509Certificate2(certBytes);
             // The cast assumes the embedded certificate carries an RSA key exposed as
             // RSACryptoServiceProvider.

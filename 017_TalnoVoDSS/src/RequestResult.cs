@@ -40,19 +40,19 @@ namespace TalnoVo.DSS
         }
 
         /// <summary>
-        /// A gate reply: its code, its data text and whether the server asks for the user's name.
+        /// A gate reply: its code, its data text and whether the address data is obligatory.
         /// </summary>
-        public RequestResult(ResultCodes errorCode, string additionalData, bool userIdentificationRequired)
+        public RequestResult(ResultCodes errorCode, string additionalData, bool obligatoryAdressData)
         {
             ErrorCode = errorCode;
             AdditionalData = additionalData;
-            UserIdentificationRequired = userIdentificationRequired;
+            ObligatoryAdressData = obligatoryAdressData;
         }
 
         public ResultCodes Code => ErrorCode;
 
         public string AdditionalData;
 
-        public bool UserIdentificationRequired;
+        public bool ObligatoryAdressData;
     }
 }

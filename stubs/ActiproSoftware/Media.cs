@@ -60,3 +60,11 @@ namespace ActiproSoftware.Windows.Media
 		}
 	}
 }
+
+namespace ActiproSoftware.Windows.Extensions
+{
+	// The Actipro extension methods: nothing here is called yet, the namespace is imported by one view model (025).
+	internal static class NamespaceDoc
+	{
+	}
+}

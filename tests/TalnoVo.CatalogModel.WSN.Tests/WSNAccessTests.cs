@@ -19,10 +19,13 @@ namespace TalnoVo.CatalogModel.WSN.Tests
         }
 
         [Fact]
-        public void LocationOutsideTheMaskFindsNothing()
+        public void LocationBitPicksTheRow()
         {
             double a, b, c;
-            Assert.False(_access.FindWSNParams(10, 0.3, 1, (int)IDRodzajuObiektu.Mieszkalny, IDNormyWSN.PN92B01706, out a, out b, out c));
+            // Location 1 is only in the second mask of the flat (0x01000000 read one bit per digit).
+            Assert.True(_access.FindWSNParams(10, 0.3, 1, (int)IDRodzajuObiektu.Mieszkalny, IDNormyWSN.PN92B01706, out a, out b, out c));
+            Assert.Equal(new[] { 1.0, 1.0, 0.0 }, new[] { a, b, c });
+            Assert.False(_access.FindWSNParams(10, 0.3, 8, (int)IDRodzajuObiektu.Mieszkalny, IDNormyWSN.PN92B01706, out a, out b, out c));
             Assert.Equal(1e+305, a);
         }
 

@@ -15,6 +15,8 @@ namespace TalnoVo.Core.Tests
             Assert.Equal(ExpressionErrorState.OK, expression.ErrorState);
             Assert.Equal(1.5, expression.Value, 12);
             Assert.Equal(1500, expression.ValueInSpecUnit, 9);
+            // The text of a plain number is rebuilt from the value.
+            Assert.Equal("1500", expression.Expression);
         }
 
         [Fact]

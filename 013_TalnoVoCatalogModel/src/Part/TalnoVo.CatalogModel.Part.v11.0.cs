@@ -1768,7 +1768,10 @@ namespace TalnoVo.CatalogModel.Part {
 			get;
 		}
 		
-		System.Windows.Media.ImageSource Logo {
+		/// <summary>The logo, a System.Windows.Media.ImageSource. Typed object so that the catalogs
+		/// load where WPF is missing (Mono); COM sees an interface pointer as before.</summary>
+		object Logo {
+			[return: MarshalAs(UnmanagedType.IUnknown)]
 			get;
 		}
 		

@@ -112,7 +112,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
                 }
                 return new string[0];
             }
-            if ((m = IfBlockRegex.Match(aLine)).Success && !ElseIfRegex.IsMatch(aLine))
+            if ((m = IfBlockRegex.Match(aLine)).Success)
             {
                 aDepth++;
                 return new[] { indent + "if (" + Expression(m.Groups[1].Value) + ")", indent + "{" };

@@ -34,7 +34,7 @@ namespace TalnoVo.CatalogModel.Part.BaseClasses
         public int MainMetka { get { return Header == null ? 0 : Header.Metka; } }
         public string OpisKatalogu { get { return Header == null ? null : Header.Name; } }
         public IKatalXCTPicture LogoAsXCTPicture { get { return LogoRecord == null ? null : LogoRecord.Picture; } }
-        public System.Windows.Media.ImageSource Logo { get { return LogoAsXCTPicture == null ? null : LogoAsXCTPicture.Image; } }
+        public object Logo { get { return LogoAsXCTPicture == null ? null : LogoAsXCTPicture.Image; } }
 
         /// <summary>
         /// Takes what the reader read: on a preview only the header, extended header and logo

@@ -32,7 +32,7 @@ namespace TalnoVo.CatalogModel.Part.BaseClasses
         public int MainMetka { get { return Original.MainMetka; } }
         public IKatHeader Header { get { return Original.Header; } }
         public IExtendedHeader ExtendedHeader { get { return Original.ExtendedHeader; } }
-        public System.Windows.Media.ImageSource Logo { get { return Original.Logo; } }
+        public object Logo { get { return Original.Logo; } }
         public IKatalXCTPicture LogoAsXCTPicture { get { return Original.LogoAsXCTPicture; } }
         public string FileName { get { return Original.FileName; } }
         public string OpisKatalogu { get { return Original.OpisKatalogu; } }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using TalnoVo.Utils.EnumerableExtensions;
 
 namespace TalnoVo.Utils
 {
@@ -154,12 +155,7 @@ namespace TalnoVo.Utils
         /// </summary>
         public static IEnumerable<byte[]> Split(this byte[] aData, int aPartSize)
         {
-            for (int offset = 0; offset < aData.Length; offset += aPartSize)
-            {
-                byte[] part = new byte[Math.Min(aPartSize, aData.Length - offset)];
-                Array.Copy(aData, offset, part, 0, part.Length);
-                yield return part;
-            }
+            return aData.SplitByPortionSize(aPartSize);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace TalnoVo.Utils
         void HandleError(Exception ex);
     }
 
-    public static class TaskExtensions
+    public static class AsyncExtensions
     {
         /// <summary>
         /// Lets the task run on without awaiting it; when it fails, the exception goes to the
