@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using TalnoVo.CatalogModel.Part;
+using TalnoVo.CatalogModel.Part.Reactions;
 using TalnoVo.CatalogModel.Part.Storage;
 using Xunit;
 using static TalnoVo.CatalogModel.Tests.CatalogFiles;
@@ -21,7 +23,9 @@ namespace TalnoVo.CatalogModel.Tests
                 Rec(6711, 1, Struct<KtbElementBialegoMontazu_1>("Metka", 101010101, "Nazwa", "Umywalka")),
                 Rec(6711, 1, Struct<KtbElementBialegoMontazu_1>("Metka", 101010102, "Nazwa", "Wanna")),
                 Rec(6710, 1, Struct<KtbFolder_1>("Metka", 101020000, "NazwaFolderu", "F2")),
-                Rec(6711, 1, Struct<KtbElementBialegoMontazu_1>("Metka", 101020101, "Nazwa", "Zlew")));
+                Rec(6711, 1, Struct<KtbElementBialegoMontazu_1>("Metka", 101020101, "Nazwa", "Zlew")),
+                Rec(900, 1, Metki(101010101), 2, Metki(101010102)),
+                Rec(900, 1, Metki(101010102, 101020101), 2, Metki(101010101)));
             Write(Kt("B", "bad"), Struct<B_KtzHeader_1>("HdVer", "0.9", "HdMetka", 109000000, "HdNazwa1", "Stary"));
             Write(Kt("E", "e"), Struct<E_KtzHeader_1>("HdVer", "1.0", "HdMetka", 102000000, "HdNazwa1", "Klimat"));
             Write(Kt("H", "h"), Struct<H_KtzHeader_1>("HdVer", "1.0", "HdMetka", 103000000, "HdNazwa1", "Grzejniki", "HdZastosowanie", (uint)Appliance.CO));
@@ -44,6 +48,11 @@ namespace TalnoVo.CatalogModel.Tests
         private string Kt(string aKind, string aName)
         {
             return Path.Combine(_dir, "KT" + aKind, aName + ".KT" + aKind);
+        }
+
+        private static byte[] Metki(params int[] aMetki)
+        {
+            return new[] { aMetki.Length }.Concat(aMetki).SelectMany(BitConverter.GetBytes).ToArray();
         }
 
         private KatalProvider LoadedProvider()
@@ -126,6 +135,20 @@ namespace TalnoVo.CatalogModel.Tests
             var head = Assert.Single(valve.GetValidHeads(katalog));
             Assert.True(head.IsValidValve(107010199));
             Assert.False(head.IsValidValve(107030101));
+        }
+    }
+
+        [Fact]
+        public void ReactionsCollector_FindsTheCycleOfTheCatalogReactions()
+        {
+            var collector = new ReactionsCollector();
+            var reactions = collector.Collect(LoadedProvider());
+            var errors = new List<string>();
+
+            collector.DiagnoseLoops(reactions, errors);
+
+            Assert.Equal(2, reactions.Count);
+            Assert.Contains("101010101", Assert.Single(errors));
         }
     }
 }

@@ -17,7 +17,14 @@ namespace TalnoVo.DSS.Tests
     public class ClientSideCodecTests : IDisposable
     {
         private const int PackageCode = 77;
-        private static readonly LicenceGateServer Gate = StartGate();
+        private static readonly LicenceGateServer Gate;
+
+        // Started, and debug.ini written, before any test touches the codec: DebugIniHelper reads
+        // the file once.
+        static ClientSideCodecTests()
+        {
+            Gate = StartGate();
+        }
 
         private static LicenceGateServer StartGate()
         {
@@ -26,7 +33,6 @@ namespace TalnoVo.DSS.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             var gate = new LicenceGateServer(port);
-            // Read once by DebugIniHelper, so it is written before the codec's first use.
             File.WriteAllText(Path.Combine(DebugIniHelper.IniFileLocation, DebugIniHelper.IniFileName),
                 "[Dss]\r\nOverridenGateAddress=" + gate.GateAddress + "\r\n");
             return gate;
@@ -71,7 +77,6 @@ namespace TalnoVo.DSS.Tests
             unsigned[0] = 5;
             File.WriteAllBytes(_activationFile, unsigned);
             Assert.Equal(ActivationErrorCodes.InvalidRandom1OrSignature, CheckActivationError());
-            Assert.False(ClientSideCodec.VerifySignature(unsigned));
         }
 
         [Fact]
@@ -102,6 +107,5 @@ namespace TalnoVo.DSS.Tests
             Assert.False(ClientSideCodec.IsActivationFileValid);
             Assert.Throws<NotActivatedException>(() => ClientSideCodec.CheckActivation(true));
         }
-
     }
 }

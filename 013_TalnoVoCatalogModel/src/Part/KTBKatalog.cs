@@ -4,7 +4,7 @@ using TalnoVo.CatalogModel.Part.BaseClasses;
 
 namespace TalnoVo.CatalogModel.Part
 {
-	public class KTBKatalog : KatalogWrapperBase, IKTBKatalog
+	public class KTBKatalog : KatalogWrapperBase, IKTBKatalog, IReakcjeProvider
     {
         /// <summary>
         /// Each field stays null until its list is first read; null means "not built yet", never

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Typed view over a KTEKatalogInternal. Each list property keeps only the source entries that
     /// match Appliance and wraps each one. Appliance defaults to ProgramAll.
     /// </summary>
-    public class KTEKatalog : KatalogWrapperBase, IKTEKatalog
+    public class KTEKatalog : KatalogWrapperBase, IKTEKatalog, IReakcjeProvider
     {
         internal KTEKatalog(KTEKatalogInternal anOriginalCatalog, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance = Appliance.ProgramAll)
             : base(anOriginalCatalog, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

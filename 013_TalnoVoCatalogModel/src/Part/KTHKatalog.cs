@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Typed view over a KTHKatalogInternal. It matches KTEKatalog but has no folder list.
     /// Appliance defaults to ProgramAll.
     /// </summary>
-    public class KTHKatalog : KatalogWrapperBase, IKTHKatalog
+    public class KTHKatalog : KatalogWrapperBase, IKTHKatalog, IReakcjeProvider
     {
         internal KTHKatalog(KTHKatalogInternal anOriginalCatalog, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance = Appliance.ProgramAll)
             : base(anOriginalCatalog, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Typed view over a KTIKatalogInternal with the same four filtered lists as KTHKatalog.
     /// Appliance defaults to ProgramAll.
     /// </summary>
-    public class KTIKatalog : KatalogWrapperBase, IKTIKatalog
+    public class KTIKatalog : KatalogWrapperBase, IKTIKatalog, IReakcjeProvider
     {
         internal KTIKatalog(KTIKatalogInternal anOriginalCatalog, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance = Appliance.ProgramAll)
             : base(anOriginalCatalog, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)

@@ -10,7 +10,7 @@ namespace TalnoVo.CatalogModel.Part
     /// Implementacja interfejsu <see cref="TalnoVo.CatalogModel.Part.Interfaces.IKTRKatalog"/> zawierającego wszystkie opisy z katalogu wcześniej zwanego KTRKatalog
     /// a obecnie ogólnie nazywanego katalogiem KTS.
     /// </summary>
-    public class KTRKatalog : KatalogWrapperBase, IKTRKatalog, IKatalogZPolaczeniamiIWezlami, IAlwaysLoadedCatalogFilter
+    public class KTRKatalog : KatalogWrapperBase, IKTRKatalog, IKatalogZPolaczeniamiIWezlami, IAlwaysLoadedCatalogFilter, IReakcjeProvider
     {
         #region fields
         /// <summary>

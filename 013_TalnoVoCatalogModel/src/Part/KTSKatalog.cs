@@ -12,7 +12,7 @@ namespace TalnoVo.CatalogModel.Part
     /// </summary>
     public class KTSKatalog : TalnoVo.CatalogModel.Part.BaseClasses.KatalogWrapperBase,
                                  IKatalogZPolaczeniamiIWezlami,
-			  IKTSKatalog
+			  IKTSKatalog, IReakcjeProvider
     {
         #region Constructors
         /// <summary>

@@ -9,7 +9,7 @@ namespace TalnoVo.CatalogModel.Part
     /// IKatalogZPolaczeniamiIWezlami. Only entries whose Zastosowanie matches Appliance are kept,
     /// each wrapped by the item wrapper provider.
     /// </summary>
-    public class KTZKatalog : KatalogWrapperBase, IKTZKatalog, IKatalogZPolaczeniamiIWezlami
+    public class KTZKatalog : KatalogWrapperBase, IKTZKatalog, IKatalogZPolaczeniamiIWezlami, IReakcjeProvider
     {
         /// <summary>
         /// Each field caches its filtered list on first read, and null means not built yet.

@@ -1,6 +1,6 @@
 namespace TalnoVo.CatalogModel.Part
 {
-    using TalnoVo.Utils.WinAPI;
+    using TalnoVo.WinUtils.WinAPI;
     using System;
     using System.Diagnostics;
     using System.Drawing.Drawing2D;
