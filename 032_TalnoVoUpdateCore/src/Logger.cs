@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-//TMP using TalnoVo.Infrastructure.Interfaces;
+using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Utils;
 
 namespace TalnoVo.Update.Core
@@ -42,7 +42,7 @@ namespace TalnoVo.Update.Core
 
         public static Logger Instance => _instance;
 
-/*TMP        public IProtectionProvider ProtectionProvider { get; private set; }
+        public IProtectionProvider ProtectionProvider { get; private set; }
 
         public void SetApplicationPath(string applicationPath)
         {
@@ -53,7 +53,6 @@ namespace TalnoVo.Update.Core
         {
             ProtectionProvider = protectionProvider;
         }
-TMP*/
 
         public void LogAdd(LogKey key, object value)
         {

@@ -202,7 +202,7 @@ namespace TalnoVo.Update.Core
                     {
                         if (t.IsFaulted)
                         {
-                            Console.WriteLine(t.Exception); //TMP029
+                            Console.WriteLine(TalnoVo.Utils.Tools.FormatException(t.Exception, "Wyjątek jednego z download Tasków"));
                             sessionLayerCTS.Cancel();
                             lProgressReporterCTS.Cancel();
 

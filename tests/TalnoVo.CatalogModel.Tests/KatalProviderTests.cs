@@ -31,7 +31,8 @@ namespace TalnoVo.CatalogModel.Tests
             Write(Kt("H", "h"), Struct<H_KtzHeader_1>("HdVer", "1.0", "HdMetka", 103000000, "HdNazwa1", "Grzejniki", "HdZastosowanie", (uint)Appliance.CO));
             Write(Kt("I", "i"), Struct<I_KtzHeader_1>("HdVer", "3.0", "HdMetka", 104000000, "HdNazwa1", "Izolacje"));
             Write(Kt("R", "r"), Struct<R_KtzHeader_1>("HdVer", "2.5", "HdMetka", 105000000, "HdNazwa1", "Rury", "HdZastosowanie", (uint)Appliance.CO));
-            Write(Kt("S", "s"), Struct<S_KtzHeader_1>("HdVer", "3.0", "HdMetka", 106000000, "HdNazwaProdKrotka", "Podlogowe", "HdZastosowanie", (uint)Appliance.CO));
+            Write(Kt("S", "s"), Struct<S_KtzHeader_1>("HdVer", "3.0", "HdMetka", 106000000, "HdNazwaProdKrotka", "Podlogowe", "HdZastosowanie", (uint)Appliance.CO),
+                Rec(3835, 1, Struct<OdstepUkladania_1>("Numer", 2, "OdstepObl", 150)));
             Write(Kt("Z", "z"), Struct<Z_KtzHeader_1>("HdVer", "2.5", "HdMetka", 107000000, "HdNazwa1", "Zawory", "HdZastosowanie", (uint)Appliance.ZW),
                 Rec(6600, 1, Struct<FolderZaworow_1>("Metka", 107010000)),
                 Rec(6610, 1, Struct<Z_ZaworDanog_1>("Metka", 107010101, "Nazwa", "Zawor", "Zastosowanie", uint.MaxValue, "Flagi", (uint)KTZFlags.WymagaGlowicy)),
@@ -136,7 +137,20 @@ namespace TalnoVo.CatalogModel.Tests
             Assert.True(head.IsValidValve(107010199));
             Assert.False(head.IsValidValve(107030101));
         }
-    }
+
+        [Fact]
+        public void KTSUtils_FindsTheLayingSpacingOfTheMaskBit()
+        {
+            var kts = (IKTSKatalog)LoadedProvider().FindKatalByMetka(Appliance.ProgramAll, 106000000, false);
+
+            Assert.Equal(0.15, KTSUtils.ZnajdzOdstepUkladaniaByMaska(kts, 1 << 2));
+            Assert.Equal(0.15, KTSUtils.ZnajdzOdstepUkladaniaByNumer(kts, 2));
+            Assert.Equal(0, KTSUtils.ZnajdzOdstepUkladaniaByMaska(kts, 0));
+            Assert.Equal(2, KTSUtils.IndeksOdstepu(1 << 2));
+            Assert.Equal(-1, KTSUtils.IndeksOdstepu(0));
+            Assert.Equal(100, KTSUtils.GetValidMaxLValue(150, 100));
+            Assert.Equal(0, KTSUtils.GetValidMaxLValue(-5, 100));
+        }
 
         [Fact]
         public void ReactionsCollector_FindsTheCycleOfTheCatalogReactions()

@@ -23,7 +23,8 @@ namespace TalnoVo.Controls.WPF.Tests
 
 	public class ContainerBuilderTests
 	{
-		[Fact]
+		// ContainerBuilder adds the catalog of TalnoVo.Controls.WPF itself, whose types derive from WPF controls.
+		[NeedsWpfFact]
 		public void BuildContainer_ComposesPartsOfMatchedDll_AndSkipsPartFilteredOutByKey()
 		{
 			var container = new ContainerBuilder().BuildContainer(" .| TalnoVo.Controls.WPF.Tests.dll ");

@@ -7,7 +7,6 @@ using TalnoVo.TS.ServerAccess;
 using TalnoVo.TS.ServerAccess.TSFacade;
 using TalnoVo.Utils;
 using TalnoVo.Controls.WPF;
-using WorkGroupData = TalnoVo.TS.ServerAccess.TSFacade.WorkGroupData;
 
 namespace TalnoVo.TS.TranslationEditor.ViewModel
 {

@@ -14,8 +14,9 @@ namespace TalnoVo.WinUtils.InlineArgument
         InlineArgumentParameter Parameter { get; }
 
         /// <summary>
-        /// Runs the switch with the values that followed it; the text is printed to the console.
+        /// Runs the switch with the values that followed it; respond is printed to the console,
+        /// after the help when success is false.
         /// </summary>
-        (bool, string) Execute(params string[] aParameters);
+        (bool success, string respond) Execute(params string[] aParameters);
     }
 }

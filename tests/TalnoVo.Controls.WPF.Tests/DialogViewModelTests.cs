@@ -1,0 +1,42 @@
+using System.Windows;
+using TalnoVo.Controls.WPF.ISDialogs;
+using TalnoVo.Controls.WPF.ISDialogs.InputText;
+using Xunit;
+
+namespace TalnoVo.Controls.WPF.Tests
+{
+	public class DialogViewModelTests
+	{
+		// TalnoVoDialogViewModel holds WPF types (MessageBoxImage, Brush).
+		[NeedsWpfFact]
+		public void DialogViewModel_ReturnsTheButtonKindChosen()
+		{
+			int closeCount = 0;
+			var vm = new TalnoVoDialogViewModel(() => closeCount++, new[] { ISDialogButtonsKind.Ok, ISDialogButtonsKind.Cancel }, new[] { "Take", "" },
+				null, "Title", MessageBoxImage.None, 0, true, false, true);
+
+			Assert.Equal(ISDialogButtonsKind.NoButton, vm.ResultDialog);
+			Assert.Equal("Take", vm.Buttons[0].Name);
+			Assert.True(vm.Buttons[1].IsCancel);
+
+			vm.Buttons[1].SetResult.Execute(null);
+			Assert.Equal(ISDialogButtonsKind.Cancel, vm.ResultDialog);
+			Assert.Equal(1, closeCount);
+
+			vm.IsConfirmationMessageDisabled = true;
+			Assert.Equal(ISDialogButtonsKind.Cancel | ISDialogButtonsKind.DoNotShowMessageAnyMore, vm.ResultDialog);
+		}
+
+		[Fact]
+		public void MaskedInput_RefusesEmptyInputForThePositiveButtonOnly()
+		{
+			var vm = new InputMaskTextControlVM("Licence number", "", "^[0-9]{4}$", ISDialogButtonsKind.Ok, 320, 800);
+
+			Assert.False(vm.CanExecuteAction(ISDialogButtonsKind.Ok));
+			Assert.True(vm.CanExecuteAction(ISDialogButtonsKind.Cancel));
+
+			vm.InputText = "1234";
+			Assert.True(vm.CanExecuteAction(ISDialogButtonsKind.Ok));
+		}
+	}
+}
