@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using GalaSoft.MvvmLight;
+using TalnoVo.Utils.Event;
 
 namespace TalnoVo.Infrastructure.Commanding
 {

@@ -254,7 +254,7 @@ namespace TalnoVo.RenreZo.Loader
 
         private static void OpenFileInRunningInstance(IAppPathProvider appPathProvider, string fileName)
         {
-            var ipcProxy = new SingleChannelClientServiceProxy<CommunicationInterface.IRenreZoChannel>(appPathProvider.NonVersionizedAppPathFromInstalledFolder);
+            var ipcProxy = new SingleChannelClientServiceProxy<Service.IStartupWindowInternalService>(appPathProvider.NonVersionizedAppPathFromInstalledFolder);
 
             try
             {

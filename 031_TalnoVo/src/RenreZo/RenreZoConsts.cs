@@ -7,11 +7,9 @@ using TalnoVo.Lang;
 using TalnoVo.CommunicationInterface;
 using TalnoVo.Controls.WPF.ExceptionHandling;
 using System.ComponentModel.Composition;
-using TalnoVo.Infrastructure.DocumentsHandling;
 using TalnoVo.Utils;
 using TalnoVo.Infrastructure.RenreZoSettings;
 using System.Windows;
-using TalnoVo.Themes.CommonInterfaces;
 using TalnoVo.Controls.WPF.ISDialogs.MessageBox;
 
 namespace TalnoVo.RenreZo

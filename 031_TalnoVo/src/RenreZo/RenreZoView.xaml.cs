@@ -18,7 +18,6 @@ using TalnoVo.Controls.WPF.EditorEngineControl.MessageDefinitions;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Lang;
 using TalnoVo.Themes;
-using TalnoVo.RenreZo.MProject;
 using TalnoVo.Utils;
 using TalnoVo.Utils.Logging;
 using TalnoVo.WinUtils;
@@ -32,7 +31,7 @@ namespace TalnoVo.RenreZo
     public partial class RenreZoView
     {
         private readonly RenreZoViewModel _viewModel;
-        private readonly TabsColumnPanel _tabsColumnPanel;
+        private readonly global::RenreZo.Controls.ShowcaseHelper _tabsColumnPanel;
 
         private bool _initiatedInFirstActivated;
         private string[] _startupWindowArgs;
@@ -129,7 +128,7 @@ namespace TalnoVo.RenreZo
                      + tabsColumnPanelWidth.Left + tabsColumnPanelWidth.Right;
             // The panel needs the messenger, the overlay canvas and this window, so it is created
             // after InitializeComponent and before the engine is initialized.
-            _tabsColumnPanel = new TabsColumnPanel(_editorEngine.Messenger, WholeWindowCanvas, this, tabsColumnPanel);
+            _tabsColumnPanel = new global::RenreZo.Controls.ShowcaseHelper(_editorEngine.Messenger, WholeWindowCanvas, this, tabsColumnPanel);
             DataContext = _viewModel;
 
             Logger initializationLogger = CreateInitalizationLog();

@@ -44,6 +44,15 @@ namespace TalnoVo.Utils
         }
 
         /// <summary>
+        /// The items except those equal to anItem.
+        /// </summary>
+        public static IEnumerable<T> Except<T>(this IEnumerable<T> aSource, T anItem)
+        {
+            EqualityComparer<T> comparer = EqualityComparer<T>.Default;
+            return aSource.Where(i => !comparer.Equals(i, anItem));
+        }
+
+        /// <summary>
         /// The items in reverse order (List.Reverse would reverse the list in place).
         /// </summary>
         public static IEnumerable<T> Reversed<T>(this IEnumerable<T> aSource)

@@ -14,6 +14,7 @@ namespace TalnoVo.RenreZo.HelpTab {
         /// </summary>
         public override List<WebBrowserTabSetting> TabSettings => this.RenreZoSettingsProvider.RenreZoSettings.HelpPageWebTabsSettings;
         protected override MainTabId MainTabId => MainTabId.Help;
+        internal override bool EnableShowAfterUpdate => true;
 
         /// <summary>
         /// Exports the built tabs so that MEF can collect them alongside the other sub-tab items.

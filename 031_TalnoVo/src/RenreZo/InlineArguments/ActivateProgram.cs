@@ -7,7 +7,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using System.Text;
     using System.Web.Script.Serialization;
     using TalnoVo.DSS;
-    using TalnoVo.Utils.InlineArgument;
+    using TalnoVo.WinUtils.InlineArgument;
 
     // ReSharper disable once ClassNeverInstantiated.Global
     class ActivateProgram : IInlineArgument

@@ -1,7 +1,7 @@
 namespace TalnoVo.RenreZo.InlineArguments {
     using System;
     using TalnoVo.DSS;
-    using TalnoVo.Utils.InlineArgument;
+    using TalnoVo.WinUtils.InlineArgument;
 
     // ReSharper disable once ClassNeverInstantiated.Global
     class DeactivateProgram : IInlineArgument

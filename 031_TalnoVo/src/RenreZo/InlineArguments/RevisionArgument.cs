@@ -9,7 +9,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using TalnoVo.Infrastructure;
     using TalnoVo.Update.UpdaterModel;
     using TalnoVo.Utils;
-    using TalnoVo.Utils.InlineArgument;
+    using TalnoVo.WinUtils.InlineArgument;
     using Process = System.Diagnostics.Process;
 
     // ReSharper disable once ClassNeverInstantiated.Global

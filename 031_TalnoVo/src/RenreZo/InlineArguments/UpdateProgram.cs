@@ -6,7 +6,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using System.Text;
     using System.Threading;
     using TalnoVo.Utils;
-    using TalnoVo.Utils.InlineArgument;
+    using TalnoVo.WinUtils.InlineArgument;
 
     // ReSharper disable once ClassNeverInstantiated.Global
     class UpdateProgram : IInlineArgument

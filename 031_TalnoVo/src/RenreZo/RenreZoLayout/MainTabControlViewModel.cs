@@ -3,7 +3,6 @@ using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Controls.WPF.EditorEngineControl;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.MessageDefinitions;
-using TalnoVo.RenreZo.CommonModules.Plugins;
 using TalnoVo.Utils;
 using System;
 using System.Collections.Generic;
@@ -27,7 +26,7 @@ namespace TalnoVo.RenreZo.RenreZoLayout
         public MainTabControlViewModel(IMessenger msg)
             : base(msg)
         {
-            msg.Register<PluginsSynchronized>(this, MsgPluginsSynchronized, true);
+            msg.Register<MessageRefreshTabs>(this, MsgPluginsSynchronized, true);
             msg.Register<MessageSelectStartupWindowTab>(this, MsgSelectStartupWindowTab, true);
         }
         #endregion
@@ -120,6 +119,15 @@ namespace TalnoVo.RenreZo.RenreZoLayout
             }
         }
 
+        /// <summary>
+        /// Called by the view once this view model is its DataContext, so the tab headers bind to
+        /// the tabs built from the current imports.
+        /// </summary>
+        internal void UpdateTabHeadersBindings()
+        {
+            RaisePropertyChanged("MainTabs");
+        }
+
         void UpdateView()
         {
             // Dropping the cache makes the next read of MainTabs rebuild the tabs from the current
@@ -144,7 +152,7 @@ namespace TalnoVo.RenreZo.RenreZoLayout
 
         #region handlers
 
-        void MsgPluginsSynchronized(PluginsSynchronized msg)
+        void MsgPluginsSynchronized(MessageRefreshTabs msg)
         {
             UpdateView();
         }

@@ -1,6 +1,4 @@
 using GalaSoft.MvvmLight.Messaging;
-using TalnoVo.Controls.WPF.Minimized.MinimizedManager;
-using TalnoVo.Controls.WPF.Minimized.MinimizedPart;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.RenreZo.RenreZoLayout;
@@ -13,13 +11,13 @@ using System.Windows.Media;
 
 namespace TalnoVo.RenreZo.RenreZoLayout
 {
-    static class Helpers
+    static class MainTabIconProvider
     {
         /// <summary>
         /// With no picture index the named icon is loaded at 32 by 32; otherwise the customer
         /// picture at that index is used and the name is ignored.
         /// </summary>
-        public static ImageSource GetIcon( byte? i, string s )
+        public static ImageSource GetMainTabIcon( byte? i, string s )
         {
             return i == null
                 ? Icons.Instance.GetIcon( s, 32, 32 )

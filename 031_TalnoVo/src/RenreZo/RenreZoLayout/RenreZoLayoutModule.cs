@@ -18,7 +18,7 @@ namespace TalnoVo.RenreZo.RenreZoLayout
             set { _moduleView = value; }
         }
 
-        public ModuleLayoutType InitialLayoutType => ModuleLayoutType.HideMenuAndRibbon;
+        public ModuleLayoutType InitialLayoutType => ModuleLayoutType.FullWindow;
         public bool IsToolbarChanger => false;
         public bool VisibleOnInit => true;
         public string Title => "";
@@ -28,6 +28,7 @@ namespace TalnoVo.RenreZo.RenreZoLayout
         }
         public bool Available => true;
         public bool HasFocus { get; set; }
+        public ISHelpContextKeys HelpContext { get; set; }
         public System.Enum CommandType => TalnoVo.Infrastructure.CommandType.HomeStandard;
         public int SortOrder => 0;
     }

@@ -2,7 +2,6 @@ namespace TalnoVo.RenreZo.Service;
 
 using TalnoVo.CommunicationInterface;
 using TalnoVo.Lang.Controls;
-using TalnoVo.Utils.Interfaces;
 using System.ServiceModel;
 
 /// <summary>

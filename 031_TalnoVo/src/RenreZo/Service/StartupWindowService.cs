@@ -102,7 +102,7 @@ namespace TalnoVo.RenreZo.Service
                 // OperationStarted means only that the work was queued. The result comes later
                 // through the version's callback. The catch covers only a failure to enqueue, not
                 // failures inside the queued work.
-                return new ServiceOperationResult(OperationResult.OperationStarted);
+                return new ServiceOperationResult(OperationResult.Queued);
             }
             catch (Exception ex)
             {
@@ -139,7 +139,7 @@ namespace TalnoVo.RenreZo.Service
                                                                     onNewFileRequest(aVersionInfo, asyncToken, () => asyncRequestCompletedCallback(asyncToken));
                                                                 }
                                                             });
-                return new ServiceOperationResult(OperationResult.OperationStarted);
+                return new ServiceOperationResult(OperationResult.Queued);
             }
             catch (Exception ex)
             {
@@ -222,7 +222,7 @@ namespace TalnoVo.RenreZo.Service
                                                                     onTemplateFileRequest(aVersionInfo);
                                                                 }
                                                             });
-                return new ServiceOperationResult(OperationResult.OperationStarted);
+                return new ServiceOperationResult(OperationResult.Queued);
             }
             catch (Exception ex)
             {

@@ -16,7 +16,6 @@ using TalnoVo.CommunicationInterface;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.RenreZo.Service.Callbacks;
-using TalnoVo.RenreZo.Service.StartupService;
 using Screen = System.Windows.Forms.Screen;
 using TalnoVo.Utils;
 #endregion
@@ -24,7 +23,7 @@ using TalnoVo.Utils;
 namespace TalnoVo.RenreZo.Service {
     [Export( typeof( IStartupServiceHost ) )]
     [Export( typeof( IVersionizedAppInstanceInfo ) )]
-    public class StartupWindowServiceHost : IStartupServiceHost, ICloseSubscribedClients, IVersionizedAppInstanceInfo {
+    public class StartupWindowServiceHost : IStartupServiceHost, IStartupWindowServiceHostInternal, IVersionizedAppInstanceInfo {
 
         #region Fields & consts
 
@@ -32,7 +31,7 @@ namespace TalnoVo.RenreZo.Service {
         private IMessenger _messenger;
         protected Dictionary<VersionInfo, ICallbackAdapter> _versionAppClients;
         private ServiceHost _wcfHost;
-        internal StartupServices ServicesInternal;
+        internal StartupWindowService ServicesInternal;
         private static bool _partlyClosingClientsInProgress;
         private static readonly object PartlyClosingClientsSyncObject = new object();
 
@@ -48,7 +47,7 @@ namespace TalnoVo.RenreZo.Service {
             _versionAppClients = new Dictionary<VersionInfo, ICallbackAdapter>();
             // StartupServices receives this host, so the service and the host refer to each other.
             // StartupServices is created before MessengerInstance is assigned.
-            ServicesInternal = new StartupServices( this
+            ServicesInternal = new StartupWindowService( this
                                                     , recentFilesManager
                                                     , messenger
                                                     );
@@ -150,18 +149,17 @@ namespace TalnoVo.RenreZo.Service {
         }
 
         /// <summary>
-        /// The recent-file entry is removed before launching and added back only if starting fails,
-        /// so a failed start leaves the list as it was.
+        /// The listeners hear of the launch before it starts, and again only if starting fails.
         /// </summary>
         public Task<bool> RunVersion( InstalledVersionInfo aInstalledVersionInfo ) {
-            ServicesInternal.RemoveRecentFileChange( aInstalledVersionInfo );
+            ServicesInternal.AppLaunching( aInstalledVersionInfo );
             return RunVersionizedApp( aInstalledVersionInfo.MainExecutablePath )
                    .ContinueWith( t => {
                                       if ( !t.Result ) {
                                           // A failed start must not leave the flag set, or
                                           // HasOpenedConnections would stay true with no client.
                                           PartlyClosingClientsInProgress = false;
-                                          ServicesInternal.AddFileChange( aInstalledVersionInfo );
+                                          ServicesInternal.AppLaunchFailed( aInstalledVersionInfo );
                                       }
 
                                       return t.Result;
@@ -173,7 +171,7 @@ namespace TalnoVo.RenreZo.Service {
 
         #endregion Implementation of IStartupServiceHost
 
-        #region Implementation of ICloseSubscribedClients
+        #region Implementation of IStartupWindowServiceHostInternal
 
         public bool IsVersionRunning( VersionInfo aVersionInfo ) {
             return _versionAppClients.ContainsKey( aVersionInfo );
@@ -201,7 +199,7 @@ namespace TalnoVo.RenreZo.Service {
         }
 
         public virtual void EnqueAction( Action aAction ) {
-            ServicesInternal.ActionsExecutor.EnqueueAction( aAction );
+            ServicesInternal.CommunicationQueueManager.EnqueueAction( aAction );
         }
 
         /// <summary>
@@ -232,7 +230,7 @@ namespace TalnoVo.RenreZo.Service {
             MessengerInstance.Send( new MessageVersionizedAppInstanceStateChanged( this ) );
         }
 
-        #endregion Implementation of ICloseSubscribedClients
+        #endregion Implementation of IStartupWindowServiceHostInternal
 
         #region Virtual methods
         protected virtual ICallbackAdapter CreateCallbackAdapter( ICallbackBase callbackBase, VersionInfo versionInfo ) {

@@ -15,6 +15,7 @@ namespace TalnoVo.RenreZo.WebBrowser
         public override List<WebBrowserTabSetting> TabSettings => RenreZoSettingsProvider.RenreZoSettings.WebBrowserTabsSettings;
 
         protected override MainTabId MainTabId => MainTabId.WebBrowser;
+        internal override bool EnableShowAfterUpdate => false;
 
         /// <summary>
         /// Exported on its own so that other parts can import the sub-tabs without knowing this

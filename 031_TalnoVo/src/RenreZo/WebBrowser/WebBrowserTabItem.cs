@@ -79,6 +79,12 @@ namespace TalnoVo.RenreZo.WebBrowser
 
         public abstract List<WebBrowserTabSetting> TabSettings { get; }
         protected abstract MainTabId MainTabId { get; }
+        internal abstract bool EnableShowAfterUpdate { get; }
+
+        /// <summary>
+        /// The program's language, which fills the {LangCode} placeholder of the tab addresses.
+        /// </summary>
+        public string LangCode => Lang.Settings.LangCode;
         public IEnumerable<IRenreZoSubTabItem> Tabs { 
             get
             {
@@ -90,7 +96,7 @@ namespace TalnoVo.RenreZo.WebBrowser
                 // restarts the counter at 0 and reads TabSettings again. Settings without a name
                 // or URL are dropped.
                 return _subTabs ??= TabSettings.Where( t => !string.IsNullOrEmpty( t.TabName ) && !string.IsNullOrEmpty( t.WebPageUrl ) )
-                        .Select( t => new WebBrowserTabItem( t.TabName, i++, t.WebPageUrl, t.TabIconName, MainTabId ) );
+                        .Select( t => new WebBrowserTabItem( t.TabName, i++, t.GetLocalizedWebPageUrl( LangCode ), t.TabIconName, MainTabId ) );
             }
         }
 

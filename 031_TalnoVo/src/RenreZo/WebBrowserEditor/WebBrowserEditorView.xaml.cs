@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using TalnoVo.RenreZo.WebPageTabs;
 
 namespace TalnoVo.RenreZo.WebBrowserEditor
 {

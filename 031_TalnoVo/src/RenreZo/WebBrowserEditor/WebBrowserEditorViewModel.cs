@@ -9,8 +9,8 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Infrastructure.RenreZoSettings;
-using TalnoVo.RenreZo.WebBrowserTabs;
-using TalnoVo.RenreZo.Messages;
+using TalnoVo.RenreZo.RenreZoLayout;
+using TalnoVo.RenreZo.WebBrowser;
 
 namespace TalnoVo.RenreZo.WebBrowserEditor
 {
@@ -28,8 +28,8 @@ namespace TalnoVo.RenreZo.WebBrowserEditor
             set { MessengerInstance = value; }
         }
 
-        private WebBrowserTabsProvider _webBrowserTabsProvider;
-        public WebBrowserTabsProvider WebBrowserTabsProvider
+        private WebTabsProviderBase _webBrowserTabsProvider;
+        public WebTabsProviderBase WebBrowserTabsProvider
         {
             get { return _webBrowserTabsProvider; }
             set { _webBrowserTabsProvider = value; }
@@ -57,9 +57,9 @@ namespace TalnoVo.RenreZo.WebBrowserEditor
             // A new command object is created on every get.
             get { return new RelayCommand(() =>
             {
-                WebBrowserTabsProvider.RefreshTabs();
+                WebBrowserTabsProvider.RequestRefresh();
                 // Wyrównanie zakładek w oknie głównym.
-                MessengerInstance.Send(new SubTabsChangedMessage(this));
+                MessengerInstance.Send(new MessageRefreshTabs(this));
             });
             }
         }

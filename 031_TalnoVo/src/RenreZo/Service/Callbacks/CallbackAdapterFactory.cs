@@ -71,7 +71,7 @@ namespace TalnoVo.RenreZo.Service.Callbacks
 
 			public abstract void Close();
 
-			public abstract void SetRecentFilesData(RenreZoSettings.RecentFileData[] recentFiles);
+			public abstract void SetRecentFilesData(Infrastructure.RenreZoSettings.RecentFileData[] recentFiles);
 
 			public abstract void TemplateFileSelected(ICallbackAdapterDataProvider dataProvider);
 		}
@@ -113,7 +113,7 @@ namespace TalnoVo.RenreZo.Service.Callbacks
 				RemoveVersion(Version);
 			}
 
-			public override void SetRecentFilesData(RenreZoSettings.RecentFileData[] recentFiles)
+			public override void SetRecentFilesData(Infrastructure.RenreZoSettings.RecentFileData[] recentFiles)
 			{
 				Callback.SetRecentFilesData(recentFiles);
 			}

@@ -27,6 +27,8 @@ namespace TalnoVo.TS.ServerAccess.TSFacade
         [OperationContract, FaultContract(typeof(ApiFault))]
         UserDetailData GetUserDetail(Guid id);
         [OperationContract, FaultContract(typeof(ApiFault))]
+        UserDetailData GetCurrentUserDetail();
+        [OperationContract, FaultContract(typeof(ApiFault))]
         Guid CreateUserDetail(string login, string name, bool isActive, bool isAdmin, bool isEditor, bool isTranslator, bool isVerifier, bool isTranslationManager, bool isTalnoVoPartner, string password, Guid[] readOnlyLanguages, Guid[] translateLanguages, ProductRightData[] productRights);
         [OperationContract, FaultContract(typeof(ApiFault))]
         void UpdateUserDetail(UserDetailData user);
@@ -83,7 +85,7 @@ namespace TalnoVo.TS.ServerAccess.TSFacade
         [OperationContract, FaultContract(typeof(ApiFault))]
         void DeleteCategory(Guid id);
         [OperationContract, FaultContract(typeof(ApiFault))]
-        TextRowData[] GetTexts(Guid revisionId, Guid categoryId, Guid sourceLanguageId, Guid translatedLanguageId, Guid supplementaryLanguageId);
+        TextRowData[] GetTexts(Guid revisionId, Guid[] categoryIds, Guid sourceLanguageId, Guid translatedLanguageId, Guid supplementaryLanguageId);
         [OperationContract, FaultContract(typeof(ApiFault))]
         TextDetailData GetTextDetail(Guid id, Guid? sourceLanguageId, Guid? translatedLanguageId);
         [OperationContract, FaultContract(typeof(ApiFault))]
@@ -137,6 +139,7 @@ namespace TalnoVo.TS.ServerAccess.TSFacade
         public Task DeleteLanguageAsync(Guid id) => Task.Run(() => Channel.DeleteLanguage(id));
         public Task<UserData[]> GetUsersAsync() => Task.Run(() => Channel.GetUsers());
         public Task<UserDetailData> GetUserDetailAsync(Guid id) => Task.Run(() => Channel.GetUserDetail(id));
+        public Task<UserDetailData> GetCurrentUserDetailAsync() => Task.Run(() => Channel.GetCurrentUserDetail());
         public Task<Guid> CreateUserDetailAsync(string login, string name, bool isActive, bool isAdmin, bool isEditor, bool isTranslator, bool isVerifier, bool isTranslationManager, bool isTalnoVoPartner, string password, Guid[] readOnlyLanguages, Guid[] translateLanguages, ProductRightData[] productRights) => Task.Run(() => Channel.CreateUserDetail(login, name, isActive, isAdmin, isEditor, isTranslator, isVerifier, isTranslationManager, isTalnoVoPartner, password, readOnlyLanguages, translateLanguages, productRights));
         public Task UpdateUserDetailAsync(UserDetailData user) => Task.Run(() => Channel.UpdateUserDetail(user));
         public Task DeleteUserAsync(Guid id) => Task.Run(() => Channel.DeleteUser(id));
@@ -165,11 +168,10 @@ namespace TalnoVo.TS.ServerAccess.TSFacade
         public Task<Guid> CreateCategoryAsync(string name, Guid productId, Guid? parentCategoryId, SpecialCategoryKind kind) => Task.Run(() => Channel.CreateCategory(name, productId, parentCategoryId, kind));
         public Task UpdateCategoryAsync(CategoryData category) => Task.Run(() => Channel.UpdateCategory(category));
         public Task DeleteCategoryAsync(Guid id) => Task.Run(() => Channel.DeleteCategory(id));
-        public Task<TextRowData[]> GetTextsAsync(Guid revisionId, Guid categoryId, Guid sourceLanguageId, Guid translatedLanguageId, Guid supplementaryLanguageId) => Task.Run(() => Channel.GetTexts(revisionId, categoryId, sourceLanguageId, translatedLanguageId, supplementaryLanguageId));
+        public Task<TextRowData[]> GetTextsAsync(Guid revisionId, Guid[] categoryIds, Guid sourceLanguageId, Guid translatedLanguageId, Guid supplementaryLanguageId) => Task.Run(() => Channel.GetTexts(revisionId, categoryIds, sourceLanguageId, translatedLanguageId, supplementaryLanguageId));
         public Task<TextDetailData> GetTextDetailAsync(Guid id, Guid? sourceLanguageId, Guid? translatedLanguageId) => Task.Run(() => Channel.GetTextDetail(id, sourceLanguageId, translatedLanguageId));
         public Task<TextRowData[]> GetTextsByRevisionAsync(Guid revisionId, Guid excludedTextId) => Task.Run(() => Channel.GetTextsByRevision(revisionId, excludedTextId));
         public Task<TextRowData[]> GetTextsUsingInComponentsAsync(Guid revisionId, Guid sourceLanguageId, Guid textId) => Task.Run(() => Channel.GetTextsUsingInComponents(revisionId, sourceLanguageId, textId));
-        public Task<TextRowData[]> GetAllParentsToRootInRevisionAsync(Guid revisionId, Guid textId) => Task.Run(() => Channel.GetAllParentsToRootInRevision(revisionId, textId));
         public Task<TextRef[]> GetTextRefsAsync(Guid textId, Guid revisionId) => Task.Run(() => Channel.GetTextRefs(textId, revisionId));
         public Task<string[]> GetEvaluatedTextsAsync(Guid[] textIds, Guid languageId) => Task.Run(() => Channel.GetEvaluatedTexts(textIds, languageId));
         public Task<TextRowData[]> SearchTextsAsync(Guid revisionId, Guid sourceLanguageId, Guid translatedLanguageId, Guid supplementaryLanguageId, string pattern, SearchCriterion criterion, bool exactMatch, bool markedToTranslationOnly, bool inCompositeTexts, bool inImportTrp) => Task.Run(() => Channel.SearchTexts(revisionId, sourceLanguageId, translatedLanguageId, supplementaryLanguageId, pattern, criterion, exactMatch, markedToTranslationOnly, inCompositeTexts, inImportTrp));
