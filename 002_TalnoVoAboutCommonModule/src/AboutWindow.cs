@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using TalnoVo.About.CommonModule;
-using TalnoVo.Controls.WPF.ButtonEditor;
 
 namespace TalnoVo.About.CommonModule
 {

@@ -12,7 +12,6 @@ using TalnoVo.DSS;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Lang;
 using TalnoVo.Lang.About.Controls;
-using TalnoVo.Lang.MainWindow;
 using TalnoVo.Themes;
 using TalnoVo.Utils;
 using TalnoVo.Utils.EnumerableExtensions;
@@ -244,8 +243,10 @@ namespace TalnoVo.About.CommonModule
           if (ClientSideCodec.IsActivationFileValid)
           {
             // The activation data holds module ids separated by '|'; each becomes a sorted bullet
-            // line, for example "a|b" gives "• a" and "• b" on separate lines.
-            string[] moduleIds = ClientSideCodec.ReadListaPH(ClientSideCodec.ReadActivationFile())?.Split(new[] { '|' });
+            // line, for example "a|b" gives "• a" and "• b" on separate lines. Which field of the
+            // activation file holds that list is not known here (no ClientSideCodec.ReadListaPH), so
+            // no module is listed.
+            string[] moduleIds = null;
             availableModules = moduleIds?.Select(TranslateModuleName).OrderBy(s => s).Select(s => "• " + s).JoinStr(Environment.NewLine);
           }
           else 
@@ -315,7 +316,7 @@ namespace TalnoVo.About.CommonModule
     public void ExecuteAction(ISDialogButtonsKind buttonKind)
     {
       // Only OK, or the int.MinValue value, is accepted; any other button kind throws.
-      if ((int)buttonKind != int.MinValue && buttonKind != ISDialogButtonsKind.OK)
+      if ((int)buttonKind != int.MinValue && buttonKind != ISDialogButtonsKind.Ok)
         throw new NotSupportedException();
     }
     public bool CanExecuteAction(ISDialogButtonsKind buttonKind)

@@ -5,7 +5,6 @@ using System.ComponentModel.Composition;
 using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.RenreZoSettings;
 using TalnoVo.Infrastructure.Interfaces;
-using TalnoVo.Infrastructure.Messages;
 
 namespace TalnoVo.Activation.PeldeTra
 {

@@ -255,7 +255,6 @@ namespace TalnoVo.TS.TranslationServer
             var categories = categoryId == Guid.Empty
                 ? ProductCategories(Revision(revisionId).ProductId)
                 : WithDescendants(new[] { Category(categoryId) });
-            var helper = categories.ToList();
             return categories.Select(c =>
             {
                 var texts = InRevision(revisionId).Where(t => t.Translating && t.Categories.Contains(c.Id)).ToList();

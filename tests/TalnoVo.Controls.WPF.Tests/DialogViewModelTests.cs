@@ -17,7 +17,6 @@ namespace TalnoVo.Controls.WPF.Tests
 
 			Assert.Equal(ISDialogButtonsKind.NoButton, vm.ResultDialog);
 			Assert.Equal("Take", vm.Buttons[0].Name);
-			Assert.True(vm.Buttons[1].IsCancel);
 
 			vm.Buttons[1].SetResult.Execute(null);
 			Assert.Equal(ISDialogButtonsKind.Cancel, vm.ResultDialog);

@@ -36,7 +36,7 @@ namespace TalnoVo.About.CommonModule.Initialization
       AboutWindowVM wm = new AboutWindowVM(a.FromStartupWindow, registeredMessenger);
       win.DataContext = wm;
 
-      ISDialogParams params2 = new ISDialogParams(null, win, new[] { ISDialogButtonsKind.OK }, new[]
+      ISDialogParams params2 = new ISDialogParams(null, win, new[] { ISDialogButtonsKind.Ok }, new[]
         {
           ""
         }, wm, true, false, StrAccess.btAbout, false, false, System.Windows.MessageBoxImage.None, false);

@@ -163,7 +163,7 @@ namespace TalnoVo.About.CommonModule.SplashScreen
                 VersionText = $"{TalnoVo.Lang.About.Controls.StrAccess.strOpisProjektuWersjaProgramu}: {pwrVersion.Version}.{pwrVersion.Subversion}";
                 RevPubText = $"{TalnoVo.Lang.About.Controls.StrAccess.strOpisProjektuRev}: {pwrVersion.PublicationRelease}";
 
-                StrPos strPos;
+                StrSizeAndPositionsTypeStrSizeAndPos strPos;
                 // Only the first entry with a matching name is used; duplicates are ignored. A
                 // missing entry leaves the property null, so its text has no position or style.
                 strPos = ci.StrSizeAndPositions.FirstOrDefault(strpos => strpos.Name == StrNames.LoadingModules);

@@ -25,7 +25,7 @@ namespace TalnoVo.About.CommonModule.SplashScreen
                     (vm as SplashScreenViewModel)?.Initialize();
 
                     var splashScreenWindow = new SplashScreenWindow() { DataContext = vm };
-                    splashScreenWindow.SetRightToLeftIfNecessary();
+                    LangUtils.SetRightToLeftIfNecessary(splashScreenWindow);
                                                                                  
                     if (aCloseAutomaticallyWhenApplicationActivates)
                     {
@@ -46,7 +46,7 @@ namespace TalnoVo.About.CommonModule.SplashScreen
                     if (vm is SplashScreenViewModel splashScreenViewModel) {
                         // Centred using the image's pixel size; with aMonitor = -1 the monitor
                         // choice is left to PlaceWindowInScreenCenter.
-                        splashScreenWindow.PlaceWindowInScreenCenter(aMonitor, splashScreenViewModel.BackgroundImageWidth,
+                        Helpers.PlaceWindowInScreenCenter(splashScreenWindow, aMonitor, splashScreenViewModel.BackgroundImageWidth,
                             splashScreenViewModel.BackgroundImageHeight);
                     }
 

@@ -17,7 +17,6 @@ using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Utils;
 using StrAccess = TalnoVo.Lang.DSS.Controls.StrAccess;
 using StartupStrAccess = TalnoVo.Lang.StartupWindow.Controls.StrAccess;
-using DSSMessage = TalnoVo.DSS.Message;
 
 namespace TalnoVo.Activation.PeldeTra.ActivationManager
 {
@@ -29,6 +28,11 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
         /// jaki format daty w polach - uzywac!
         /// </summary>
         private const string DateFormat = "{0:dd.MM.yyyy HH:mm}";
+
+        /// <summary>
+        /// ActivationExceptionErrorCode while CheckActivation throws nothing.
+        /// </summary>
+        private const int NoActivationError = 0;
 
         /// <summary>
         /// regular expression do bindowania z boxem TAdressEditor
@@ -334,7 +338,7 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
         /// </summary>
         public bool WasActivationException
         {
-            get { return ActivationExceptionErrorCode != (int)DSSMessage.NO_ERROR; }
+            get { return ActivationExceptionErrorCode != NoActivationError; }
         }
 
         public string ActivationExceptionMessage
@@ -343,9 +347,9 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
             {
                 switch(ActivationExceptionErrorCode)
                 {
-                    case (int)DSSMessage.ERROR_NOT_ACTIVATED_TIME_EXPIRED:
+                    case ActivationErrorCodes.ActivationOutdated:
                         return StrAccess.ActivationExpired;
-                    case (int)DSSMessage.ERROR_NOT_ACTIVATED_SYSTEM_CLOCK_HACKED:
+                    case ActivationErrorCodes.SystemTimerNoSynchronized:
                         return StrAccess.SystemTimeIncompatibleWithServerTime;
                     default:
                         // Codes of 0 and 1 produce no text. Higher unknown codes are shown with
@@ -376,9 +380,9 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
         }
         }
 
-        public bool IsActiveNotTrial { get { return IsActive && !IsTrialV5 && ActivationExceptionErrorCode == (int)DSSMessage.NO_ERROR; } }
+        public bool IsActiveNotTrial { get { return IsActive && !IsTrialV5 && ActivationExceptionErrorCode == NoActivationError; } }
 
-        public bool IsActiveNotTrialNorEdu { get { return IsActive && !IsTrialV5 && !IsEdu &&  ActivationExceptionErrorCode == (int)DSSMessage.NO_ERROR; } }
+        public bool IsActiveNotTrialNorEdu { get { return IsActive && !IsTrialV5 && !IsEdu &&  ActivationExceptionErrorCode == NoActivationError; } }
 
         public bool IsDeactivationActive { get { return IsActive && !IsTrialV5; } }
         
@@ -463,8 +467,8 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
                     {
                         // Anything other than DATA_CHANGED is treated as failure, including a
                         // result that reports no change.
-                        Result result = ClientSideCodec.UserDataChanged(LicenceNumber, value, UserEmail, LicenceeEmail);
-                        if ((int)result.Code != (int)DSSMessage.DATA_CHANGED)
+                        RequestResult result = ClientSideCodec.UserDataChanged(LicenceNumber, value, UserEmail, LicenceeEmail);
+                        if ((int)result.Code != (int)ResultCodes.USER_DATA_CHANGED_SUCCESSFULLY)
                             ShowError();
                     }
                     Update(true);
@@ -489,8 +493,8 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
                 {
                     // Sends the current UserName alongside the new e-mail, because the codec
                     // receives all user fields together.
-                    Result result = ClientSideCodec.UserDataChanged(LicenceNumber, UserName, value, LicenceeEmail);
-                    if ((int)result.Code != (int)DSSMessage.DATA_CHANGED)
+                    RequestResult result = ClientSideCodec.UserDataChanged(LicenceNumber, UserName, value, LicenceeEmail);
+                    if ((int)result.Code != (int)ResultCodes.USER_DATA_CHANGED_SUCCESSFULLY)
                         ShowError();
                     Update(true);
                 }
@@ -514,9 +518,9 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
             }        
         }
 
-        public bool IsActivationNearEnd { get { return EditorEngineControl.IsActivationNearEnd; } }
+        public bool IsActivationNearEnd { get { return ActivationManagerHelper.IsActivationNearEnd; } }
 
-        public bool IsLicenceAvailabilityDateNearEnd { get { return EditorEngineControl.IsLicenceAvailabilityDateNearEnd; } }
+        public bool IsLicenceAvailabilityDateNearEnd { get { return ActivationManagerHelper.IsLicenceAvailabilityDateNearEnd; } }
         public bool IsAppWindowOpen
         {
             get { return VersionizedAppInstanceInfo.IsAnyVersionizedAppRunning; }            
@@ -665,7 +669,7 @@ namespace TalnoVo.Activation.PeldeTra.ActivationManager
             {
                 ClientSideCodec.CheckActivation(aDontLog); //mimo iz aDontLog i tak log sie zapisze bo to poprawka po samej instalacji, a nie aktualizacji
 
-                ActivationExceptionErrorCode = (int)DSSMessage.NO_ERROR;
+                ActivationExceptionErrorCode = NoActivationError;
             }
             catch (NotActivatedException err)
             {

@@ -9,7 +9,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI
         public ActivationWindow()
         {
             this.InitializeComponent();
-            this.SetRightToLeftIfNecessary();
+            LangUtils.SetRightToLeftIfNecessary(this);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI
             // view model from the start.
             this.DataContext = viewModel;
             this.InitializeComponent();
-            this.SetRightToLeftIfNecessary();
+            LangUtils.SetRightToLeftIfNecessary(this);
 
             ((DeactivationWindowViewModel)this.DataContext).Wizard.RequestClose += (sender, e) => this.Close();
         }

@@ -8,7 +8,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI
         public LimitedLicenceWarningWindow()
         {
             this.InitializeComponent();
-            this.SetRightToLeftIfNecessary();
+            LangUtils.SetRightToLeftIfNecessary(this);
         }
 
         /// <summary>

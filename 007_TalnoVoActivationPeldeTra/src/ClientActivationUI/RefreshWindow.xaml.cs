@@ -10,7 +10,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI
         public RefreshWindow()
         {
             this.InitializeComponent();
-            this.SetRightToLeftIfNecessary();
+            LangUtils.SetRightToLeftIfNecessary(this);
         }
 
         /// <summary>

@@ -1,10 +1,6 @@
 using GalaSoft.MvvmLight.Messaging;
-using TalnoVo.Activation.ClientSettings;
-using TalnoVo.Activation.PeldeTra.Properties;
 using TalnoVo.DSS;
-using TalnoVo.Infrastructure.API.IS5API.Enums;
 using TalnoVo.Infrastructure.MessageDefinitions;
-using TalnoVo.Infrastructure.ViewModel;
 using TalnoVo.Lang;
 
 namespace TalnoVo.Activation.PeldeTra.UpgradeTab

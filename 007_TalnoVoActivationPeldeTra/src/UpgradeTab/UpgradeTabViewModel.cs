@@ -21,7 +21,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
         string _configurationName = "";
         private ICommand _upgradeCommand;
         private UpgradeState _upgradeState;
-        private ObservableCollection<StandardConfiguration> _standardConfigurations;
+        private ObservableCollection<ConfigurationViewModel> _standardConfigurations;
         private bool _isBusy;
         private ICommand _loadedCommand;
         private int _nrDays;
@@ -136,7 +136,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
 		
 		#region StandardConfigurations
 
-		public ObservableCollection<StandardConfiguration> StandardConfigurations
+		public ObservableCollection<ConfigurationViewModel> StandardConfigurations
         {
             get { return _standardConfigurations; }
             set
@@ -150,7 +150,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
 		
 		#region SelectedConfiguration
 
-		public StandardConfiguration SelectedConfiguration
+		public ConfigurationViewModel SelectedConfiguration
         {
             get
             {
@@ -478,7 +478,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
 
         /// <summary>
         /// Raises the properties that depend on Duration and on the selected configuration; it is
-        /// also passed to each StandardConfiguration so their selection changes reach
+        /// also passed to each ConfigurationViewModel so their selection changes reach
         /// UpgradeEnable.
         /// </summary>
         private void Refresh()
@@ -495,8 +495,8 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
 
             // The list is replaced as a whole, so the binding sees a single StandardConfigurations
             // change; only StandardEdu entries get true for the third argument.
-            StandardConfigurations = new ObservableCollection<StandardConfiguration>(
-                data.Configurations.Select(c => new StandardConfiguration(c.ID,
+            StandardConfigurations = new ObservableCollection<ConfigurationViewModel>(
+                data.Configurations.Select(c => new ConfigurationViewModel(c.ID,
                                                                          c.CommercialName,
                                                                          c.LicenceType == LicenceType.StandardEdu,
                                                                          Refresh)));
@@ -535,7 +535,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
             if (canUpgrade && !isAbonament && !isStandardEdu && (HasTerminowe || StandardConfigurations.Any()) && r.PartnerEmailExists && !isPartner)
             {
                 // odblokowanie upgrade'u na licencje z niepełną konfiguracją w celu aktualizacji unlocked features
-                var emptyConfig = new StandardConfiguration(-1, StrAccess.NoChanges, false, Refresh);
+                var emptyConfig = new ConfigurationViewModel(-1, StrAccess.NoChanges, false, Refresh);
                 // The collection is bound to the view, so the insert and selection are marshalled
                 // to the UI thread; this method runs on a background task.
                 Application.Current.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
@@ -569,7 +569,7 @@ namespace TalnoVo.Activation.PeldeTra.UpgradeTab
                     // SelectedConfiguration is read on the background thread when the request is
                     // sent, not when the button is pressed.
                     var result = ClientSideCodec.LicenceUpgradeRequest(SelectedConfiguration.ID,
-                        true, LicenceActivationHelper.ConvertDurationToLicenceDurationParameter(Duration));
+                        true, LicenceActivationHelper.GetCommandNameFromLicenceDuration(Duration));
                     switch (result.Code)
                     {
                         case ResultCodes.KOD_MODYFICATION_REQUEST_POSTED:

@@ -153,7 +153,7 @@ namespace TalnoVo.Controls.WPF.ExceptionHandling
                     _insideShowExceptionHandlerWindow = true;
 
                     var exceptionHandlerView = new ExceptionHandlerView { DataContext = aViewModel };
-                    exceptionHandlerView.SetRightToLeftIfNecessary();
+                    LangUtils.SetRightToLeftIfNecessary(exceptionHandlerView);
                     exceptionHandlerView.ShowDialog();
 
                     aViewModel.ExecuteChosenAction(ErrorNotificationProvider, Messenger);

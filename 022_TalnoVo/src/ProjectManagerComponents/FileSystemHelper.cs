@@ -99,7 +99,7 @@ namespace ProjectManagerComponents
             }
             catch (Exception ex)
             {
-                ISMessageBox.Show(appendExceptionMessage ? String.Format("{0} : {1}", errorMessage, ex.Message) : errorMessage, StrAccess.rsDlgCptError, ISDialogButtonsKind.OK, MessageBoxImage.Hand, messenger);
+                ISMessageBox.Show(appendExceptionMessage ? String.Format("{0} : {1}", errorMessage, ex.Message) : errorMessage, StrAccess.rsDlgCptError, ISDialogButtonsKind.Ok, MessageBoxImage.Hand, messenger);
                 return false;
             }
         }

@@ -11,7 +11,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.IO;
 using TalnoVo.ProjectManager.PeldeTra.ProjectLocations;
-using ProjectFileTypes;
+using TalnoVo.ProjectManager.PeldeTra.FileTypes;
 
 namespace ProjectManagerComponents
 {
@@ -24,7 +24,7 @@ namespace ProjectManagerComponents
         private readonly FilesPageViewModel filesPageViewModel;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public FileTypeItemViewModel(FileTypeDefinition a, FilesPageViewModel c)
+        public FileTypeItemViewModel(IFileType a, FilesPageViewModel c)
         {
             this.filesPageViewModel = c;
             this.FileType = a;
@@ -36,7 +36,7 @@ namespace ProjectManagerComponents
             get => this.filesPageViewModel.ActiveFolder;
         }
 
-        public FileTypeDefinition FileType
+        public IFileType FileType
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get;
@@ -77,7 +77,7 @@ namespace ProjectManagerComponents
         {
             // Types that need no name get an empty path, and creating that file is left to the
             // file type itself.
-            if (this.FileType.RequiresFileName())
+            if (this.FileType.AskAboutFileName)
             {
                 String a;
                 // Cancelling the dialog falls through and creates nothing.
@@ -88,12 +88,12 @@ namespace ProjectManagerComponents
                     a = FileSystemHelper.SanitizeFileName(a);
                     // Any extension the user typed is replaced, e.g. "notes.txt" with ".xyz"
                     // becomes "notes.xyz".
-                    a = Path.ChangeExtension(a, this.FileType.GetExtension());
+                    a = Path.ChangeExtension(a, this.FileType.Extension);
                     String c = Path.Combine(this.ActiveFolder.Path, a);
                     // An existing file is reported and left untouched rather than overwritten.
                     if (File.Exists(c))
                     {
-                        ISMessageBox.Show(String.Format(StrAccess.FileAlreadyExists, a), StrAccess.rsDlgCptError, ISDialogButtonsKind.OK, MessageBoxImage.Hand, this.filesPageViewModel.Messenger);
+                        ISMessageBox.Show(String.Format(StrAccess.FileAlreadyExists, a), StrAccess.rsDlgCptError, ISDialogButtonsKind.Ok, MessageBoxImage.Hand, this.filesPageViewModel.Messenger);
                         return;
                     }
                     this.FileType.CreateNewFile(c);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using TalnoVo.Formula;
+using TalnoVo.Core.UnitSystem;
 using TalnoVo.TS.ServerAccess;
 using TalnoVo.TS.ServerAccess.TSFacade;
 using TalnoVo.TS.TranslationEditor.ViewModel;

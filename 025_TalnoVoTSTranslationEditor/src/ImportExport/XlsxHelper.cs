@@ -53,10 +53,10 @@ namespace TalnoVo.TS.TranslationEditor.ImportExport
     }
 
     /// <summary>
-    /// Never throws: any failure comes back as the exception with null data, and caughtData is
+    /// Never throws: any failure comes back as the exception with null data, and result is
     /// false when no rows were read.
     /// </summary>
-    public static (IReadOnlyCollection<XlsxData> xlsxData, Boolean caughtData, Exception exHandled) ReadFile(String aFileName)
+    public static (IReadOnlyCollection<XlsxData> texts, Boolean result, Exception exc) ReadFile(String aFileName)
     {
       try
       {

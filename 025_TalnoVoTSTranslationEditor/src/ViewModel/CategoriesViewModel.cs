@@ -117,10 +117,10 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
 
                     // Special categories are hidden, except translation task categories for
                     // translation managers. && binds tighter than ||, so the manager check applies
-                    // only to TranslationTasks.
+                    // only to TranslationTask.
                     cats = filteredCategories
                         .Where(cd => cd.SpecialCategoryKind == SpecialCategoryKind.None ||
-                        	cd.SpecialCategoryKind == SpecialCategoryKind.TranslationTasks &&
+                        	cd.SpecialCategoryKind == SpecialCategoryKind.TranslationTask &&
                         	showTranslationTasksCategories)
                         .ToArray();
                     ListView = new ObservableCollection<CategoryNodeViewModel>(
@@ -128,7 +128,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                     // Only top-level nodes are searched here, so a nested target gets null unless
                     // BuildTree, which also receives toSelectId, handles it.
                     await SetSelectedView(
-                        ListView.FirstOrDefault(l => l.Id == toSelectId));
+                        ListView.FirstOrDefault(l => l.Id == toSelectId), false);
                 }
                 catch (Exception ex)
                 {

@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Input;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using TalnoVo.Formula;
+using TalnoVo.Core.UnitSystem;
 using TalnoVo.TS.ServerAccess;
 using TalnoVo.TS.ServerAccess.TSFacade;
 using Microsoft.Win32;

@@ -70,7 +70,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             {
                 FacadeClient facadeClient = new FacadeClient();
 
-                if (State == ItemState.Add)
+                if (State == ItemState.New)
                 {
                     // Logout is blocked before the remote call starts, so it stays blocked while
                     // the save is in progress.

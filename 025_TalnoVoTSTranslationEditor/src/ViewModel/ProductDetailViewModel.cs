@@ -8,6 +8,7 @@ using TalnoVo.TS.ServerAccess;
 using TalnoVo.TS.ServerAccess.TSFacade;
 using GalaSoft.MvvmLight.Messaging;
 using System.Threading.Tasks;
+using TalnoVo.Utils;
 namespace TalnoVo.TS.TranslationEditor.ViewModel
 {
     public class ProductDetailViewModel : DetailViewModel, IDropTarget

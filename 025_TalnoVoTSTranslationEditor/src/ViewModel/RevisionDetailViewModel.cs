@@ -64,7 +64,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             {
                 BusyIndicator.RegisterBusy();
                 await RemoteHandler.ExecuteFacadeServiceVoidOperationAsync(c => c.DeleteRevisionAsync(Id));
-                await OperationCompleted();
+                await OperationCompleted(null);
             }
             catch (Exception ex)
             {
@@ -108,7 +108,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                     try
                     {
                         await RemoteHandler.ExecuteFacadeServiceVoidOperationAsync(c => c.UpdateRevisionDetailAsync(revData));
-                        await OperationCompleted();
+                        await OperationCompleted(null);
                     }
                     catch (Exception ex)
                     {

@@ -7,7 +7,7 @@ using System.Windows.Controls;
 using ActiproSoftware.Windows.Extensions;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using TalnoVo.Formula;
+using TalnoVo.Core.UnitSystem;
 using TalnoVo.TS.Common;
 using TalnoVo.TS.ServerAccess;
 using TalnoVo.TS.ServerAccess.TSFacade;

@@ -76,7 +76,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                 LoadProducts().FireAndForgetSafeAsync(this);
             }
 
-            if (aState == ItemState.Add)
+            if (aState == ItemState.New)
             {
                 // A new user always needs a password, so the confirm field and password validation
                 // are on from the start.
@@ -541,7 +541,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             // Einai error h oxi?
             if (string.IsNullOrEmpty(err))
             {
-                if (State == ItemState.Add)
+                if (State == ItemState.New)
                 {
                     // Logout is disabled while the save runs.
                     Messenger.Default.Send(new MessageEnableDisableLogout(false));

@@ -249,11 +249,28 @@ namespace TalnoVo.RenreZo
 			RestoreLayout();
 		}
 
+		/// <summary>
+		/// Runs when the layout is ready to load: the application (file menu) button shows the
+		/// customer's picture, which reading ApplicationButtonImage also sets as the window icon.
+		/// </summary>
+		internal void DisplayRibbonFileMenu()
+		{
+			RaisePropertyChanged("ApplicationButtonImage");
+		}
+
+		/// <summary>
+		/// The hidden key chord of the view asks for the message report viewer, which is in no part
+		/// of this product; nothing is opened.
+		/// </summary>
+		internal void IS6MensajesReportViewerCommand()
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string GetCloseWarningButtonCaption(ISDialogButtonsKind button)
 		{
 			string result = null;
-			if (button == ISDialogButtonsKind.btnOK)
+			if (button == ISDialogButtonsKind.Ok)
 			{
 				result = StartupWindowStrAccess.startupWindowCloseWarningButtonOKCaption;
 			}
@@ -270,7 +287,7 @@ namespace TalnoVo.RenreZo
 				{
 					string text = CustomerInfo.DefaultCustomerInfo.StartupWindowTitle ?? CustomerInfo.DefaultCustomerInfo.ApplicationTitle;
 					string text2 = CustomerInfo.DefaultCustomerInfo.AppWindowTitle ?? CustomerInfo.DefaultCustomerInfo.ApplicationTitle;
-					flag = (ISMessageBox.Show(string.Format(StartupWindowStrAccess.StartupWindowCloseWarning, text2, text), StartupWindowStrAccess.rsDlgCptWarning, (ISDialogButtonsKind)((int)ISDialogButtonsKind.btnOK | -2147483648), GetCloseWarningButtonCaption, MessageBoxImage.Exclamation, base.MessengerInstance, false, false) == ISDialogButtonsKind.btnOK);
+					flag = (ISMessageBox.Show(string.Format(StartupWindowStrAccess.StartupWindowCloseWarning, text2, text), StartupWindowStrAccess.rsDlgCptWarning, (ISDialogButtonsKind)((int)ISDialogButtonsKind.Ok | -2147483648), GetCloseWarningButtonCaption, MessageBoxImage.Exclamation, base.MessengerInstance, false, false) == ISDialogButtonsKind.Ok);
 				}
 				if (flag)
 				{

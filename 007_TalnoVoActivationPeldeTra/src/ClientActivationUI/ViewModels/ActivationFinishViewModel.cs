@@ -35,7 +35,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 		{
 			get
 			{
-				return _activationData.GetActivationDataMessage();
+				return ActivationManager.ActivationManagerHelper.GetResultCodeMessage(_activationData);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 				// These two result codes count as completed work; when either is returned,
 				// UpdateStatus executes the parent's cancel command instead of leaving the page
 				// open.
-				return _activationData.GetResultCode().In(ResultCodes.eSevError, ResultCodes.rREG_WS_CRM_ID);
+				return _activationData.OperationResult.In(ResultCodes.eSevError, ResultCodes.rREG_WS_CRM_ID);
 			}
 		}
 
@@ -127,10 +127,19 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 		{
 			// For these three result codes, going back returns to licence option selection rather
 			// than the previous page.
-			if (_activationData.GetResultCode().In(ResultCodes.VALERR_KEY_NOT_EXISTS_ON_SERVER, ResultCodes.rUS_CANT_INSTALL_SINGLEUSER_LICENSE_ON_OTHER_MACHINE, ResultCodes.rUS_CANT_RESET_SINGLEUSER_LICENSE))
+			if (_activationData.OperationResult.In(ResultCodes.VALERR_KEY_NOT_EXISTS_ON_SERVER, ResultCodes.rUS_CANT_INSTALL_SINGLEUSER_LICENSE_ON_OTHER_MACHINE, ResultCodes.rUS_CANT_RESET_SINGLEUSER_LICENSE))
 			{
 				base.Parent.CurrentStep = ActivationSteps.LicenceOptions;
 			}
+		}
+
+		/// <summary>
+		/// The operation failed unless its code is one of the successes the wizard's pages record.
+		/// </summary>
+		private bool HasError()
+		{
+			return !_activationData.OperationResult.In(ResultCodes.Success, ResultCodes.ACTIVATION_OK, ResultCodes.DEACTIVATION_OK,
+				ResultCodes.NEW_LICENCE_REQUEST_SUCCESS, ResultCodes.LICENCE_UPGRADE_REQUEST_SUCCESS, ResultCodes.ManualLicenceDeactivation);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -34,11 +34,11 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 
         public override void BeforeMoveToNextPage()
         {
-            var result = ClientSideCodec.LicenceActivation(LicenceKey);
+            var result = ClientSideCodec.LicenceActivation(LicenceKey, null);
             // An incorrect numeric part in the key sends the wizard to manual activation; every
             // other result goes to the finish page.
             Parent.CurrentStep = (result.Code == ResultCodes.LicenceKeyIncorrectNumericPart)
-                                    ? ActivationSteps.ManualLicenceActivation
+                                    ? ActivationSteps.LicenceManualActivation
                                     : ActivationSteps.ActivationFinish;
 
             ActivationData.OperationResult = result.Code;

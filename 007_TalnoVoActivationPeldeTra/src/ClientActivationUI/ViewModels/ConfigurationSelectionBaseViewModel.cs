@@ -51,7 +51,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 		{
 			get
 			{
-				return Icons.Instance.GetIcon("pro/Order.ico", IconSize.ICON_SIZE_32_x_32, BitDepth.BPP_8);
+				return Icons.Instance.GetIcon("pro/Order.ico", WizardPageViewModelBase.GetHeaderIconSize(), WizardPageViewModelBase.GetHeaderIconSize());
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 			}
 		}
 
-		public ObservableCollection<ConfigurationVM> StandardConfigurations
+		public ObservableCollection<ConfigurationViewModel> StandardConfigurations
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 			}
 		}
 
-		public ConfigurationVM EducationalConfiguration { get; private set; }
+		public ConfigurationViewModel EducationalConfiguration { get; private set; }
 
 		public int NrDays
 		{
@@ -159,17 +159,17 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 			}
 		}
 
-		public ConfigurationVM SelectedConfiguration
+		public ConfigurationViewModel SelectedConfiguration
 		{
 			get
 			{
-				ObservableCollection<ConfigurationVM> standardConfigurations = this.StandardConfigurations;
+				ObservableCollection<ConfigurationViewModel> standardConfigurations = this.StandardConfigurations;
 				if (standardConfigurations == null)
 				{
 					return null;
 				}
 				// Several items could carry IsSelected; the first one found wins.
-				return standardConfigurations.FirstOrDefault((ConfigurationVM c) => c.IsSelected);
+				return standardConfigurations.FirstOrDefault((ConfigurationViewModel c) => c.IsSelected);
 			}
 		}
 
@@ -243,8 +243,8 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 				if ((int)availableConfigurationsQuery.Code == AvailableConfigurationsStatus)
 				{
 					CfgHelper.NewLicenceQueryResult newLicenceQueryResult = CfgHelper.ParseConfigurationsData2(availableConfigurationsQuery.AdditionalData);
-					this.StandardConfigurations = new ObservableCollection<ConfigurationVM>(from c in newLicenceQueryResult.Configurations
-					select new ConfigurationVM(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, delegate()
+					this.StandardConfigurations = new ObservableCollection<ConfigurationViewModel>(from c in newLicenceQueryResult.Configurations
+					select new ConfigurationViewModel(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, delegate()
 					{
 					}));
 					this.HasTerminowe = newLicenceQueryResult.HasTerminowe;
@@ -256,12 +256,12 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 						this.Duration = LicenceDuration.Limited;
 					}
 					this.NrDays = newLicenceQueryResult.NrDays;
-					this.ActivationData.SetAdressObligatoryData(newLicenceQueryResult.ObligatoryAdressData);
+					this.ActivationData.ObligatoryAdressData = newLicenceQueryResult.ObligatoryAdressData;
 					// The first configuration is preselected so the page is valid without a click.
 					// An empty list leaves the page invalid.
-					if (this.StandardConfigurations.Any<ConfigurationVM>())
+					if (this.StandardConfigurations.Any<ConfigurationViewModel>())
 					{
-						this.StandardConfigurations.First<ConfigurationVM>().IsSelected = true;
+						this.StandardConfigurations.First<ConfigurationViewModel>().IsSelected = true;
 					}
 					// The upgrade step shows the V4 to V5 pricing link and every other step shows
 					// the new licence link. An empty link hides the pricing button.
@@ -291,8 +291,8 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 				else
 				{
 					CfgHelper.NewLicenceQueryResult newLicenceQueryResult = CfgHelper.ParseConfigurationsData1(availableConfigurationsQuery.AdditionalData);
-					this.StandardConfigurations = new ObservableCollection<ConfigurationVM>(from c in newLicenceQueryResult.Configurations
-					select new ConfigurationVM(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, delegate()
+					this.StandardConfigurations = new ObservableCollection<ConfigurationViewModel>(from c in newLicenceQueryResult.Configurations
+					select new ConfigurationViewModel(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, delegate()
 					{
 					}));
 					this.HasTerminowe = newLicenceQueryResult.HasTerminowe;
@@ -301,10 +301,10 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 					{
 						this.Duration = LicenceDuration.Limited;
 					}
-					this.ActivationData.SetAdressObligatoryData(newLicenceQueryResult.ObligatoryAdressData);
-					if (this.StandardConfigurations.Any<ConfigurationVM>())
+					this.ActivationData.ObligatoryAdressData = newLicenceQueryResult.ObligatoryAdressData;
+					if (this.StandardConfigurations.Any<ConfigurationViewModel>())
 					{
-						this.StandardConfigurations.First<ConfigurationVM>().IsSelected = true;
+						this.StandardConfigurations.First<ConfigurationViewModel>().IsSelected = true;
 					}
 				}
 			}
@@ -320,7 +320,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 
 		private LicenceDuration _duration;
 
-		private ObservableCollection<ConfigurationVM> _standardConfigurations;
+		private ObservableCollection<ConfigurationViewModel> _standardConfigurations;
 
 		private int _nrDays;
 

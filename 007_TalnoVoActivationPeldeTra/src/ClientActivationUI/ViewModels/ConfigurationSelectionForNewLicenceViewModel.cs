@@ -32,7 +32,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
         {
             // Relies on IsValid, which means SelectedConfiguration is not null at this point.
             ActivationData.Configuration = SelectedConfiguration.ID;
-            ActivationData.LicenceDuration = LicenceActivationHelper.Translate(Duration);
+            ActivationData.LicenceDuration = LicenceActivationHelper.GetCommandNameFromLicenceDuration(Duration);
             Parent.CurrentStep = ActivationSteps.UserDataForNewLicence;
         }
     }

@@ -28,7 +28,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
                 if ((int)requestServiceConfigurations.Code == AvailableConfigurationsStatus)
                 {
                     var conf = CfgHelper.ParseConfigurationsData2(requestServiceConfigurations.AdditionalData);
-                    var standardConfigurations = new ObservableCollection<ConfigurationVM>(conf.Configurations.Select(c => new ConfigurationVM(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, () => { })));
+                    var standardConfigurations = new ObservableCollection<ConfigurationViewModel>(conf.Configurations.Select(c => new ConfigurationViewModel(c.ID, c.CommercialName, c.LicenceType == LicenceType.Edu, () => { })));
                     // Reads the configuration name from the existing activation file so the
                     // licence's current configuration can be preselected. It is matched by
                     // commercial name, not by ID.
@@ -66,11 +66,11 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
         {
             // Activation is done here, on Next, rather than on a later page. SelectedConfiguration
             // is not null because of IsValid.
-            var result = ClientSideCodec.LicenceActivation(ActivationData.RequestInfo, SelectedConfiguration.ID);
+            var result = ClientSideCodec.LicenceActivation(ActivationData.EnteredKey, SelectedConfiguration.ID);
             ActivationData.UpdateActivationStautsAndLog(result.Code);
-            // The server's additional data is stored as the licence end date. The finish page is
+            // The server's additional data is kept for the finish page's message. The finish page is
             // shown whatever the result code is, after it has been logged.
-            ActivationData.LastDateOfLicence2 = result.AdditionalData;
+            ActivationData.AdditionalData = result.AdditionalData;
             Parent.CurrentStep = ActivationSteps.ActivationFinish;
         }
     }

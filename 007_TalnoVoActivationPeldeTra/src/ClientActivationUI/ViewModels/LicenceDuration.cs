@@ -2,7 +2,6 @@ using System.Windows;
 using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Infrastructure.MessageDefinitions;
-using TalnoVo.Infrastructure.ViewModel;
 using TalnoVo.Lang;
 
 namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels

@@ -6,7 +6,6 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Activation.PeldeTra.ClientActivationUI;
-using TalnoVo.Activation.PeldeTra.ClientActivationUI.LicenceActivation;
 using TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels;
 using TalnoVo.Controls.WPF.ISDialogs;
 using TalnoVo.Controls.WPF.ISDialogs.MessageBox;
@@ -25,7 +24,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
     /// activation file. Leaving the page backwards or closing it discards the pending manual
     /// activation unless the user chose to postpone.
     /// </summary>
-    class LicenceManualActivationViewModel : ActivationPageViewModel
+    class LicenceManualActivationViewModel : WizardPageViewModelBase
     {
         private readonly ActivationData _activationData;
         /// <summary>
@@ -46,7 +45,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 
         public override ImageSource HeaderImage
         {
-            get { return Icons.Instance.GetIcon("pro/Web form.ico", GetIconOption(), GetIconOption()); }
+            get { return Icons.Instance.GetIcon("pro/Web form.ico", GetHeaderIconSize(), GetHeaderIconSize()); }
         }
 
         private string _activationFileLoadErrors;
@@ -169,7 +168,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
             ClientSideCodec.ConfirmManualActivation(ActivationFile);
 
             Parent.CurrentStep = ActivationSteps.ActivationFinish;
-            _activationData.SetResultCode(ResultCodes.Success);
+            _activationData.OperationResult = ResultCodes.Success;
         }
 
         public override bool IsValid()

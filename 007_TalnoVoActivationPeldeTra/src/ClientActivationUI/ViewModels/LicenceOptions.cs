@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Messaging;
-using TalnoVo.Infrastructure.CommandGeneric;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Lang;
 

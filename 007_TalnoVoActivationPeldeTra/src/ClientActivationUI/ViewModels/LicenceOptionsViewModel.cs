@@ -6,7 +6,6 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Activation.PeldeTra.ClientActivationUI;
-using TalnoVo.Activation.PeldeTra.ClientActivationUI.LicenceActivation;
 using TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels;
 using TalnoVo.DSS;
 using TalnoVo.Lang.DSS.Controls;
@@ -19,7 +18,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
     /// First wizard page. It asks the server which activation routes are available and sends the
     /// wizard to the step for the chosen route.
     /// </summary>
-    class LicenceOptionsViewModel : ActivationPageViewModel
+    class LicenceOptionsViewModel : WizardPageViewModelBase
     {
         private readonly ActivationData _activationData;
 
@@ -56,8 +55,8 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
                         // check did not pass, the key stays null, but the trial option is then
                         // disabled.
                         RequestResult result =
-                            ClientSideCodec.LicenceActivation(_trialKey);
-                        _activationData.SetResultCode(result.Code);
+                            ClientSideCodec.LicenceActivation(_trialKey, null);
+                        _activationData.OperationResult = result.Code;
 
                         Parent.CurrentStep = ActivationSteps.ActivationFinish;
                         break;
@@ -70,7 +69,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
             }
             catch (Exception ex)
             {
-                _activationData.SetResultCode(ResultCodes.Unknown);
+                _activationData.OperationResult = ResultCodes.Unknown;
                 Parent.CurrentStep = ActivationSteps.ActivationFinish;
             }
         }
@@ -293,7 +292,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
 
         public override ImageSource HeaderImage
         {
-            get { return Icons.Instance.GetIcon("pro/Properties.ico", GetIconOption(), GetIconOption()); }
+            get { return Icons.Instance.GetIcon("pro/Properties.ico", GetHeaderIconSize(), GetHeaderIconSize()); }
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
     /// The view model which contains all the UI specific logic for the user data activation
     /// step.
     /// </summary>
-    internal class UserDataViewModel : SlideViewModel, IDataErrorInfo
+    internal class UserDataViewModel : WizardPageViewModelBase, IDataErrorInfo
     {
         /// <summary>
         /// Used both as the mask exposed to the view and by IsValid; it is not anchored, so a value
@@ -43,12 +43,12 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
         private bool _isReadOnlyLicenceeEmail;
         private string _nip;
         private bool _isReadOnlyNIP;
-        private readonly Client.ActivationData ct;
+        private readonly ActivationData ct;
         private readonly bool _canGoBack;
         private bool _hasGDPRAcceptance;
         private bool _isNotSmartDesktop;
 
-        public UserDataViewModel(Client.ActivationData anActivationData, IMessenger aMessenger, IHelpContextProvider aHelpProvider, bool aCanGoBack)
+        public UserDataViewModel(ActivationData anActivationData, IMessenger aMessenger, IHelpContextProvider aHelpProvider, bool aCanGoBack)
             :this(anActivationData, aMessenger, ActivationSteps.UserData, aHelpProvider, aCanGoBack)
         { }
 
@@ -58,14 +58,14 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
         /// </summary>
         private readonly Regex _emailRegex = new Regex(@"([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)");
 
-        public UserDataViewModel(Client.ActivationData anActivationData, IMessenger aMessenger, ActivationSteps aActivationStep, IHelpContextProvider aHelpProvider, bool aCanGoBack)
+        public UserDataViewModel(ActivationData anActivationData, IMessenger aMessenger, ActivationSteps aActivationStep, IHelpContextProvider aHelpProvider, bool aCanGoBack)
             :base(aActivationStep, aHelpProvider, aMessenger)
         {
             ct = anActivationData;
             _canGoBack = aCanGoBack;
         }
 
-        protected Client.ActivationData ActivationData
+        protected ActivationData ActivationData
         {
             get { return ct; }
         }
@@ -87,7 +87,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
         /// </summary>
         public override System.Windows.Media.ImageSource HeaderImage
         {
-            get { return Icons.Instance.GetIcon("pro/User.ico", IconSizes.Medium, IconColors.Color32); }
+            get { return Icons.Instance.GetIcon("pro/User.ico", GetHeaderIconSize(), GetHeaderIconSize()); }
         }
 public string LicenceeEmail
 {
@@ -337,7 +337,7 @@ public ICommand CopyEmailFromLicenceeCommand
         #endregion
         private void GetLicenceedata()
         {
-            var result = ClientSideCodec.GetLicenceeDataByLicenceNumber(ActivationData.LicenceNumber);
+            var result = ClientSideCodec.GetLicenceeDataByLicenceNumber(ActivationData.EnteredKey);
             switch (result.Code)
             {
                 case ResultCodes.LicenceeExistAndCanMoveToActivation:
@@ -475,7 +475,7 @@ public override bool IsValid()
                 && IsUserNameNotLicenceNumber();
             // Address and phone are mandatory only for this licence kind, matching the extra cases
             // in the indexer.
-            if (ActivationData.IsFuture255LicenceNumber())
+            if (ActivationData.ObligatoryAdressData)
             {
                 isValid = isValid && !String.IsNullOrEmpty(UserPhone)
                       && !String.IsNullOrEmpty(UserCity)
@@ -518,12 +518,12 @@ public override bool IsValid()
         /// </summary>
         public override void BeforeMoveToNextPage()
         {
-            var licActRes = ClientSideCodec.LicenceActivationForNewOrExistingUser(ActivationData.LicenceNumber, LicenceeName,
+            var licActRes = ClientSideCodec.LicenceActivationForNewOrExistingUser(ActivationData.EnteredKey, LicenceeName,
                 LicenceeEmail, NIP,
                 UserData);
                 Parent.CurrentStep = ActivationSteps.ActivationFinish;
-                ActivationData.ActivationResult = licActRes.Code;
-                ActivationData.AdditionalMessage = licActRes.AdditionalData;
+                ActivationData.OperationResult = licActRes.Code;
+                ActivationData.AdditionalData = licActRes.AdditionalData;
         }
 
         private static string ValidateIsNotEmpty(string aValue)
@@ -558,7 +558,7 @@ public override bool IsValid()
             {
                 string msg = string.Empty;
 
-                if (ActivationData.IsFuture255LicenceNumber())
+                if (ActivationData.ObligatoryAdressData)
                 {
                     switch (aColumnName)
                     {

@@ -65,10 +65,10 @@ internal class AboutAndFeedbackViewModel : ViewModelBase
     public ICommand ShowLicenceCommand =>
         _showLicenceCommand ?? (_showLicenceCommand = new RelayCommand(
             () => ISDialogRunner.Execute(new ISDialogParams(this, new LicenceWindow(),
-                        new[] { ISDialogButtonsKind.Cancel },
-                        windowWidth: 800, windowHeight: 600, windowTitle: StrAccess.TrescUmowy,
-                        isCloseButtonVisible: true, isIconVisible: true)
-                    {MinHeight = 600, MinWidth = 800, CtrlEnterActive = true}, Messenger), true));
+                        new[] { ISDialogButtonsKind.Cancel }, null, null, true,
+                        800, 600, StrAccess.TrescUmowy, true, true)
+                    {MinHeight = 600, MinWidth = 800, CtrlEnterActive = true,
+                     WindowSystemButtons = TalnoVo.Controls.WPF.Extensions.WindowSystemButtons.Close}, Messenger), true));
 
     
     private AboutWindowVM _aboutWindowVM;

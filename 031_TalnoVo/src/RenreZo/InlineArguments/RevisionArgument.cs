@@ -9,6 +9,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using TalnoVo.Infrastructure;
     using TalnoVo.Update.UpdaterModel;
     using TalnoVo.Utils;
+    using TalnoVo.WinUtils;
     using TalnoVo.WinUtils.InlineArgument;
     using Process = System.Diagnostics.Process;
 

@@ -6,6 +6,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using System.Text;
     using System.Threading;
     using TalnoVo.Utils;
+    using TalnoVo.WinUtils;
     using TalnoVo.WinUtils.InlineArgument;
 
     // ReSharper disable once ClassNeverInstantiated.Global

@@ -76,7 +76,7 @@ namespace TalnoVo.RenreZo.RenreZoLayout
 
                     _requiredRowHeight = new GridLength( height );
 
-                    if (customerInfo.StartupWindowBannerPictureIndex is uint bannerPictureIndex)
+                    if (customerInfo.StartupWindowBannerPictureIndex is byte bannerPictureIndex)
                     {
                         var imageSource = customerInfo.ExtractPicture( (int)bannerPictureIndex, (int)height );
                         _moduleView = new Image { Source = imageSource, Stretch = Stretch.Uniform, HorizontalAlignment = HorizontalAlignment.Left, Margin = new Thickness( 5.0 ) };

@@ -115,7 +115,7 @@ namespace TalnoVo.RenreZo.Service {
             // Adds one endpoint for each interface that carries ServiceContractAttribute, so
             // adding a contract to StartupServices exposes it without changes here.
             foreach ( Type type in GetInterfacesByServiceContractAttrib(ServicesInternal.GetType()) ) {
-                string endPointTalnovoAddress = nonVersionizedAppPath.GetClientEndpointAddress( type );
+                string endPointTalnovoAddress = EndPointHelper.GetClientEndpointAddress( nonVersionizedAppPath, type );
                 _wcfHost.AddServiceEndpoint( type, CreateBinding(), endPointTalnovoAddress );
             }
 

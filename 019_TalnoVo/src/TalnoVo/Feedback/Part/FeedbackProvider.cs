@@ -4,6 +4,7 @@ using TalnoVo.AppSupport.DataProviders;
 using TalnoVo.Controls.WPF.ExceptionHandling;
 using TalnoVo.DSS;
 using TalnoVo.Feedback.Part.Errors;
+using TalnoVo.Feedback.Part.Interfaces;
 using TalnoVo.Feedback.Part.UserFeedbackProcessorService;
 using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.Interfaces;

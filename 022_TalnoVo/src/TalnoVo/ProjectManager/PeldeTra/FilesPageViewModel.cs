@@ -7,6 +7,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 	using System.IO;
 	using System.Linq;
 	using System.Threading;
+	using System.Threading.Tasks;
 	using System.Windows;
 	using System.Windows.Input;
 	using System.Windows.Threading;
@@ -19,10 +20,11 @@ namespace TalnoVo.ProjectManager.PeldeTra
 	using TalnoVo.Controls.WPF.ISDialogs.InputText;
 	using TalnoVo.Controls.WPF.ISDialogs.MessageBox;
 	using TalnoVo.Lang.PMM.Controls;
+	using TalnoVo.ProjectManager.PeldeTra.FileTypes;
 	using TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement;
 	using TalnoVo.ProjectManager.PeldeTra.ProjectLocations;
 	using TalnoVo.Utils.EnumerableExtensions;
-	using TalnoVo.WinUtils;
+	using ProjectManagerComponents;
 
 	[Export]
 	class FilesPageViewModel : ViewModelBase, IDragSource
@@ -76,7 +78,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			_files = new ObservableCollection<FileViewModel>();
 		}
 
-		private static IDictionary<string, FileType> CreateFileTypesDictionary(FilesPageViewModel aFileTypesOwner, OpenFilesManager anOpenFilesManager)
+		private static IDictionary<string, IFileType> CreateFileTypesDictionary(FilesPageViewModel aFileTypesOwner, OpenFilesManager anOpenFilesManager)
 			{
 				string[] supportedLookupFileTypes = new[] 
 			{
@@ -93,11 +95,11 @@ namespace TalnoVo.ProjectManager.PeldeTra
 				".png"
 			};
 
-				var result = new Dictionary<string, FileType>
+				var result = new Dictionary<string, IFileType>
 			{
-				{ ".isb",	  new ProjectFileType(".isb",	   StrAccess.ISBv4FileDesc,		anOpenFilesManager, aFileTypesOwner) { Importable = true } },
-				{ ".isproj",  new ProjectFileType(".isproj",  StrAccess.ISPROJFileDesc,	anOpenFilesManager, aFileTypesOwner) { Openable = true, ActiveByDefault = true } },
-				{ ".isproj.bak",  new ProjectFileType(".isproj.bak",  StrAccess.ISPROJBakFileDesc, anOpenFilesManager, aFileTypesOwner) { Openable = true, ActiveByDefault = false } }
+				{ ".isb",	  new TalnoVoFileType(".isb",	   StrAccess.ISBv4FileDesc,		anOpenFilesManager, aFileTypesOwner) { IsV4ISFile = true } },
+				{ ".isproj",  new TalnoVoFileType(".isproj",  StrAccess.ISPROJFileDesc,	anOpenFilesManager, aFileTypesOwner) { IsV5ISFile = true, IsExpandedByDefault = true, CanCreate = true } },
+				{ ".isproj.bak",  new TalnoVoFileType(".isproj.bak",  StrAccess.ISPROJBakFileDesc, anOpenFilesManager, aFileTypesOwner) { IsV5ISFile = true, IsExpandedByDefault = false } }
 			};
 
 				// Only lookup types that FileInfoExtractor reports as proper Word or Excel types
@@ -121,7 +123,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 		/// Built lazily because OpenFilesManager is injected by MEF after construction and must be
 		/// set before the first use.
 		/// </summary>
-		private IDictionary<string, FileType> FileTypes => _fileTypes ?? (_fileTypes = CreateFileTypesDictionary(this, OpenFilesManager));
+		private IDictionary<string, IFileType> FileTypes => _fileTypes ?? (_fileTypes = CreateFileTypesDictionary(this, OpenFilesManager));
 
 		public FolderBaseViewModel ActiveFolder
 		{
@@ -132,9 +134,9 @@ namespace TalnoVo.ProjectManager.PeldeTra
 				_files.Clear();
 				// Types with an ActiveByDefault value get their expanded state reset for each new
 				// folder; types without one keep theirs.
-				foreach (FileType fileType in FileTypes.Values.Where(f => f.ActiveByDefault.HasValue))
+				foreach (IFileType fileType in FileTypes.Values.Where(f => f.IsExpandedByDefault.HasValue))
 				{
-					fileType.IsExpanded = fileType.ActiveByDefault.GetValueOrDefault();
+					fileType.IsExpanded = fileType.IsExpandedByDefault.GetValueOrDefault();
 				}
 				StopFileSystemWatcher();
 				RaisePropertyChanged("ActiveFolder");
@@ -385,13 +387,13 @@ namespace TalnoVo.ProjectManager.PeldeTra
 		/// Cached on first use, so types added later while reading folders never appear in this
 		/// list.
 		/// </summary>
-		public IEnumerable<KnownFileTypeViewModel> CreatableFileTypes => _creatableFileTypes ??
+		public IEnumerable<FileTypeItemViewModel> CreatableFileTypes => _creatableFileTypes ??
 														   (_creatableFileTypes =
 																FileTypes.Values
-																.Where(ft => ft.CreatableOptionAvailable)
-																.OrderByDescending(ft => ft.CreationPriority)
+																.Where(ft => ft.CanCreate)
+																.OrderByDescending(ft => ft.IsV5ISFile)
 																.ThenBy(ft => ft.Name)
-																.Select(ft => new KnownFileTypeViewModel(ft, this)));
+																.Select(ft => new FileTypeItemViewModel(ft, this)));
 
 		/// <summary>
 		/// Linear scan for the first entry not less than the new one; inserting there keeps the
@@ -409,7 +411,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 
 		private FileViewModel CreateFileViewModel(string aFileName)
 		{
-			FileType fileType;
+			IFileType fileType;
 			var fileNameExt = GetExtensionWithIsProjBak(aFileName);
 			var key = fileNameExt.ToLower();
 			FileTypes.TryGetValue(key, out fileType);
@@ -504,9 +506,9 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			{
 				return _deleteFileCommand ?? (_deleteFileCommand =
 					new RelayCommand<FileViewModel>(
-						fvm => FilesHelper.TryInvoke(() =>
+						fvm => FileSystemHelper.TryExecute(() =>
 						{
-							if (ISMessageBox.Show(string.Format(StrAccess.DeleteFileConfirmation, fvm.FileName), StrAccess.rsDlgCptConfirmation, ISDialogButtonsKind.YESNO, MessageBoxImage.Question, Messenger) == ISDialogButtonsKind.YES)
+							if (ISMessageBox.Show(string.Format(StrAccess.DeleteFileConfirmation, fvm.FileName), StrAccess.rsDlgCptConfirmation, ISDialogButtonsKind.YesNo, MessageBoxImage.Question, Messenger) == ISDialogButtonsKind.Yes)
 							{
 								RemoveFile(fvm);
 							}
@@ -529,7 +531,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			{
 				return _copyFileCommand ?? (_copyFileCommand =
 					new RelayCommand<FileViewModel>(
-						(fvm) => FilesHelper.TryInvoke(() =>
+						(fvm) => FileSystemHelper.TryExecute(() =>
 						{
 							if (fvm == null)
 							{
@@ -538,7 +540,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 							string newFileName;
 							if (InputTextDialog.Input(StrAccess.sBtnKopiujCaption, StrAccess.CopyName, string.Format(StrAccess.CopyOf, fvm.PureFileName), out newFileName, Messenger, 320))
 							{
-								newFileName = FilesHelper.InsertUnderscoreBeforeEveryForbiddenCharacter(newFileName);
+								newFileName = FileSystemHelper.SanitizeFileName(newFileName);
 								//exactly: we add the extension also while copying
 								newFileName = Path.ChangeExtension(newFileName, fvm.FullExtension);
 								string path = Path.Combine(Path.GetDirectoryName(fvm.Path), newFileName);
@@ -577,13 +579,13 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			get
 			{
 				return new RelayCommand<MouseButtonEventArgs>(o =>
-						_renameByMouseButtonHelper.SetupRenameByMouseButtonTimerIfNeeded(o, SelectedFile, (s, a) => SelectedFile.InNameEditMode = true), true);
+						_renameByMouseButtonHelper.HandleMousePreviewEvent(o, SelectedFile, (s, a) => SelectedFile.InNameEditMode = true), true);
 			}
 		}
 
 		#endregion //PreviewMouseDownHandler
 
-		private IDictionary<string, FileType> _fileTypes;
+		private IDictionary<string, IFileType> _fileTypes;
 
 		public void StartDrag(DragInfo dragInfo)
 		{
@@ -597,6 +599,6 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			dragInfo.Effects = dragInfo.Data != null ? DragDropEffects.Copy | DragDropEffects.Move : DragDropEffects.None;
 		}
 
-		private IEnumerable<KnownFileTypeViewModel> _creatableFileTypes;
+		private IEnumerable<FileTypeItemViewModel> _creatableFileTypes;
 	}
 }

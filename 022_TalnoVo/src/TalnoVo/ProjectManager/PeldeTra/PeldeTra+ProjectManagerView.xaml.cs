@@ -25,10 +25,10 @@ namespace TalnoVo.ProjectManager.PeldeTra
         /// reading the property returns whatever DataContext currently holds.
         /// </summary>
         [Import]
-        internal ProjectManagerComponents.ProjectManagerViewModel ViewModel
+        internal ProjectManagerViewModel ViewModel
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => (ProjectManagerComponents.ProjectManagerViewModel)this.DataContext;
+            get => (ProjectManagerViewModel)this.DataContext;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => this.DataContext = value;
         }

@@ -5,18 +5,12 @@ using TalnoVo.Lang.PMM.Controls;
 using TalnoVo.ProjectManager.PeldeTra.MessageDefinitions;
 using TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement;
 using TalnoVo.ProjectManager.PeldeTra.ProjectLocations;
-using TalnoVo.Controls.WPF.Command;
-using TalnoVo.Controls.WPF.MVVM;
-using TalnoVo.Controls.WPF.Misc;
-using TalnoVo.Controls.WPF.Services;
 using TalnoVo.Infrastructure.Interfaces;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Infrastructure.RenreZoSettings;
-using TalnoVo.Utils.Miscellaneous;
-using TalnoVo.Utils.VersionNumbers;
 using TalnoVo.Lang;
 
 namespace TalnoVo.ProjectManager.PeldeTra

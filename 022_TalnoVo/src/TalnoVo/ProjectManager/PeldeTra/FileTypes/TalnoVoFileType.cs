@@ -1,11 +1,9 @@
 #region USINGS
 
-using TalnoVo.Controls.Common;
 using TalnoVo.DataModel.DBLifetime;
 using TalnoVo.Infrastructure;
 using TalnoVo.Lang.PMM.Controls;
 using TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement;
-using TalnoVo.ProjectManager.PeldeTra.Resources.Extensions;
 using TalnoVo.Themes;
 using TalnoVo.Utils;
 using System;

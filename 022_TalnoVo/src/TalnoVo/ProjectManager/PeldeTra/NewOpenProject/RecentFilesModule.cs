@@ -4,6 +4,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.NewOpenProject
    using System.Windows;
    using System.Windows.Controls;
    using TalnoVo.Infrastructure.Interfaces;
+   using TalnoVo.ProjectManager.PeldeTra.RecentFiles;
 
    [Export(typeof(IPeldeTra))]
    public class RecentFilesModule:IPeldeTra
@@ -42,6 +43,6 @@ namespace TalnoVo.ProjectManager.PeldeTra.NewOpenProject
       }
 
       [Import]
-      public NewOpenProjectModuleViewModel ViewModel { get { return (NewOpenProjectModuleViewModel)DataContext; } set { DataContext = value; } }
+      public RecentFilesModuleViewModel ViewModel { get { return (RecentFilesModuleViewModel)DataContext; } set { DataContext = value; } }
    }
 }

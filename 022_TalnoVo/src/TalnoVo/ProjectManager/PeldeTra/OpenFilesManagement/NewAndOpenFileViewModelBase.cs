@@ -4,7 +4,6 @@ using System.Linq;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.CommunicationInterface;
-using TalnoVo.CommunicationInterface.Management;
 using System.Windows;
 using System.Windows.Input;
 using TalnoVo.Lang;

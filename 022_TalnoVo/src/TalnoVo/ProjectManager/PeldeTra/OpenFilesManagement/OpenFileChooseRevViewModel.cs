@@ -18,7 +18,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 	{
 		private Window _window;
 		private string _mainText;
-		private IEnumerable<DialogButtonViewModel> _commands;
+		private IEnumerable<SingleCommandViewModel> _commands;
 		private readonly string _fileName;
 		private ISDialogButtonsKind _dialogResult;
 		private Action _postAction;
@@ -28,7 +28,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 		{
 			_fileName = aFileName;
 			// None stays the result when the window closes without ApplyResult.
-			DialogResult = ISDialogButtonsKind.None;
+			DialogResult = ISDialogButtonsKind.NoButton;
 			AreOpenOptionsVisible = true;
 		}
 
@@ -52,7 +52,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 			}
 		}
 
-		public IEnumerable<DialogButtonViewModel> Commands
+		public IEnumerable<SingleCommandViewModel> Commands
 		{
 			get { return _commands; }
 			set

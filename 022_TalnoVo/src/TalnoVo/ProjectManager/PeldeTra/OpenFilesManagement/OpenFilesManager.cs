@@ -19,6 +19,7 @@ using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.RenreZoSettings;
 using TalnoVo.Lang.PMM.Controls;
+using MainSettings = TalnoVo.DSSBase.MainSettings;
 
 namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 {
@@ -138,11 +139,11 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal virtual OpenFileRevisionAndCommands DetectFileVersion(String aFileName)
+        internal virtual TalnoVo.CommunicationInterface.InstalledVersionsProvider DetectFileVersion(String aFileName)
         {
             bool advancedUIAvalible = MainSettings.IsAdvancedUIAvalible( AppPathProvider.NonVersionizedAppPathFromInstalledFolder );
             var dblc = new DatabaseLifetimeControl( aFileName, true );
-            return new OpenFileRevisionAndCommands(aFileName, advancedUIAvalible, dblc, this.InstalledVersionsProvider);
+            return new TalnoVo.CommunicationInterface.InstalledVersionsProvider(aFileName, advancedUIAvalible, dblc, this.InstalledVersionsProvider);
         }
 
         /// <summary>
@@ -162,9 +163,9 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             {
                 if (ISMessageBox.Show(
                     StrAccess.MsgCannotFindFileRemoveFromRecentFilesList,
-                    StrAccess.strBrakPliku, ISDialogButtonsKind.ButtonYes | ISDialogButtonsKind.ButtonNo,
+                    StrAccess.strBrakPliku, ISDialogButtonsKind.Yes | ISDialogButtonsKind.No,
                     MessageBoxImage.Warning,
-                    Messenger) == ISDialogButtonsKind.ButtonYes
+                    Messenger) == ISDialogButtonsKind.Yes
                     )
                 {
                     RecentFilesManager.RemoveRecentFile(aFileName, aRevision);
@@ -213,18 +214,18 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                 // When detection gives no versions, all versions known to the provider are
                 // offered. When a specific installed version was asked for, only entries with the
                 // same VersionAndRevision are kept, which can leave an empty list.
-                var allAvailableVersions = revisionInfo.GetAllAvailableVersions() != null
+                var allAvailableVersions = revisionInfo.InstalledVersions != null
                     ? anInstalledVersionToOpen != null
-                        ? revisionInfo.GetAllAvailableVersions().Where(rsf => rsf.VersionAndRevision == anInstalledVersionToOpen.VersionAndRevision)
-                        : revisionInfo.GetAllAvailableVersions()
+                        ? revisionInfo.InstalledVersions.Where(rsf => rsf.VersionAndRevision == anInstalledVersionToOpen.VersionAndRevision)
+                        : revisionInfo.InstalledVersions
                     : InstalledVersionsProvider.GetAllAvailableVersions();
-                var openFileChooseRevVM = new OpenFileChooseRevViewModel(this.Messenger, this.StartupServicesAdapter, aFileName, allAvailableVersions, aConnectedApplicationInfo, revisionInfo.GetEqualFileVersion());
+                var openFileChooseRevVM = new OpenFileChooseRevViewModel(this.Messenger, this.StartupServicesAdapter, aFileName, allAvailableVersions, aConnectedApplicationInfo, revisionInfo.CurrentRelease);
                 // Each Set… helper fills in the message and command list. The default branch only
                 // shows an error and sets no commands, so the dialog step below does nothing.
-                switch( revisionInfo.GetSupportStatus() )
+                switch( revisionInfo.CheckFileVersionResult )
                 {
-                    case FileCheckVersionResult.Older:
-                        if( revisionInfo.HasUpdateApplication() )
+                    case FileCheckVersionResult.Current:
+                        if( revisionInfo.CanProjectBeOpened )
                         {
                             SetViewModelAsAppRecognizedFileWasCreatedInPreviousVersion( openFileChooseRevVM, Messenger, this );
                         }
@@ -233,19 +234,19 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                             SetViewModelAsNoCompatibleVersionInstalled( openFileChooseRevVM, Messenger, this );
                         }
                         break;
-                    case FileCheckVersionResult.Newer:
+                    case FileCheckVersionResult.NeedsUpdate:
                         // A newer file is handled from the most serious case to the least. First,
                         // nothing can update. Next, no versions are listed. Next, none of the
                         // listed versions are installed. Last, an update is needed.
-                        if( !revisionInfo.HasUpdateApplication() )
+                        if( !revisionInfo.CanProjectBeOpened )
                         {
                             SetViewModelAsNoCompatibleVersionInstalled( openFileChooseRevVM, Messenger, this );
                         }
-                        else if( revisionInfo.GetAllAvailableVersions() == null || !revisionInfo.GetAllAvailableVersions().Any() )
+                        else if( revisionInfo.InstalledVersions == null || !revisionInfo.InstalledVersions.Any() )
                         {
                             SetViewModelAsApplicationCanNotDetermineIfCanOpenFile( openFileChooseRevVM, Messenger, this.InstalledVersionsProvider, revisionInfo, this );
                         }
-                        else if(!revisionInfo.GetAllAvailableVersions().Any(v => v.IsInstalled))
+                        else if(!revisionInfo.InstalledVersions.Any(v => v.IsInstalled))
                         {
                             SetViewModelAsOnlyOenderVersionsInstalled( openFileChooseRevVM, Messenger, this );
                         }
@@ -256,7 +257,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                         break;
                         default:
                             var errorMessage = StrAccess.CannotOpentThisFile + " (" + aFileName + ")";
-                            ISMessageBox_Show( new ISDialogParams( this, errorMessage, StrAccess.FileOpening, new[] { ISDialogButtonsKind.ButtonOK }, null, null, MessageBoxImage.Error, false ) );
+                            ISMessageBox_Show( new ISDialogParams( this, errorMessage, StrAccess.FileOpening, new[] { ISDialogButtonsKind.Ok }, null, null, MessageBoxImage.Error, false ) );
                             break;
                 }
 
@@ -266,7 +267,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                     // installed. In that case the first command runs on its own. With an Older
                     // file, that first command is "choose version", which applies OK with the
                     // preselected version.
-                    if( revisionInfo.GetAllAvailableVersions() == null || revisionInfo.GetAllAvailableVersions().Count() != 1 || ( revisionInfo.GetAllAvailableVersions().Count() == 1 && !revisionInfo.GetAllAvailableVersions().First().IsInstalled ) )
+                    if( revisionInfo.InstalledVersions == null || revisionInfo.InstalledVersions.Count() != 1 || ( revisionInfo.InstalledVersions.Count() == 1 && !revisionInfo.InstalledVersions.First().IsInstalled ) )
                     {
                         OpenFileChooseRevView_ShowDialogAndGetResult( openFileChooseRevVM );
                     }
@@ -275,11 +276,11 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                         openFileChooseRevVM.Commands.First().Command.Execute( null );
                     }
 
-                    if( openFileChooseRevVM.DialogResult == ISDialogButtonsKind.ButtonOK )
+                    if( openFileChooseRevVM.DialogResult == ISDialogButtonsKind.Ok )
                     {
                         // OK with a chosen version that is not installed opens the updates window
                         // instead of opening the file. result stays false.
-                        if( openFileChooseRevVM.SelectedRev != null && !openFileChooseRevVM.SelectedRev.IsInstalled && revisionInfo.GetAllAvailableVersions() != null )
+                        if( openFileChooseRevVM.SelectedRev != null && !openFileChooseRevVM.SelectedRev.IsInstalled && revisionInfo.InstalledVersions != null )
                         {
                             SendMessageToOpenUpdatesWindow( this.Messenger, this );
                         }
@@ -306,19 +307,19 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             return result;
         }
 
-        private static OpenFileOption NextCommand(OpenFileChooseRevViewModel viewModel)
+        private static SingleCommandViewModel NextCommand(OpenFileChooseRevViewModel viewModel)
         {
-            return new OpenFileOption(() => viewModel.ApplyResult(ISDialogButtonsKind.ButtonCancel), true, "Can", StrAccess.CancelOpeningFile, null);
+            return new SingleCommandViewModel(() => viewModel.ApplyResult(ISDialogButtonsKind.Cancel), true, "Can", StrAccess.CancelOpeningFile, null);
         }
 
-        private static OpenFileOption DowloadAnotherCommand(OpenFileChooseRevViewModel viewModel, IMessenger messenger, object updateActionSender)
+        private static SingleCommandViewModel DowloadAnotherCommand(OpenFileChooseRevViewModel viewModel, IMessenger messenger, object updateActionSender)
         {
-            return new OpenFileOption(() => viewModel.ApplyResult(ISDialogButtonsKind.ButtonCancel, () => SendMessageToOpenUpdatesWindow(messenger, updateActionSender)), true, "Upd", StrAccess.FindCompatiblePackageVersionInUpdates, StrAccess.DownloadAnotherPackageVersionFromInternet);
+            return new SingleCommandViewModel(() => viewModel.ApplyResult(ISDialogButtonsKind.Cancel, () => SendMessageToOpenUpdatesWindow(messenger, updateActionSender)), true, "Upd", StrAccess.FindCompatiblePackageVersionInUpdates, StrAccess.DownloadAnotherPackageVersionFromInternet);
         }
 
-        private static ChooseRevOpenFileOption ChooseRevCommand(OpenFileChooseRevViewModel viewModel)
+        private static RevChooseCommandViewModel ChooseRevCommand(OpenFileChooseRevViewModel viewModel)
         {
-            return new ChooseRevOpenFileOption(viewModel, () => viewModel.ApplyResult(ISDialogButtonsKind.ButtonOK), true, "RevCh", StrAccess.OpenInChoosedVersion, StrAccess.ChooseVersionToOpenFile);
+            return new RevChooseCommandViewModel(viewModel, () => viewModel.ApplyResult(ISDialogButtonsKind.Ok), true, "RevCh", StrAccess.OpenInChoosedVersion, StrAccess.ChooseVersionToOpenFile);
         }
 
         private static void SetViewModelAsNoCompatibleVersionInstalled( OpenFileChooseRevViewModel viewModel, IMessenger messenger, object aUpdateActionSender )
@@ -337,15 +338,15 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
         private static void SetViewModelAsAppRecognizedFileWasCreatedInPreviousVersion( OpenFileChooseRevViewModel viewModel, IMessenger messenger, object aUpdateActionSender )
         {
             viewModel.MainText = StrAccess.ApplicationRecognizeThatFileWasCreatedInPreviousVersion;
-            viewModel.Commands = new OpenFileOption[] { ChooseRevCommand( viewModel ), DowloadAnotherCommand( viewModel, messenger, aUpdateActionSender ), NextCommand( viewModel ) };
+            viewModel.Commands = new SingleCommandViewModel[] { ChooseRevCommand( viewModel ), DowloadAnotherCommand( viewModel, messenger, aUpdateActionSender ), NextCommand( viewModel ) };
         }
 
-        private static void SetViewModelAsApplicationCanNotDetermineIfCanOpenFile( OpenFileChooseRevViewModel viewModel, IMessenger messenger, IInstalledVersionsProvider aInstalledVersionsProvider, OpenFileRevisionAndCommands aRevisionDetection, object aUpdateActionSender )
+        private static void SetViewModelAsApplicationCanNotDetermineIfCanOpenFile( OpenFileChooseRevViewModel viewModel, IMessenger messenger, IInstalledVersionsProvider aInstalledVersionsProvider, TalnoVo.CommunicationInterface.InstalledVersionsProvider aRevisionDetection, object aUpdateActionSender )
         {
-            viewModel.MainText = string.Format( StrAccess.ApplicationCannotDetermineIfOpenFileIsPossible, aRevisionDetection.FileVersion() );
+            viewModel.MainText = string.Format( StrAccess.ApplicationCannotDetermineIfOpenFileIsPossible, aRevisionDetection.CurrentVersionPath );
             // "Try" applies OK first and then sets SelectedRev. If no version is installed,
             // SelectedRev keeps its earlier value.
-            viewModel.Commands = new[] { DowloadAnotherCommand( viewModel, messenger, aUpdateActionSender ), new OpenFileOption( () => { viewModel.ApplyResult( ISDialogButtonsKind.ButtonOK ); var latestRev = aInstalledVersionsProvider.GetAllAvailableVersions().FirstOrDefault( v => v.IsInstalled ); if( latestRev != null ) { viewModel.SelectedRev = latestRev; } }, true, "Try",
+            viewModel.Commands = new[] { DowloadAnotherCommand( viewModel, messenger, aUpdateActionSender ), new SingleCommandViewModel( () => { viewModel.ApplyResult( ISDialogButtonsKind.Ok ); var latestRev = aInstalledVersionsProvider.GetAllAvailableVersions().FirstOrDefault( v => v.IsInstalled ); if( latestRev != null ) { viewModel.SelectedRev = latestRev; } }, true, "Try",
                 StrAccess.TryOpenFile, StrAccess.ApplicationWillTryOpenFileInLatestInstalledVersion ), NextCommand( viewModel ) };
         }
 
@@ -354,19 +355,19 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
         /// choose version, download, cancel. The preselected version is the first installed entry
         /// from the provider. This is taken to be the latest, as the "Try" command text says.
         /// </summary>
-        private static void SetViewModelAsRequiredUpdate( OpenFileChooseRevViewModel viewModel, IMessenger messenger, IInstalledVersionsProvider aInstalledVersionsProvider, OpenFileRevisionAndCommands aRevisionDetection, object aUpdateActionSender )
+        private static void SetViewModelAsRequiredUpdate( OpenFileChooseRevViewModel viewModel, IMessenger messenger, IInstalledVersionsProvider aInstalledVersionsProvider, TalnoVo.CommunicationInterface.InstalledVersionsProvider aRevisionDetection, object aUpdateActionSender )
         {
-            viewModel.MainText = string.Format( StrAccess.ApplicationIdentifiedVersionWhichCreatedFile, aRevisionDetection.FileVersion() );
+            viewModel.MainText = string.Format( StrAccess.ApplicationIdentifiedVersionWhichCreatedFile, aRevisionDetection.CurrentVersionPath );
 
-            var commands = new List<OpenFileOption>();
+            var commands = new List<SingleCommandViewModel>();
 
-            if( aRevisionDetection.GetEqualFileVersion() != null )
+            if( aRevisionDetection.CurrentRelease != null )
             {
-                var isInstalled = aRevisionDetection.GetEqualFileVersion().IsInstalled;
-                var exactCommand = new OpenFileOption( () =>
+                var isInstalled = aRevisionDetection.CurrentRelease.IsInstalled;
+                var exactCommand = new SingleCommandViewModel( () =>
                 {
-                    viewModel.SelectedRev = aRevisionDetection.GetEqualFileVersion();
-                    viewModel.ApplyResult( ISDialogButtonsKind.ButtonOK );
+                    viewModel.SelectedRev = aRevisionDetection.CurrentRelease;
+                    viewModel.ApplyResult( ISDialogButtonsKind.Ok );
                 },
                     isInstalled, "Exa", StrAccess.OpenInCompatibleVersion, isInstalled ? string.Empty : StrAccess.RequiredVersionIsNotInstalled );
                 commands.Add( exactCommand );
@@ -401,7 +402,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
         /// </summary>
         internal void OpenFileCommand_Execute( VersionInfo aConnectedApplicationInfo, OpenFileChooseRevViewModel openFileChooseRevVM, OperationToken anAsyncOperationToken )
         {
-            if( openFileChooseRevVM.CanOpenFileImmediately() )
+            if( openFileChooseRevVM.IsOpenInExistingWindowMode )
             {
                 var callback = aConnectedApplicationInfo != null && openFileChooseRevVM.SelectedRev.VersionAndRevision == aConnectedApplicationInfo.VersionAndRevision
                     ? this.StartupServicesAdapter.GetCallback( aConnectedApplicationInfo )
@@ -444,13 +445,13 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                 aProposedFileName = CurrentSolutionPath;
             }
 
-            var NewFileViewModel = new NewFileViewModel(InstalledVersionsProvider, AppPathProvider, Messenger, StartupServicesAdapter, aConnectedApplicationInfo, aProposedFileName);
+            var NewFileViewModel = new NewFileContentViewModel(InstalledVersionsProvider, AppPathProvider, Messenger, StartupServicesAdapter, aConnectedApplicationInfo, aProposedFileName);
             var view = new NewFileContentView() { DataContext = NewFileViewModel };
 
-            var dialogParams = new ISDialogParams(this, view, new[] { ISDialogButtonsKind.ButtonOK, ISDialogButtonsKind.ButtonCancel }, null, NewFileViewModel, true, false, StrAccess.sBtnNowyPlikCaption, true, true, MessageBoxImage.None, false);
-            // When the view model reports that a new file cannot be created, the dialog is skipped
-            // and the result is treated as OK.
-            var result = NewFileViewModel.NewFIleCanBeCreated() ? ISMessageBox_Show(dialogParams) : ISDialogButtonsKind.ButtonOK;
+            var dialogParams = new ISDialogParams(this, view, new[] { ISDialogButtonsKind.Ok, ISDialogButtonsKind.Cancel }, null, NewFileViewModel, true, false, StrAccess.sBtnNowyPlikCaption, true, true, MessageBoxImage.None, false);
+            // When the view model needs no choice (one release and one template), the dialog is
+            // skipped and the result is treated as OK.
+            var result = NewFileViewModel.IsDialogNecessary ? ISMessageBox_Show(dialogParams) : ISDialogButtonsKind.Ok;
 
             // The post action runs before the file is created. In the open flow it runs after.
             if (aPostAction != null)
@@ -458,7 +459,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
                 aPostAction();
             }
 
-            if (result == ISDialogButtonsKind.ButtonOK)
+            if (result == ISDialogButtonsKind.Ok)
             {
                 NewFileCommand_Execute(aConnectedApplicationInfo, NewFileViewModel, anAsyncOperationToken);
                 return true;
@@ -467,9 +468,9 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             return false;
         }
 
-        internal void NewFileCommand_Execute(VersionInfo aConnectedApplicationInfo, NewFileViewModel newFileViewModel, OperationToken anAsyncOperationToken)
+        internal void NewFileCommand_Execute(VersionInfo aConnectedApplicationInfo, NewFileContentViewModel newFileViewModel, OperationToken anAsyncOperationToken)
         {
-            if (newFileViewModel.CanOpenFileImmediately())
+            if (newFileViewModel.OpenInExistingWindow)
             {
                 var callback = aConnectedApplicationInfo != null && newFileViewModel.SelectedRev.VersionAndRevision == aConnectedApplicationInfo.VersionAndRevision
                     ? this.StartupServicesAdapter.GetCallback(aConnectedApplicationInfo)
@@ -500,7 +501,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             var templateChooserVM = new TemplateChooserViewModel(this.InstalledVersionsProvider, isvw, this.AppPathProvider.UserPathToData, TalnoVo.Lang.PMM.Controls.StrAccess.TemplateChoosing);
             Helpers.BringApplicationToFront(true);
             var view = new TemplateChooserView() { DataContext = templateChooserVM };
-            var dialogParams = new ISDialogParams(this, view, new[] { ISDialogButtonsKind.ButtonOK, ISDialogButtonsKind.ButtonCancel }, null, templateChooserVM, true, false, StrAccess.Templates, true, true, MessageBoxImage.None, false);
+            var dialogParams = new ISDialogParams(this, view, new[] { ISDialogButtonsKind.Ok, ISDialogButtonsKind.Cancel }, null, templateChooserVM, true, false, StrAccess.Templates, true, true, MessageBoxImage.None, false);
 
             ISDialogButtonsKind result = ISMessageBox_Show(dialogParams);
             var callback = this.StartupServicesAdapter.GetCallback(aVersionInfo);
@@ -546,7 +547,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             }
             catch (NotActivatedException)
             {
-                ISMessageBox.Show(StrAccess.ActivateAppToGetAccesToThisFeature, StrAccess.rsDlgCptInformation, ISDialogButtonsKind.ButtonOK, MessageBoxImage.Information, Messenger);
+                ISMessageBox.Show(StrAccess.ActivateAppToGetAccesToThisFeature, StrAccess.rsDlgCptInformation, ISDialogButtonsKind.Ok, MessageBoxImage.Information, Messenger);
             }
             return result;
         }

@@ -1,7 +1,6 @@
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Activation.PeldeTra;
 using TalnoVo.Infrastructure.RenreZoSettings;
-using TalnoVo.Lang.PMM.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

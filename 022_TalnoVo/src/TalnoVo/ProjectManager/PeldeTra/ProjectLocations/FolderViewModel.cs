@@ -5,6 +5,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
     using TalnoVo.Lang.PMM.Controls;
     using TalnoVo.Controls.WPF.ViewModel;
     using TalnoVo.Utils;
+    using ProjectManagerComponents;
     using System;
     using System.Collections.ObjectModel;
     using System.IO;
@@ -209,7 +210,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             };
             // Exceptions from the action, including an empty name, are reported to the user with
             // the rename-failure message instead of propagating.
-            action.DoSilentlyWithErrorHandling(StrAccess.CannotRenameFolder, true, this.Messenger);
+            FileSystemHelper.TryExecute(action, StrAccess.CannotRenameFolder, true, this.Messenger);
         }
 
         private void OnAfterParameterReceived1()

@@ -25,6 +25,8 @@ using TalnoVo.Lang.PMM.Controls;
 using StrAccess = TalnoVo.Lang.PMM.Controls.StrAccess;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.RenreZoSettings;
+using TalnoVo.ProjectManager.PeldeTra.MessageDefinitions;
+using ProjectManagerComponents;
 
 
 
@@ -61,7 +63,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
         private ICommand _showProjectInExplorerCommand;
 
 
-        readonly RenameControlByMouseButtonHelper _renameByMouseButtonHelper = new RenameControlByMouseButtonHelper ();
+        readonly RenameByMouseButtonHelper _renameByMouseButtonHelper = new RenameByMouseButtonHelper ();
 
 
 
@@ -281,12 +283,12 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                         if (selectedFolder != null && selectedFolder != SelectedFolder)
                         {
                             SelectedFolder = selectedFolder;
-                            // MessageChangedSelectedFolderPath is sent only when aForceShowFiles
+                            // MessageShowFiles is sent only when aForceShowFiles
                             // is true; in this class that is only the initial selection from
                             // ProjectsRoot.
                             if (aForceShowFiles)
                             {
-                                Messenger.Send(new MessageChangedSelectedFolderPath(aDirectory));
+                                Messenger.Send(new MessageShowFiles(aDirectory));
                             }
                         }
                     }
@@ -311,7 +313,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 
         private void RemoveFolder(FolderBaseViewModel aFolderVM)
         {
-            ApplicationTools.DeleteDirectory(aFolderVM.Path);
+            FileSystemHelper.DeleteDirectory(aFolderVM.Path);
             // A folder with no parent falls back to the root with an empty path. Since no child
             // has an empty Path, nothing gets selected in that case.
             SelectFolderUsingDispatcher(aFolderVM.Parent != null ? aFolderVM.Parent.Path : "", aFolderVM.Parent ?? ProjectsRoot, false);
@@ -354,7 +356,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             _newProjectCommand ?? 
             (_newProjectCommand = new RelayCommand<FolderBaseViewModel>(aFolderVM =>
             {
-                ApplicationTools.InvokeWithWarningMessageBox(() =>
+                FileSystemHelper.TryExecute(() =>
                 {
                     // When the command has no parameter, as with a key binding, it acts on the
                     // current selection. The same fallback is used by the other commands.
@@ -364,7 +366,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                     String name;
                     if (InputTextDialog.Input(StrAccess.NewFolder, StrAccess.strLblNazwaCaption, "", out name, Messenger, 320))
                     {
-                        name = ApplicationTools.ReplaceWrongCharactersInFilename(name);
+                        name = FileSystemHelper.SanitizeFileName(name);
                         // With no target, or a target at level 1, the new folder is created inside
                         // it, or inside the data path when there is no target. At any deeper level
                         // the new folder is created beside the target, in its parent directory.
@@ -395,7 +397,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 
         public ICommand NewSubProjectCommand =>
             _newSubProjectCommand ?? (_newSubProjectCommand = new RelayCommand<FolderBaseViewModel>(
-                                          aFolderVM => ApplicationTools.InvokeWithWarningMessageBox(() =>
+                                          aFolderVM => FileSystemHelper.TryExecute(() =>
                                           {
                                               if (aFolderVM == null)
                                                   aFolderVM = SelectedFolder;
@@ -405,7 +407,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                                                                         StrAccess.strLblNazwaCaption, "", out name,
                                                                         Messenger, 320))
                                               {
-                                                  name = ApplicationTools.ReplaceWrongCharactersInFilename(name);
+                                                  name = FileSystemHelper.SanitizeFileName(name);
                                                   // aFolderVM is used without a null check; the
                                                   // command can only run when CanNewSubProject has
                                                   // confirmed it is a FolderViewModel.
@@ -450,7 +452,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                 return _deleteProjectCommand 
                     ?? (_deleteProjectCommand = new RelayCommand<FolderBaseViewModel>(aFolderVM =>
                     {
-                        ApplicationTools.InvokeWithWarningMessageBox(()=>
+                        FileSystemHelper.TryExecute(()=>
                         {
                             if (aFolderVM == null)
                                 aFolderVM = SelectedFolder;
@@ -513,7 +515,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             {
                 return _deleteLocationCommand ?? (_deleteLocationCommand = new RelayCommand<FolderBaseViewModel>(aFolderVM =>
                                                     {
-                                                        ApplicationTools.InvokeWithWarningMessageBox(
+                                                        FileSystemHelper.TryExecute(
                                                                                       () =>
                                                                                       {
                                                                                           if (aFolderVM == null)
@@ -563,7 +565,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             {
                 return _addLocationCommand ?? (_addLocationCommand = new RelayCommand<FolderBaseViewModel>(aFolderVM =>
                                                      {
-                                                         ApplicationTools.InvokeWithWarningMessageBox(()=>
+                                                         FileSystemHelper.TryExecute(()=>
                                                              {
                                                                  // The folder dialog opens at the data path. A
                                                                  // cancelled dialog returns an empty name, and
@@ -641,7 +643,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
         {
             get
             {
-                return _restoreFromBackupCommand ?? (_restoreFromBackupCommand = new RelayCommand<FolderBaseViewModel>(fvm => ApplicationTools.InvokeWithWarningMessageBox(() => { }, "", true, Messenger), CanRestoreFromBackup, true));
+                return _restoreFromBackupCommand ?? (_restoreFromBackupCommand = new RelayCommand<FolderBaseViewModel>(fvm => FileSystemHelper.TryExecute(() => { }, "", true, Messenger), CanRestoreFromBackup, true));
             }
         }
 
@@ -673,7 +675,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             {
                 return _copyProjectCommand ?? (_copyProjectCommand = new RelayCommand<FolderBaseViewModel>(aFolderVM =>
                 {
-                    ApplicationTools.InvokeWithWarningMessageBox(() =>
+                    FileSystemHelper.TryExecute(() =>
                     {
                         String name;
 
@@ -682,7 +684,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                                                   String.Format(StrAccess.CopyOf, aFolderVM.DisplayPath),
                                                   out name, Messenger, 320))
                         {
-                            name = ApplicationTools.ReplaceWrongCharactersInFilename(name);
+                            name = FileSystemHelper.SanitizeFileName(name);
                             // The copy is created as a sibling of the source, in the same parent
                             // directory. The default name is built from StrAccess.CopyOf and the
                             // source's display path.
@@ -692,7 +694,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                             // each file as it is written. If CopyDirectory throws, Resume is
                             // skipped and the watcher stays suspended.
                             aFolderVM.SuspendFileSystemWatcher();
-                            ApplicationTools.CopyDirectory(aFolderVM.Path, destinationDirectory, true);
+                            FileSystemHelper.CopyDirectory(aFolderVM.Path, destinationDirectory, true);
                             aFolderVM.ResumeFileSystemWatcher();
 
                             SelectFolderUsingDispatcher(destinationDirectory, aFolderVM.Parent, false);
@@ -759,7 +761,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
             get
             {
                 return new RelayCommand<MouseButtonEventArgs>( o =>
-                    _renameByMouseButtonHelper.DetectContollerRenameConditions (o, 
+                    _renameByMouseButtonHelper.HandleMousePreviewEvent (o, 
                                                                                 SelectedFolder,
                                                                                 OnMouseRenameConditionSatisfied),
                     true);
@@ -790,7 +792,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 
             if (GetFolderVM (ProjectsRoot, aProjectPath) != null)
             {
-                Messenger.Send(new MessageChangedSelectedFolderPath(aProjectPath));
+                Messenger.Send(new MessageShowFiles(aProjectPath));
             }
             else
             {
@@ -856,7 +858,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 
         public void CopyOrMoveFile(DragDropEffects anEffect, FileBaseViewModel aFileViewModel, FolderViewModel aToFolder)
         {
-            ApplicationTools.InvokeWithWarningMessageBox(()=>
+            FileSystemHelper.TryExecute(()=>
                 {
                     // The destination keeps the source file name. File.Copy and File.Move both
                     // throw when the destination already exists, and that error is reported
@@ -873,7 +875,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
                     // file is then selected in it by name.
                     SelectedFolder = aToFolder;
 
-                    Messenger.Send(new MessageSelectVM(aFileViewModel.FileName));
+                    Messenger.Send(new MessageSelectFile(aFileViewModel.FileName));
                 },
                                                                 anEffect == DragDropEffects.Copy ? StrAccess.CannotCopyFile : StrAccess.CannotMoveFile,
                                                                 true, Messenger);

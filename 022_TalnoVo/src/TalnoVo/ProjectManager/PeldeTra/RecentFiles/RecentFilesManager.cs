@@ -6,7 +6,6 @@ using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.RenreZoSettings;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.ProjectManager.PeldeTra;
-using TalnoVo.Utils.RenreZoSettings;
 using TalnoVo.Infrastructure;
 
 namespace TalnoVo.ProjectManager.PeldeTra.RecentFiles

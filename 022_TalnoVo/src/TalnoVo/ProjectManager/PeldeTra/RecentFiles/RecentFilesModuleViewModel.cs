@@ -78,14 +78,14 @@ namespace TalnoVo.ProjectManager.PeldeTra.RecentFiles
         /// stays enabled.
         /// </summary>
         public ICommand OpenFileCommand => new RelayCommand(OpencFileExecute, true);
-        private void OpencFileExecute() => anOpenFilesManager.OpenCommandExecute();
+        private void OpencFileExecute() => anOpenFilesManager.OpenFileCommandSecureExecute(null, null, null, null);
 
         #endregion
 
         #region NewFileCommand
 
         public ICommand NewFileCommand => new RelayCommand(NewFileExecute, true);
-        private void NewFileExecute() => anOpenFilesManager.NewFileCommandExecute();
+        private void NewFileExecute() => anOpenFilesManager.NewFileCommandExecute(null, null, null);
 
         #endregion
 
@@ -96,7 +96,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.RecentFiles
         internal static void updateRecentFileViewModelStatus(IEnumerable<RecentFileViewModel> recentFileViewModels)
         {
             foreach (var rfvm in recentFileViewModels)
-                rfvm.UpdateIsOpening();
+                rfvm.OnProjectLoaded();
         }
 
         internal ObservableCollection<RecentFileViewModel> getRecentFilesCollection

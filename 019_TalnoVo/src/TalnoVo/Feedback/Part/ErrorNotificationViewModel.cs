@@ -14,12 +14,16 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using TalnoVo.AppSupport;
 using TalnoVo.Feedback.Part;
-using Lang = TalnoVo.Lang.Feedback.Controls;
+using TalnoVo.Feedback.Part.Errors;
+using TalnoVo.Feedback.Part.Interfaces;
+using TalnoVo.Utils;
 using Microsoft.Win32;
 
 namespace TalnoVo.Feedback.Part
 {
-    internal class ErrorReportViewModel : ViewModelBase, IDataErrorInfo
+    using Lang = TalnoVo.Lang.Feedback.Controls;
+
+    internal class ErrorNotificationViewModel : ViewModelBase, IDataErrorInfo
     {
         #region Properties
 
@@ -32,7 +36,7 @@ namespace TalnoVo.Feedback.Part
         /// </summary>
         private readonly string _uid = Guid.NewGuid().ToString().Replace("-", string.Empty).ToUpper();
 
-        public string Uid
+        public string Ticket
         {
             get { return _uid; }
         }
@@ -341,8 +345,8 @@ namespace TalnoVo.Feedback.Part
             }
         }
 
-        private ObservableCollection<FileAttachment> _fileAttachments = new ObservableCollection<FileAttachment>();
-        public ObservableCollection<FileAttachment> FileAttachments
+        private ObservableCollection<FileAttachmentViewModel> _fileAttachments = new ObservableCollection<FileAttachmentViewModel>();
+        public ObservableCollection<FileAttachmentViewModel> FileAttachments
         {
             get { return _fileAttachments; }
             set
@@ -365,7 +369,7 @@ namespace TalnoVo.Feedback.Part
 
         private static void FileAttachmentsFilteredOnFilter(object sender, FilterEventArgs e)
         {
-            FileAttachment f = e.Item as FileAttachment;
+            FileAttachmentViewModel f = e.Item as FileAttachmentViewModel;
 
             if (f != null && f.Visible == Visibility.Visible)
                 e.Accepted = true;
@@ -505,9 +509,9 @@ namespace TalnoVo.Feedback.Part
 
         #region MEMBERS
 
-        readonly IErrorReportHelper _providerHelper;
+        readonly IErrorReportSender _providerHelper;
 
-        public ErrorReportViewModel(IErrorReportHelper providerHelper, bool forceSendToIS, bool isDestinationEmailChooserEnabled,
+        public ErrorNotificationViewModel(IErrorReportSender providerHelper, bool forceSendToIS, bool isDestinationEmailChooserEnabled,
                                     bool hasInidividualSupport)
         {
             IsDestinationEmailChooserEnabled = isDestinationEmailChooserEnabled;
@@ -530,7 +534,7 @@ namespace TalnoVo.Feedback.Part
                         // and still present on disk.
                         if (File.Exists(dbFeedback.DbFilename))
                         {
-                            FileAttachments.Add(new FileAttachment(dbFeedback.DbFilename, false,
+                            FileAttachments.Add(new FileAttachmentViewModel(dbFeedback.DbFilename, false,
                                                                    Path.GetFileName(dbFeedback.DbFilename), $" ({Lang.StrAccess.strLastSavedFile})"));
                         }
                     }
@@ -542,7 +546,7 @@ namespace TalnoVo.Feedback.Part
 
                     if (File.Exists(tmpFile))
                     {
-                        FileAttachments.Add(new FileAttachment(tmpFile, false,
+                        FileAttachments.Add(new FileAttachmentViewModel(tmpFile, false,
                                                                Path.GetFileNameWithoutExtension(dbFeedback.DbFilename) + ".tmp", $" ({Lang.StrAccess.strCurrentISProjState})"));
                     }
                 }
@@ -601,7 +605,7 @@ namespace TalnoVo.Feedback.Part
             ErrorNotificationDisabled = Visibility.Collapsed;
         }
 
-        internal string GenerateFileName()
+        internal string GetNextAttachmentOrderNo()
         {
             // The counter is pre-incremented and padded to two digits, so the first name is "01"
             // and the twelfth is "12". Past 99 it simply grows, so the hundredth is "100".
@@ -662,7 +666,7 @@ namespace TalnoVo.Feedback.Part
         {
             // The clipboard may have changed since the input box was opened, so a null result is
             // possible and is skipped.
-            FileAttachment attachment = GetScreenshotAttachmentFromClipboard(InputBoxViewModel.Text);
+            FileAttachmentViewModel attachment = GetScreenshotAttachmentFromClipboard(InputBoxViewModel.Text);
             if (attachment != null)
                 FileAttachments.Add(attachment);
             HideInput();
@@ -718,7 +722,7 @@ namespace TalnoVo.Feedback.Part
         {
             // Every attachment path is passed, including temporary screenshots and project copies,
             // so those files must not be deleted until sending has finished.
-            return _providerHelper.SendErrorReport(Uid, Subject, LicenseNo, Email,
+            return _providerHelper.SendErrorReport(Ticket, Subject, LicenseNo, Email,
                                                    PhoneNo, Name, CompanyName, Address, AdditionalSoftware, ErrorDescription, ForceSendToIS, CopyToSender,
                                                    FileAttachments.Select(c => c.FilePath).ToArray());
         }
@@ -760,9 +764,9 @@ namespace TalnoVo.Feedback.Part
         /// This is virtual so the file dialog can be replaced. It returns null when the dialog is
         /// cancelled or no file is chosen.
         /// </summary>
-        internal virtual FileAttachment[] GetFileToAttach()
+        internal virtual FileAttachmentViewModel[] GetFileToAttach()
         {
-            FileAttachment[] result = null;
+            FileAttachmentViewModel[] result = null;
 
             var openFile1 = new OpenFileDialog { Multiselect = true };
 
@@ -773,25 +777,25 @@ namespace TalnoVo.Feedback.Part
                 // Picked files are added as non-temporary, so removing them from the list never
                 // deletes the user's files.
                 if (openFile1.FileNames.Length > 0)
-                    result = openFile1.FileNames.Select(f => new FileAttachment(f, false)).ToArray();
+                    result = openFile1.FileNames.Select(f => new FileAttachmentViewModel(f, false)).ToArray();
             }
 
             return result;
         }
 
-        internal virtual FileAttachment GetScreenshotAttachmentFromClipboard(string fileNameWithExt)
+        internal virtual FileAttachmentViewModel GetScreenshotAttachmentFromClipboard(string fileNameWithExt)
         {
-            FileAttachment result = null;
+            FileAttachmentViewModel result = null;
 
             if (Clipboard.ContainsImage())
             {
                 var encoder = new PngBitmapEncoder();
                 encoder.Frames.Add(ClipboardHelper.GetBitmapFrame());
 
-                // Uid plus the running index keeps screenshot names from colliding between dialogs
+                // Ticket plus the running index keeps screenshot names from colliding between dialogs
                 // and between screenshots of the same dialog, for example
-                // TalnoVo_ErrorReport_screenshot_<Uid>_01.png.
-                var TempFileName = Path.Combine(Path.GetTempPath(), "TalnoVo_ErrorReport_screenshot_" + Uid + "_" + GenerateFileName() + ".png");
+                // TalnoVo_ErrorReport_screenshot_<Ticket>_01.png.
+                var TempFileName = Path.Combine(Path.GetTempPath(), "TalnoVo_ErrorReport_screenshot_" + Ticket + "_" + GetNextAttachmentOrderNo() + ".png");
 
                 using (FileStream fs = File.Create(TempFileName))
                 {
@@ -801,17 +805,17 @@ namespace TalnoVo.Feedback.Part
                 // This attachment is marked temporary so that removing it or closing the dialog
                 // deletes the file. The project files added in the constructor are marked
                 // non-temporary and are never deleted here.
-                result = new ScreenshotAttachment(TempFileName, true, fileNameWithExt);
+                result = new ScreenshotFileAttachmentViewModel(TempFileName, true, fileNameWithExt);
             }
 
             return result;
         }
 
-        internal static void DeleteTemporaryFiles(IEnumerable<FileAttachment> anAttachments)
+        internal static void DeleteTemporaryFiles(IEnumerable<FileAttachmentViewModel> anAttachments)
         {
             // The query is lazy and is enumerated once by the loop below. Only attachments marked
             // temporary are touched.
-            var preallocatedList = anAttachments.Where(c => c.Temporary);
+            var preallocatedList = anAttachments.Where(c => c.IsTemporary);
 
             foreach (var attachment in preallocatedList)
             {

@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using TalnoVo.TS.ServerAccess;
+using TalnoVo.TS.TranslationEditor.ViewModel;
+using Xunit;
+
+namespace TalnoVo.TS.TranslationEditor.Tests
+{
+    public class AdminTests
+    {
+        /// <summary>
+        /// Delete asks for confirmation with a DialogMessage, a WPF type Mono can't load; the
+        /// confirmed action is run directly.
+        /// </summary>
+        internal static Task ConfirmedDelete(DetailViewModel aDetail) =>
+            (Task)aDetail.GetType().GetMethod("PerformDeleteAction", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aDetail, null);
+
+        [Fact]
+        public async Task LanguagesAreCreatedChangedAndDeleted()
+        {
+            await Server.LoginAsync();
+            var languages = new AdminPageViewModel().LanguagesView;
+            await Server.Until(() => languages.ListView != null);
+
+            languages.DetailView.New.Execute(null);
+            Assert.True(languages.DetailView.IsNew);
+            languages.DetailView.Code = "DE";
+            languages.DetailView.Name = "German";
+            languages.DetailView.Save.Execute(null);
+            await Server.Until(() => languages.SelectedView?.Code == "DE" && languages.DetailView.Name == "German");
+
+            languages.DetailView.Name = "Deutsch";
+            languages.DetailView.Save.Execute(null);
+            await Server.Until(() => languages.ListView.Any(l => l.Caption == "Deutsch (DE)"));
+
+            await ConfirmedDelete(languages.DetailView);
+            await Server.Until(() => languages.ListView.All(l => l.Code != "DE") && languages.DetailView.IsEmpty);
+        }
+
+        [Fact]
+        public async Task UsersAreCreatedChangedAndDeleted()
+        {
+            await Server.LoginAsync();
+            var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("UL", "Users language"));
+            await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateProductDetailAsync("UsersProduct", null, language));
+            var users = new AdminPageViewModel().UsersView;
+            await Server.Until(() => users.ListView != null);
+
+            users.DetailView.New.Execute(null);
+            var user = users.DetailView;
+            await Server.Until(() => user.Products != null && user.TranslateLanguages != null);
+            user.Login = "verifier";
+            user.Name = "Vera";
+            user.Password = "Verify123";
+            user.ConfirmPassword = "Verify123";
+            user.IsVerifier = true;
+            user.Products.First(p => p.Caption == "UsersProduct").Selected = true;
+            user.TranslateLanguages.First(l => l.Caption == "Users language (UL)").Selected = true;
+            user.Save.Execute(null);
+            await Server.Until(() => users.SelectedView?.Login == "verifier" && users.DetailView.Id == users.SelectedView.Id);
+            await Server.Until(() => users.DetailView.TranslateLanguages != null);
+            Assert.True(users.SelectedView.IsVerifier);
+            Assert.Single(users.DetailView.TranslateLanguages, l => l.Selected);
+
+            users.DetailView.Name = "Vera V.";
+            users.DetailView.Save.Execute(null);
+            await Server.Until(() => users.ListView.Any(u => u.Name == "Vera V."));
+            await ConfirmedDelete(users.DetailView);
+            await Server.Until(() => users.ListView.All(u => u.Login != "verifier"));
+        }
+    }
+}
