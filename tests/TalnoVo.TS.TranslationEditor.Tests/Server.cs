@@ -31,11 +31,11 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             return app;
         }
 
-        internal static async Task Until(Func<bool> aCondition)
+        internal static async Task Until(Func<bool> aCondition, [System.Runtime.CompilerServices.CallerLineNumber] int aLine = 0)
         {
             for (int i = 0; i < 200 && !aCondition(); i++)
                 await Task.Delay(50);
-            Assert.True(aCondition());
+            Assert.True(aCondition(), "condition of line " + aLine);
         }
     }
 }

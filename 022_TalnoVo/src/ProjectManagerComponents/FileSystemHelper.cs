@@ -99,7 +99,9 @@ namespace ProjectManagerComponents
             }
             catch (Exception ex)
             {
-                ISMessageBox.Show(appendExceptionMessage ? String.Format("{0} : {1}", errorMessage, ex.Message) : errorMessage, StrAccess.rsDlgCptError, ISDialogButtonsKind.Ok, MessageBoxImage.Hand, messenger);
+                // ShowError is the same box (error caption 11402, error icon, Ok) behind a call that
+                // names no WPF type, so this method also runs where WPF is missing (Mono).
+                ISMessageBox.ShowError(appendExceptionMessage ? String.Format("{0} : {1}", errorMessage, ex.Message) : errorMessage, messenger);
                 return false;
             }
         }

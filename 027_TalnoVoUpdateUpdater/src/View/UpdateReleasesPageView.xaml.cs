@@ -1,4 +1,3 @@
-using TalnoVo.AppSupport.View;
 using System.Windows;
 using System.Windows.Controls;
 using System.Runtime.CompilerServices;

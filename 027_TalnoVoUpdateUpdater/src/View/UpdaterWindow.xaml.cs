@@ -1,4 +1,3 @@
-using TalnoVo.AppSupport.View;
 using TalnoVo.Controls.WPF;
 using TalnoVo.Update.Updater.ViewModel;
 using System;

@@ -547,9 +547,18 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
             }
             catch (NotActivatedException)
             {
-                ISMessageBox.Show(StrAccess.ActivateAppToGetAccesToThisFeature, StrAccess.rsDlgCptInformation, ISDialogButtonsKind.Ok, MessageBoxImage.Information, Messenger);
+                ShowActivateAppMessage();
             }
             return result;
+        }
+
+        /// <summary>
+        /// Virtual and not inlined so tests can replace the message box, like the dialogs above.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal virtual void ShowActivateAppMessage()
+        {
+            ISMessageBox.Show(StrAccess.ActivateAppToGetAccesToThisFeature, StrAccess.rsDlgCptInformation, ISDialogButtonsKind.Ok, MessageBoxImage.Information, Messenger);
         }
     }
 }
