@@ -10,7 +10,7 @@ using System.Reflection;
 
 namespace TalnoVo.CatalogModel.CatRes.Part {
   [Export(typeof(ICatResProvider))]
-  public class CatResProvider : ICatResProvider {
+  public class CatResProvider : ICatResProvider, TalnoVo.CatalogModel.Part.ICatResProvider {
 
     public const Int32 CatresHelpLevel = 51;
 
@@ -28,7 +28,7 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
       Int32 aKatMetka = CatalogUtils.GetAAA000000Ticket(aMetka);
       if (!_loadedResourceManagers.TryGetValue(aKatMetka, out result)) {
         //загружаем ссылку на ResourceManager и кешируем её
-        IKatalog katalog = _katalProvider.FindKatalByMetka(Appliance.Empty, aKatMetka);
+        IKatalog katalog = _katalProvider.FindKatalByMetka(Appliance.ProgramAll, aKatMetka, true);
         // Only catalogs whose header declares help level 51 carry a bundle; any other level leaves
         // the result null.
         if ((katalog != null) && (katalog.Header.HelpLevel == CatresHelpLevel)) {
@@ -58,7 +58,7 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
       XmlDocument result;
       Int32 aKatMetka = CatalogUtils.GetAAA000000Ticket(aMetka);
       if ((!_loadedResourcesMaps.TryGetValue(aKatMetka, out result)) && (aResourceManager != null)) {
-        IKatalog katalog = _katalProvider.FindKatalByMetka(Appliance.Empty, aKatMetka);
+        IKatalog katalog = _katalProvider.FindKatalByMetka(Appliance.ProgramAll, aKatMetka, true);
         result = new XmlDocument();
         // No resolver, so the map cannot pull in external entities or DTDs while loading.
         result.XmlResolver = null;
@@ -115,12 +115,12 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
       return result;
     }
 
-    private Bitmap GetBitmapResForMetka(Int32 aMetka, String aResourceKind) {
+    private Bitmap GetBitmapResForMetka(Int32 aMetka, String aResourceKind, Boolean anExactOnly = false) {
       Bitmap result = null;
       ResourceManager resourceManager = GetResourceManagerFor(aMetka);
       XmlDocument resourceMap = GetResourceMapFor(aMetka, resourceManager);
       if ((resourceManager != null) && (resourceMap != null)) {
-        String itemResourceName = FindResourceNameInMapAllLevels(resourceMap, aMetka, aResourceKind);
+        String itemResourceName = anExactOnly ? FindResourceNameInMapOneLevel(resourceMap, aMetka, aResourceKind) : FindResourceNameInMapAllLevels(resourceMap, aMetka, aResourceKind);
         if (!String.IsNullOrEmpty(itemResourceName)) {
           result = (Bitmap)resourceManager.GetObject(itemResourceName);
         }
@@ -139,6 +139,12 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
         }
       }
       return result;
+    }
+
+    private String GetResNameForMetka(Int32 aMetka, String aResourceKind) {
+      ResourceManager resourceManager = GetResourceManagerFor(aMetka);
+      XmlDocument resourceMap = GetResourceMapFor(aMetka, resourceManager);
+      return ((resourceManager != null) && (resourceMap != null)) ? FindResourceNameInMapAllLevels(resourceMap, aMetka, aResourceKind) : String.Empty;
     }
 
     private Boolean HasResForMetka(Int32 aMetka, String aResourceKind) {
@@ -166,7 +172,7 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
       String result = GetStringResForMetka(aMetka, CatResProviderConsts.ResKindFullName);
       if (String.IsNullOrEmpty(result)) {
         // With no full name in the bundle, falls back to the catalog item's own NazwaExt.
-        IKatItem item = _katalProvider.FindItemByMetka(Appliance.Empty, aMetka);
+        IKatItem item = _katalProvider.FindItemByMetka(Appliance.ProgramAll, aMetka);
         if (item != null) {
           result = item.NazwaExt;
         }
@@ -210,6 +216,30 @@ namespace TalnoVo.CatalogModel.CatRes.Part {
 
     public Bitmap GetBigPicture(Int32 aMetka) {
       return GetBitmapResForMetka(aMetka, CatResProviderConsts.ResKindBigPicturePath);
+    }
+
+    /// <summary>
+    /// Name of the XPS resource that GetXps returns, or an empty string when there is none.
+    /// </summary>
+    public String GetXpsResName(Int32 aMetka) {
+      return GetResNameForMetka(aMetka, CatResProviderConsts.ResKindXpsPath);
+    }
+
+    /// <summary>
+    /// The item's own picture only: no fallback to its group, family or catalog.
+    /// </summary>
+    public Bitmap GetElementExactPicture(Int32 aMetka) {
+      return GetBitmapResForMetka(aMetka, CatResProviderConsts.ResKindPicturePath, true);
+    }
+
+    /// <summary>
+    /// No file names a ResourcesMap kind for models, so no model is found: the stream is null and
+    /// the kind and name are empty.
+    /// </summary>
+    public void GetModel(Int32 aMetka, ModelKind aModelKind, out Stream aResultStream, out String aKind, out String aResName) {
+      aResultStream = null;
+      aKind = String.Empty;
+      aResName = String.Empty;
     }
   }
 

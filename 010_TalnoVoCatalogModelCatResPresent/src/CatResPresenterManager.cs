@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using TalnoVo.CatalogModel.CatRes.Part;
 using TalnoVo.CatalogModel.CatRes.PresenterCommunication;
 using TalnoVo.CatalogModel.Part;
+using ICatResProvider = TalnoVo.CatalogModel.Part.ICatResProvider;
 
 namespace TalnoVo.CatalogModel.CatRes.Presenter
 {
@@ -45,6 +46,18 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter
 			get
 			{
 				return _clientServiceProxy ?? (_clientServiceProxy = new PresenterViewerClientServiceProxy());
+			}
+		}
+
+		/// <summary>
+		/// The viewer exe beside this assembly. CodeBase is a file URI, so its local path gives the folder.
+		/// </summary>
+		internal static string ViewerExePath
+		{
+			get
+			{
+				var executingAssemblyDir = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+				return Path.Combine(executingAssemblyDir, "TalnoVo.CatalogModel.CatRes.PresenterViewer.exe");
 			}
 		}
 
@@ -223,11 +236,7 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter
 		private Process CreateViewerProcess()
 		{
 			var process = new Process();
-			// CodeBase is a file URI, so the directory taken from it also keeps the URI form.
-			var executingAssemblyPath = Assembly.GetExecutingAssembly().CodeBase;
-			var executingAssemblyDir = Path.GetDirectoryName(executingAssemblyPath);
-			process.StartInfo.FileName = Path.Combine(executingAssemblyDir,
-																								"TalnoVo.CatalogModel.CatRes.PresenterViewer.exe");
+			process.StartInfo.FileName = ViewerExePath;
 			process.EnableRaisingEvents = true;
 			process.Start();
 			// Waits until the viewer's message loop is idle before the caller starts trying to

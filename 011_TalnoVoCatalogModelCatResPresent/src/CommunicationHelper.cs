@@ -8,7 +8,7 @@ namespace TalnoVo.CatalogModel.CatRes.PresenterCommunication
     {
         public static string GetServiceAddress()
         {
-            string directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+            string directory = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
             // A drive letter's colon and backslashes are removed so the path fits a URI, e.g.
             // C:\App becomes C/App.
             directory = directory.Replace(":", String.Empty)

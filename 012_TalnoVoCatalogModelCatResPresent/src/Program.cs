@@ -41,6 +41,8 @@ namespace TalnoVo.CatalogModel.CatRes.PresenterViewer
                 Keyboard.Focus(window);
                 FocusManager.SetFocusedElement(window, window.FullPresenter);
             });
+            // The view model moves the view's document viewer to the requested page.
+            viewModel.DocViewer = window.FullPresenter.dvDoc;
             // Service starts before the message loop; requests wait in the dispatcher queue until
             // the loop runs.
             viewModel.RunWCFServer();

@@ -123,11 +123,17 @@ namespace TalnoVo.Update.Updater
             }
             catch (Exception e)
             {
-                MessageBox.Show(Tools.FormatException(e, string.Format("Error while calling {0}\r\nParams: {1}\r\n-------\r\n", Process.GetCurrentProcess().MainModule?.ModuleName, args.JoinStr(" "))),
-                    Process.GetCurrentProcess().MainModule?.ModuleName,
-                    MessageBoxButton.OK, MessageBoxImage.Error);
+                ShowError(e, args);
                 return 1;
             }
+        }
+
+        // Kept out of Main so that Main runs where the window library can't be loaded (the stealth mode under Mono).
+        private static void ShowError(Exception e, string[] args)
+        {
+            MessageBox.Show(Tools.FormatException(e, string.Format("Error while calling {0}\r\nParams: {1}\r\n-------\r\n", Process.GetCurrentProcess().MainModule?.ModuleName, args.JoinStr(" "))),
+                Process.GetCurrentProcess().MainModule?.ModuleName,
+                MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
         /// <summary>

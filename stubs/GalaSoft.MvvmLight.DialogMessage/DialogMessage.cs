@@ -7,21 +7,28 @@ namespace GalaSoft.MvvmLight.Messaging
 {
     public class DialogMessage : GenericMessage<string>
     {
+        // Kept untyped, so the class (and every caller's code) also loads where there is no WPF,
+        // as in the Mono test runs; only building or showing a dialog needs WPF.
+        private readonly Delegate _callback;
+        private object _button;
+
         public DialogMessage(string content, Action<MessageBoxResult> callback)
             : base(content)
         {
-            Callback = callback;
+            _callback = callback;
         }
 
-        public MessageBoxButton Button { get; set; } = MessageBoxButton.OK;
+        public MessageBoxButton Button
+        {
+            get => _button == null ? MessageBoxButton.OK : (MessageBoxButton)_button;
+            set => _button = value;
+        }
 
         public string Caption { get; set; }
 
-        public Action<MessageBoxResult> Callback { get; }
-
         public void ProcessCallback(MessageBoxResult result)
         {
-            Callback?.Invoke(result);
+            ((Action<MessageBoxResult>)_callback)?.Invoke(result);
         }
     }
 }

@@ -229,19 +229,28 @@ namespace TalnoVo.TS.TranslationServer
 
         private UserDetailData User(Guid anId) => _users.FirstOrDefault(u => u.Id == anId) ?? throw Fault("User not found");
 
-        private static UserDetailData Copy(UserDetailData u) => new UserDetailData
+        private static T Copy<T>(UserDetailData u) where T : UserData, new()
         {
-            Id = u.Id, Login = u.Login, Name = u.Name, IsActive = u.IsActive, IsAdmin = u.IsAdmin, IsEditor = u.IsEditor,
-            IsTranslator = u.IsTranslator, IsVerifier = u.IsVerifier, IsTranslationManager = u.IsTranslationManager,
-            IsTalnoVoPartner = u.IsTalnoVoPartner, ReadOnlyLanguages = u.ReadOnlyLanguages, TranslateLanguages = u.TranslateLanguages,
-            ProductRights = u.ProductRights
-        };
+            var copy = new T
+            {
+                Id = u.Id, Login = u.Login, Name = u.Name, IsActive = u.IsActive, IsAdmin = u.IsAdmin, IsEditor = u.IsEditor,
+                IsTranslator = u.IsTranslator, IsVerifier = u.IsVerifier, IsTranslationManager = u.IsTranslationManager,
+                IsTalnoVoPartner = u.IsTalnoVoPartner
+            };
+            if (copy is UserDetailData detail)
+            {
+                detail.ReadOnlyLanguages = u.ReadOnlyLanguages;
+                detail.TranslateLanguages = u.TranslateLanguages;
+                detail.ProductRights = u.ProductRights;
+            }
+            return copy;
+        }
 
-        public UserData[] GetUsers() => Do(u => _users.OrderBy(x => x.Login).Select(x => (UserData)Copy(x)).ToArray());
+        public UserData[] GetUsers() => Do(u => _users.OrderBy(x => x.Login).Select(Copy<UserData>).ToArray());
 
-        public UserDetailData GetUserDetail(Guid id) => Do(u => Copy(User(id)));
+        public UserDetailData GetUserDetail(Guid id) => Do(u => Copy<UserDetailData>(User(id)));
 
-        public UserDetailData GetCurrentUserDetail() => Do(Copy);
+        public UserDetailData GetCurrentUserDetail() => Do(Copy<UserDetailData>);
 
         public Guid CreateUserDetail(string login, string name, bool isActive, bool isAdmin, bool isEditor, bool isTranslator,
             bool isVerifier, bool isTranslationManager, bool isTalnoVoPartner, string password, Guid[] readOnlyLanguages,
@@ -266,7 +275,7 @@ namespace TalnoVo.TS.TranslationServer
                 throw Fault($"User {user.Login} already exists");
             var stored = User(user.Id);
             string password = user.Password ?? stored.Password;
-            _users[_users.IndexOf(stored)] = Copy(user);
+            _users[_users.IndexOf(stored)] = Copy<UserDetailData>(user);
             _users.First(x => x.Id == user.Id).Password = password;
         });
 

@@ -1,6 +1,10 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
 using TalnoVo.Feedback.Part.Errors;
 using TalnoVo.Feedback.Part.UserFeedbackProcessorService;
 using TalnoVo.Utils;
@@ -57,11 +61,18 @@ namespace TalnoVo.Feedback.Part.Tests
 		[Fact]
 		public void ReportSentThroughTheClient_ReachesTheServiceWithItsAttachmentAndBody()
 		{
+			// The endpoint the program's configuration gives the client. (Mono finds a configured contract by loading
+			// every type of every loaded assembly, and this part's WPF types don't load there, so the client is given
+			// the configured binding and address directly.)
+			var endpoint = ((ClientSection)ConfigurationManager.GetSection("system.serviceModel/client")).Endpoints.Cast<ChannelEndpointElement>().Single();
+			Assert.Equal(typeof(TalnoVo.Feedback.Part.UserFeedbackProcessorService.UserFeedbackProcessorService).GetCustomAttribute<ServiceContractAttribute>().ConfigurationName, endpoint.Contract);
+			Assert.Equal("basicHttpBinding", endpoint.Binding);
+			Assert.Equal("127.0.0.1", endpoint.Address.Host);
+
 			byte[] part1 = { 0x50, 0x4b, 3, 4, 0, 255 }, part2 = { 7, 8 };
-			using (var client = new UserFeedbackProcessorServiceClient())
-			using (var service = new FeedbackServiceHost(client.Endpoint.Address.Uri.Port))
+			using (var client = new UserFeedbackProcessorServiceClient(new BasicHttpBinding(), new EndpointAddress(endpoint.Address)))
+			using (var service = new FeedbackServiceHost(endpoint.Address.Port))
 			{
-				Assert.Equal("127.0.0.1", client.Endpoint.Address.Uri.Host);
 				Assert.True(client.SaveAttachmentPart("big.zip", part1, false));
 				Assert.True(client.SaveAttachmentPart("big.zip", part2, false));
 				var answer = client.ReportErrorV3("Crash", "ZW5jcnlwdGVk+Ym9keQ/ąę==", "links", "mail", true, false, "",

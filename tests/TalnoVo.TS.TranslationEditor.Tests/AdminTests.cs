@@ -29,7 +29,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             languages.DetailView.Code = "DE";
             languages.DetailView.Name = "German";
             languages.DetailView.Save.Execute(null);
-            await Server.Until(() => languages.SelectedView?.Code == "DE" && languages.DetailView.Name == "German");
+            await Server.Until(() => languages.SelectedView?.Code == "DE" && !languages.DetailView.IsNew);
 
             languages.DetailView.Name = "Deutsch";
             languages.DetailView.Save.Execute(null);
@@ -50,7 +50,9 @@ namespace TalnoVo.TS.TranslationEditor.Tests
 
             users.DetailView.New.Execute(null);
             var user = users.DetailView;
-            await Server.Until(() => user.Products != null && user.TranslateLanguages != null);
+            bool Loaded(UserDetailViewModel u) =>
+                u.TranslateLanguages != null && u.Products?.All(p => p.RevisionList != null && p.CategoryList != null) == true;
+            await Server.Until(() => Loaded(user));
             user.Login = "verifier";
             user.Name = "Vera";
             user.Password = "Verify123";
@@ -60,7 +62,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             user.TranslateLanguages.First(l => l.Caption == "Users language (UL)").Selected = true;
             user.Save.Execute(null);
             await Server.Until(() => users.SelectedView?.Login == "verifier" && users.DetailView.Id == users.SelectedView.Id);
-            await Server.Until(() => users.DetailView.TranslateLanguages != null);
+            await Server.Until(() => Loaded(users.DetailView));
             Assert.True(users.SelectedView.IsVerifier);
             Assert.Single(users.DetailView.TranslateLanguages, l => l.Selected);
 

@@ -32,6 +32,13 @@ namespace TalnoVo.Update.Updater.ViewModel
 
         public EventHandler OnBringToFront;
 
+        /// <summary>
+        /// The Updater program's window: the pages talk through the default messenger.
+        /// </summary>
+        public UpdaterWindowViewModel(string programInstallationPath) : this(programInstallationPath, Messenger.Default)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
         public UpdaterWindowViewModel(string programInstallationPath, IMessenger messenger) : this(programInstallationPath, null, messenger)
         {
@@ -194,6 +201,17 @@ namespace TalnoVo.Update.Updater.ViewModel
             {
                 ResultString = resultString;
             }
+        }
+
+        /// <summary>
+        /// The Updater itself was updated: the settings written with it are read and not overwritten by this run's
+        /// on closing, and the window comes back to front (the program was closed meanwhile).
+        /// </summary>
+        public void OnUpdaterUpdateFinished()
+        {
+            AutoSaveSettings = false;
+            ReloadSettings(ProgramInstallationPath);
+            BringToFront();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

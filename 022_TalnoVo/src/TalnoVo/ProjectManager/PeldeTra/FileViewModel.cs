@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Windows.Input;
 using System.Windows.Media;
 using GalaSoft.MvvmLight;
+using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using ProjectManagerComponents;
 using TalnoVo.Lang.PMM.Controls;
@@ -110,6 +112,15 @@ namespace TalnoVo.ProjectManager.PeldeTra
 				_inNameEditMode = value;
 				RaisePropertyChanged("InNameEditMode");
 			}
+		}
+
+		/// <summary>
+		/// Opens the file as its type does: a project in the chosen version, other files with their
+		/// program.
+		/// </summary>
+		public ICommand OpenFileCommand
+		{
+			get { return new RelayCommand(() => FileType.OpenFile(Path), true); }
 		}
 
 		public void RefreshStoredFileModificationDate()

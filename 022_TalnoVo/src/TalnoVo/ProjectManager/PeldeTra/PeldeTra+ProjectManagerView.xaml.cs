@@ -32,5 +32,14 @@ namespace TalnoVo.ProjectManager.PeldeTra
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => this.DataContext = value;
         }
+
+        /// <summary>
+        /// Choosing a folder in the tree shows its files.
+        /// </summary>
+        private void FoldersTree_SelectedItemChanged(object aSender, RoutedPropertyChangedEventArgs<object> anArgs)
+        {
+            if (anArgs.NewValue != null)
+                this.ViewModel.ShowFilesCommand.Execute(anArgs);
+        }
     }
 }

@@ -33,6 +33,7 @@ using TalnoVo.Utils;
 using TalnoVo.Utils.ParamParsing;
 using TalnoVo.WinUtils;
 using TalnoVo.DSSBase;
+using MainSettings = TalnoVo.DSSBase.MainSettings;
 using TalnoVo.Update.UpdaterModel.Model;
 using Ookii.Dialogs.Wpf;
 using ButtonType = Ookii.Dialogs.Wpf.ButtonType;

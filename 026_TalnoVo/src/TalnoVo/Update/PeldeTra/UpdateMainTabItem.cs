@@ -5,7 +5,6 @@ using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Themes;
-using TalnoVo.Utils.Window;
 
 namespace TalnoVo.Update.PeldeTra
 {

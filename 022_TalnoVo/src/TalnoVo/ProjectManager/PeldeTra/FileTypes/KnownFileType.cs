@@ -18,8 +18,6 @@ namespace TalnoVo.ProjectManager.PeldeTra.FileTypes
     private readonly string m_Extension;
     private readonly string m_Name;
     private readonly bool m_CanCreate;
-    private ImageSource m_Icon;
-    private ImageSource m_SmallIcon;
 
     public KnownFileType(string aExtension)
     {
@@ -31,16 +29,16 @@ namespace TalnoVo.ProjectManager.PeldeTra.FileTypes
       m_CanCreate = isProperWordOrExcelFileType;
     }
 
-    // Icons are read on first use: the list of a folder is built on a worker thread, the icons
-    // are drawn by the view.
+    // Icons are made when the view asks for them (on its thread), not when a folder is read on a
+    // worker thread.
     public ImageSource Icon
     {
-      get { return m_Icon ?? (m_Icon = GetIcon(FileInfoExtractor.SystemIconSize.Large, 32)); }
+      get { return GetIcon(FileInfoExtractor.SystemIconSize.Large, 32); }
     }
 
     public ImageSource SmallIcon
     {
-      get { return m_SmallIcon ?? (m_SmallIcon = GetIcon(FileInfoExtractor.SystemIconSize.Small, 16)); }
+      get { return GetIcon(FileInfoExtractor.SystemIconSize.Small, 16); }
     }
 
     private ImageSource GetIcon(FileInfoExtractor.SystemIconSize aSize, int aPixels)

@@ -116,6 +116,8 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
         internal virtual bool? OpenFileChooseRevView_ShowDialogAndGetResult(OpenFileChooseRevViewModel viewModel)
         {
             var view = new OpenFileChooseRevView() { DataContext = viewModel };
+            // ApplyResult closes the window it is given.
+            viewModel.Window = view;
             // Pending dispatcher messages are flushed before the modal loop and again each time
             // the window is activated.
             Helpers.FlushMessages();

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 
-namespace TalnoVo.CatalogModel.CatRes.Presenter.FullPresenter
+namespace TalnoVo.CatalogModel.CatRes.PresenterViewer.FullPresenter
 {
   /// <summary>
   /// Interaction logic for FullPresenterView.xaml.
