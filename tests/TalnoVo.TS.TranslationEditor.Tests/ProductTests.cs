@@ -13,6 +13,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         public async Task ProductsAndRevisionsAreCreatedDuplicatedChangedAndDeleted()
         {
             var app = await Server.LoginAsync();
+            await Server.Until(() => app.IsCurrentUserAdmin);
             var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("PR", "Products language"));
             var products = new ProductsPageViewModel(app).ProductsView;
             await Server.Until(() => products.ListView != null);
@@ -52,6 +53,28 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             await Server.Until(() => products.ListView.Any(p => p.Name == "Product B") && products.DetailView.Name == "Product B");
             await AdminTests.ConfirmedDelete(products.DetailView);
             await Server.Until(() => products.ListView.All(p => p.Name != "Product B"));
+        }
+
+        [WindowsFact]
+        public async Task CategoriesAreCreatedChangedAndDeleted()
+        {
+            var app = await Server.LoginAsync();
+            await Server.Until(() => app.IsCurrentUserEditor);
+            var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("CA", "Categories language"));
+            var product = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateProductDetailAsync("AAA categories", null, language));
+            var categories = new EditorPageViewModel(true, false, false, true).CategoriesView;
+            await Server.Until(() => categories.SelectedProductId == product && categories.DetailView.New.CanExecute(null));
+
+            categories.DetailView.New.Execute(null);
+            categories.DetailView.Name = "Menus";
+            categories.DetailView.Save.Execute(null);
+            await Server.Until(() => categories.SelectedView?.Caption == "Menus" && !categories.DetailView.IsNew);
+
+            categories.DetailView.Name = "Main menus";
+            categories.DetailView.Save.Execute(null);
+            await Server.Until(() => categories.ListView.Any(c => c.Caption == "Main menus") && categories.DetailView.Name == "Main menus");
+            await AdminTests.ConfirmedDelete(categories.DetailView);
+            await Server.Until(() => categories.ListView.Count == 0);
         }
     }
 }

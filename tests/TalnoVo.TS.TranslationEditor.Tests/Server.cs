@@ -38,4 +38,17 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             Assert.True(aCondition(), "condition of line " + aLine);
         }
     }
+
+    /// <summary>
+    /// For view models that hold WPF types (CollectionViewSource, MenuItem), which Mono lacks:
+    /// such tests run on Windows only and are skipped under Mono.
+    /// </summary>
+    internal sealed class WindowsFactAttribute : FactAttribute
+    {
+        public WindowsFactAttribute()
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                Skip = "Needs Windows (WPF)";
+        }
+    }
 }

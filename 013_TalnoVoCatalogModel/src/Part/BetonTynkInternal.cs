@@ -204,7 +204,7 @@ namespace TalnoVo.CatalogModel.Part
         public void CorrectReadedRecord(IKatalog aOwner)
         {
             KodKat = NrKat;
-            Nazwa = String.Format("{0:0.0} {1}", MaxDopObciazenie, Units.GetUnitSymbolWithoutScript(Units.N_m));
+            Nazwa = String.Format("{0:0.0} {1}", MaxDopObciazenie, Units.GetUnitSymbolWithoutScript(UnitID.NewtonNaMetrKwadrat));
         }
     }
 }

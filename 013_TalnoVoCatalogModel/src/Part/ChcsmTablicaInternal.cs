@@ -18,9 +18,9 @@ namespace TalnoVo.CatalogModel.Part
             Storage.ChcsmTablica_1 storage_1 = TalnoVoFileReader.ReadStruct<Storage.ChcsmTablica_1>(aStreamReader, size_temp_1);
             // Each call passes the unit that the file value is stored in and gets back the
             // matching SI value.
-            Podgrzew = Units.CalculateToSiUnit(storage_1.Podgrzew, Units.K);
+            Podgrzew = Units.CalculateToSiUnit(storage_1.Podgrzew, UnitID.deltaKelvin);
             TempWlotu = Units.CalculateToSiUnit(storage_1.TempWlotu, (UnitID)1301);
-            PrzeplywCwu = Units.CalculateToSiUnit(storage_1.PrzeplywCwu, Units.m3_h);
+            PrzeplywCwu = Units.CalculateToSiUnit(storage_1.PrzeplywCwu, UnitID.MetrDo3NaGodzine);
             PrzeplywCo = Units.CalculateToSiUnit(storage_1.PrzeplywCo, (UnitID)13104);
         }
 

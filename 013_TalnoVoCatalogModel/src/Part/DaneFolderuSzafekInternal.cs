@@ -19,8 +19,8 @@ namespace TalnoVo.CatalogModel.Part
             Storage.DaneFolderuSzafek_1 storage_1 = TalnoVoFileReader.ReadStruct<Storage.DaneFolderuSzafek_1>(aStreamReader, size_temp_1);
             RodzajSzafkiRozdzielacza = storage_1.RodzajSzafkiRozdzielacza;
             // For example, a stored 500 mm comes out as the SI length value for that unit.
-            SzerokoscCzesciNatynkowej = Units.CalculateToSiUnit(storage_1.SzerokoscCzesciNatynkowej, Units.mm);
-            WysokoscCzesciNatynkowej = Units.CalculateToSiUnit(storage_1.WysokoscCzesciNatynkowej, Units.mm);
+            SzerokoscCzesciNatynkowej = Units.CalculateToSiUnit(storage_1.SzerokoscCzesciNatynkowej, UnitID.Milimetr);
+            WysokoscCzesciNatynkowej = Units.CalculateToSiUnit(storage_1.WysokoscCzesciNatynkowej, UnitID.Milimetr);
         }
 
         public int RodzajSzafkiRozdzielacza { get; private set; }

@@ -88,7 +88,7 @@ namespace TalnoVo.CatalogModel.Part
                     Srednica2 = structureElm.Srednica2;
                     // The scaled resistance is first divided by 1000 and then converted to the SI
                     // pressure unit.
-                    Opor = Units.CalculateToSiUnit(structureElm.Opor / 1000.0, UnitID.uidPressure);
+                    Opor = Units.CalculateToSiUnit(structureElm.Opor / 1000.0, UnitID.Pascal);
                     return true;
                 case (byte)PartRecords.CP_ODW_DO_AKCESORIUM:
                     if (AkcObowiazkowe == null)

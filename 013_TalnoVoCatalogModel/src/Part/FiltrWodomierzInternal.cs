@@ -253,7 +253,7 @@ namespace TalnoVo.CatalogModel.Part
     public void CorrectReadedRecord(IKatalog aOwner)
     {
       Nazwa = string.Format("{0} {1}: {2} {3}", KatalDiameter.GetFiStr(Srednica1),
-                StrAccess.stringQnomWodomierza, Gnom, TalnoVo.Core.UnitSystem.Units.GetUnitSymbolWithoutScript(TalnoVo.Core.UnitSystem.UnitID.distLong));
+                StrAccess.stringQnomWodomierza, Gnom, TalnoVo.Core.UnitSystem.Units.GetUnitSymbolWithoutScript(TalnoVo.Core.UnitSystem.UnitID.MetrDo3NaGodzine));
     }
     #endregion
 

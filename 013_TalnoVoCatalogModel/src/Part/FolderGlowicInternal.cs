@@ -134,12 +134,12 @@ namespace TalnoVo.CatalogModel.Part
 					// Stored ratings are integers in thousandths of the catalog unit. For example,
 					// 90000 becomes 90.0 before CalculateToSiUnit converts it from the unit given
 					// by the UnitID.
-					TmpMin = Core.UnitSystem.Units.CalculateToSiUnit(src.TmpMin / 1000.0, Core.UnitSystem.UnitID.cuGT);
-					TmpMax = Core.UnitSystem.Units.CalculateToSiUnit(src.TmpMax / 1000.0, Core.UnitSystem.UnitID.cuGT);
+					TmpMin = Core.UnitSystem.Units.CalculateToSiUnit(src.TmpMin / 1000.0, Core.UnitSystem.UnitID.StopienCelsjusza);
+					TmpMax = Core.UnitSystem.Units.CalculateToSiUnit(src.TmpMax / 1000.0, Core.UnitSystem.UnitID.StopienCelsjusza);
 					// Both pressures use the same unit ID, so PMax and DeltaPMax end up in the
 					// same SI unit.
-					PMax = Core.UnitSystem.Units.CalculateToSiUnit(src.PMax / 1000.0, Core.UnitSystem.UnitID.cuVC);
-					DeltaPMax = Core.UnitSystem.Units.CalculateToSiUnit(src.DeltaPMax / 1000.0, Core.UnitSystem.UnitID.cuVC);
+					PMax = Core.UnitSystem.Units.CalculateToSiUnit(src.PMax / 1000.0, Core.UnitSystem.UnitID.Bar);
+					DeltaPMax = Core.UnitSystem.Units.CalculateToSiUnit(src.DeltaPMax / 1000.0, Core.UnitSystem.UnitID.Bar);
 					return true;
 				}
 				// A second part 0 replaces the earlier Odwolania instead of merging with it.

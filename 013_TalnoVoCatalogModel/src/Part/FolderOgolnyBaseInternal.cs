@@ -95,8 +95,8 @@ namespace TalnoVo.CatalogModel.Part
 					Zastosowanie = src.Zastosowanie;
 					// Stored values are in thousandths, so 120000 becomes 120.0 before SI
 					// conversion. Pressure here uses cuDC, while the valve heads use cuVC.
-					TempMax = Core.UnitSystem.Units.CalculateToSiUnit(src.TempMax / 1000.0, Core.UnitSystem.UnitID.cuGT);
-					CisMax = Core.UnitSystem.Units.CalculateToSiUnit(src.CisMax / 1000.0, Core.UnitSystem.UnitID.cuDC);
+					TempMax = Core.UnitSystem.Units.CalculateToSiUnit(src.TempMax / 1000.0, Core.UnitSystem.UnitID.StopienCelsjusza);
+					CisMax = Core.UnitSystem.Units.CalculateToSiUnit(src.CisMax / 1000.0, Core.UnitSystem.UnitID.Bar);
 					Material = src.Material;
 					ForOld = src.ForOld;
 					MetkaNastepcy = src.MetkaNastepcy;

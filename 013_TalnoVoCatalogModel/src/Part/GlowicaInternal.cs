@@ -80,13 +80,13 @@ namespace TalnoVo.CatalogModel.Part
                         TempMin = glowica_1.TempMin / 1000.0;
                         // Overwrites the unscaled value, so TempMin holds an SI value from here
                         // on.
-                        TempMin = Units.CalculateToSiUnit(TempMin, UnitID.uiTemp);
+                        TempMin = Units.CalculateToSiUnit(TempMin, UnitID.StopienCelsjusza);
 
                         TempMax = glowica_1.TempMax / 1000.0;
 
                         // Converted the same way as TempMin, scaling first and unit conversion
                         // second.
-                        TempMax = Units.CalculateToSiUnit(TempMax, UnitID.uiTemp);
+                        TempMax = Units.CalculateToSiUnit(TempMax, UnitID.StopienCelsjusza);
                         return true;
                     }
                 case 90:

@@ -29,7 +29,7 @@ namespace TalnoVo.CatalogModel.Part
             this.TypDoboru = GpmAkcesorium_1.TypDoboru;
 
             // DpMin is converted to SI without the division by 1000 used for Umiejscowienie.
-            this.DpMin = Units.CalculateToSiUnit(GpmAkcesorium_1.DpMin, UnitID.uiPressure);
+            this.DpMin = Units.CalculateToSiUnit(GpmAkcesorium_1.DpMin, UnitID.Pascal);
         }
 
         public int RodzajElementu { get; private set; }

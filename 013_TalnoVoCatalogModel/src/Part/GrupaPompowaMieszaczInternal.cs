@@ -92,13 +92,13 @@ namespace TalnoVo.CatalogModel.Part
                             TypRys = binReadedRecord.TypRys;
                             // Values are stored in thousandths of the listed unit and converted to
                             // SI, e.g. a raw 2500 for MocMax is 2.5 kW before conversion.
-                            Opor = Units.CalculateToSiUnit(((double)(binReadedRecord.Opor)) / 1000.0, UnitID.FluidFlowResistance_mm_s_m4_MK);
+                            Opor = Units.CalculateToSiUnit(((double)(binReadedRecord.Opor)) / 1000.0, UnitID.Bezwymiarowa);
                             SrZOdZrodla = binReadedRecord.SrZOdZrodla;
                             SrPOdZrodla = binReadedRecord.SrPOdZrodla;
                             SrZOdOdbiornikow = binReadedRecord.SrZOdOdbiornikow;
                             SrPOdOdbiornikow = binReadedRecord.SrPOdOdbiornikow;
-                            TempMaxPoZmieszaniu = Units.CalculateToSiUnit(((double)(binReadedRecord.TempMaxPoZmieszaniu)) / 1000.0, UnitID.Temperature_MK);
-                            MocMax = Units.CalculateToSiUnit(((double)(binReadedRecord.MocMax)) / 1000.0, UnitID.ThermalPower_kW);
+                            TempMaxPoZmieszaniu = Units.CalculateToSiUnit(((double)(binReadedRecord.TempMaxPoZmieszaniu)) / 1000.0, UnitID.StopienCelsjusza);
+                            MocMax = Units.CalculateToSiUnit(((double)(binReadedRecord.MocMax)) / 1000.0, UnitID.Kilowat);
                             // Scaled by 1000 but not converted by Units, so it stays in the file's
                             // own unit.
                             PrzesuniecieOdSrodka = ((double)(binReadedRecord.PrzesuniecieOdSrodka)) / 1000.0;

@@ -171,12 +171,12 @@ namespace TalnoVo.CatalogModel.Part
 						this.IndexKv = readedStruct.IndexKv;
 						// Stored values are integers scaled by 1000, so a raw 85000 becomes 85.0
 						// before conversion to the SI unit.
-						this.TmpMin = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.TmpMin / 1000d), TalnoVo.Core.UnitSystem.UnitID.TeDeltaStopniaC);
-						this.TmpMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.TmpMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.TeDeltaStopniaC);
+						this.TmpMin = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.TmpMin / 1000d), TalnoVo.Core.UnitSystem.UnitID.StopienCelsjusza);
+						this.TmpMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.TmpMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.StopienCelsjusza);
 						// Pressures are scaled by 1000 the same way, then converted to SI with the
 						// pressure unit named here.
-						this.PMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.PMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.PsiMiedzy5A150);
-						this.DeltaPMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.DeltaPMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.PsiMiedzy5A150);
+						this.PMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.PMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.Bar);
+						this.DeltaPMax = TalnoVo.Core.UnitSystem.Units.CalculateToSiUnit((readedStruct.DeltaPMax / 1000d), TalnoVo.Core.UnitSystem.UnitID.Bar);
 						break;
 					}
 				case 90:

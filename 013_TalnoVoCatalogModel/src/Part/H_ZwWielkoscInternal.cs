@@ -41,18 +41,18 @@ namespace TalnoVo.CatalogModel.Part
 					KodProd = xH_ZwWielkosc1.KodProd;
 					// Stored integers carry three implied decimals, so each is divided by 1000
 					// before conversion to SI units.
-					TFloatType_Srednica = Units.CalculateToSiUnit(xH_ZwWielkosc1.TFloatType_Srednica / 1000.0, UnitID.MilimetryInt);
+					TFloatType_Srednica = Units.CalculateToSiUnit(xH_ZwWielkosc1.TFloatType_Srednica / 1000.0, UnitID.Milimetr);
 					NzwWielkosci = xH_ZwWielkosc1.NzwWielkosci;
 					FiWlot = xH_ZwWielkosc1.FiWlot;
 					FiWylt = xH_ZwWielkosc1.FiWylt;
 					NacylXp = xH_ZwWielkosc1.NacylXp / 1000.0;
-					Gobl = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gobl / 1000.0, UnitID.M3h);
-					Gmin = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gmin / 1000.0, UnitID.M3h);
-					Gmax = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gmax / 1000.0, UnitID.M3h);
-					DeltaPSzum = Units.CalculateToSiUnit(xH_ZwWielkosc1.DeltaPSzum / 1000.0, UnitID.Pa);
+					Gobl = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gobl / 1000.0, UnitID.MetrDo3NaGodzine);
+					Gmin = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gmin / 1000.0, UnitID.MetrDo3NaGodzine);
+					Gmax = Units.CalculateToSiUnit(xH_ZwWielkosc1.Gmax / 1000.0, UnitID.MetrDo3NaGodzine);
+					DeltaPSzum = Units.CalculateToSiUnit(xH_ZwWielkosc1.DeltaPSzum / 1000.0, UnitID.Pascal);
 					WsplczSzum = xH_ZwWielkosc1.WsplczSzum / 1000.0;
-					ZerowXp = Units.CalculateToSiUnit(xH_ZwWielkosc1.ZerowXp / 1000.0, UnitID.M3h);
-					MinOpor = Units.CalculateToSiUnit(xH_ZwWielkosc1.MinOpor / 1000.0, UnitID.Pa);
+					ZerowXp = Units.CalculateToSiUnit(xH_ZwWielkosc1.ZerowXp / 1000.0, UnitID.MetrDo3NaGodzine);
+					MinOpor = Units.CalculateToSiUnit(xH_ZwWielkosc1.MinOpor / 1000.0, UnitID.Pascal);
 					return true;
 				case 100:
 					Nastawy100 = new NastawyInternal(aCoTo, aSize, aStreamReader);

@@ -51,7 +51,7 @@ namespace TalnoVo.CatalogModel.Part
         KatalDiameter.GetFiStr(Srednica1),
         Lang.Catalog.WSN.StrAccess.stringQnomWodomierza,
         Gnom,
-        Core.UnitSystem.Units.GetUnitSymbolWithoutScript(Core.UnitSystem.UnitID.rusM3h)
+        Core.UnitSystem.Units.GetUnitSymbolWithoutScript(Core.UnitSystem.UnitID.MetrDo3NaGodzine)
         );
     }
 

@@ -291,7 +291,7 @@ namespace TalnoVo.CatalogModel.Part
 		public void CorrectReadedRecord(IKatalog aOwner)
 		{
 			KodKat = NrKat;
-			UwzglGrRuryMinDlaSu = Units.CalculateToSiUnit(UwzglGrRuryMinDlaSu, UnitID.ThickSm);
+			UwzglGrRuryMinDlaSu = Units.CalculateToSiUnit(UwzglGrRuryMinDlaSu, UnitID.Centymetr);
 		}
 		#endregion
 

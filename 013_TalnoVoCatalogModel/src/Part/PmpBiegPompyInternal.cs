@@ -24,15 +24,15 @@ namespace TalnoVo.CatalogModel.Part
 			var reader = TalnoVoFileReader.ReadStruct<PmpBiegPompy_1>(aStreamReader, readSize);
 
 			SymbolBiegu = reader.SymbolBiegu;
-			// The flow limits are stored multiplied by 1000 and in UnitID.M3j units. They are
+			// The flow limits are stored multiplied by 1000 and in UnitID.MetrDo3NaGodzine units. They are
 			// divided first and then converted to SI.
-			GminBiegu = Units.CalculateToSiUnit(reader.GminBiegu / 1000.0, UnitID.M3j);
-			GmaxBiegu = Units.CalculateToSiUnit(reader.GmaxBiegu / 1000.0, UnitID.M3j);
-			// The coefficients are converted from UnitID.H without any scaling.
-			A0 = Units.CalculateToSiUnit(reader.A0, UnitID.H);
-			A1 = Units.CalculateToSiUnit(reader.A1, UnitID.H);
-			A2 = Units.CalculateToSiUnit(reader.A2, UnitID.H);
-			A3 = Units.CalculateToSiUnit(reader.A3, UnitID.H);
+			GminBiegu = Units.CalculateToSiUnit(reader.GminBiegu / 1000.0, UnitID.MetrDo3NaGodzine);
+			GmaxBiegu = Units.CalculateToSiUnit(reader.GmaxBiegu / 1000.0, UnitID.MetrDo3NaGodzine);
+			// The coefficients are converted from UnitID.Metr without any scaling.
+			A0 = Units.CalculateToSiUnit(reader.A0, UnitID.Metr);
+			A1 = Units.CalculateToSiUnit(reader.A1, UnitID.Metr);
+			A2 = Units.CalculateToSiUnit(reader.A2, UnitID.Metr);
+			A3 = Units.CalculateToSiUnit(reader.A3, UnitID.Metr);
 		}
 
 		public string SymbolBiegu { get; private set; }

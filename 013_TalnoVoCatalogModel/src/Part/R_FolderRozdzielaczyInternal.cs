@@ -111,14 +111,14 @@ namespace TalnoVo.CatalogModel.Part
                     DomyslnyZestawRozdzielaczowy = part1.DomyslnyZestawRozdzielaczowy;
                     // Lengths are stored in millimetres and converted to the SI unit, so consumers
                     // get metres: a stored 50 mm becomes 0.05.
-                    OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(part1.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.MilimeterUnitID);
-                    OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(part1.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.MilimeterUnitID);
-                    RozstawOdejsc = Units.CalculateToSiUnit(part1.RozstawOdejsc, UnitID.MilimeterUnitID);
+                    OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(part1.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.Milimetr);
+                    OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(part1.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.Milimetr);
+                    RozstawOdejsc = Units.CalculateToSiUnit(part1.RozstawOdejsc, UnitID.Milimetr);
                     // This is a layout code, not a length, so it is not converted.
                     UlozenieBelekRozdzielacza = part1.UlozenieBelekRozdzielacza;
-                    RozstawBelekWOsiX = Units.CalculateToSiUnit(part1.RozstawBelekWOsiX, UnitID.MilimeterUnitID);
-                    RozstawBelekWOsiY = Units.CalculateToSiUnit(part1.RozstawBelekWOsiY, UnitID.MilimeterUnitID);
-                    RozstawBelekWOsiZ = Units.CalculateToSiUnit(part1.RozstawBelekWOsiZ, UnitID.MilimeterUnitID);
+                    RozstawBelekWOsiX = Units.CalculateToSiUnit(part1.RozstawBelekWOsiX, UnitID.Milimetr);
+                    RozstawBelekWOsiY = Units.CalculateToSiUnit(part1.RozstawBelekWOsiY, UnitID.Milimetr);
+                    RozstawBelekWOsiZ = Units.CalculateToSiUnit(part1.RozstawBelekWOsiZ, UnitID.Milimetr);
                     return true;
 
                 case 10:

@@ -158,7 +158,7 @@ namespace TalnoVo.CatalogModel.Part
 					this.DlugoscOdcinka = (double)record.DlugoscOdcinka/1000.0;
 					this.Minsrednicadobzaworu = (double)record.Minsrednicadobzaworu/1000.0;
 					this.Maxsrednicadobzaworu = (double)record.Maxsrednicadobzaworu/1000.0;
-					this.PromienGiecia = Units.CalculateToSiUnit(record.PromienGiecia, UnitID.uidLength);
+					this.PromienGiecia = Units.CalculateToSiUnit(record.PromienGiecia, UnitID.Milimetr);
 					}
                 return true;
                 case 4:
@@ -365,7 +365,7 @@ namespace TalnoVo.CatalogModel.Part
             // "... 6 m".
             if (DlugoscOdcinka != 0.0)
             {
-                nazwa = string.Format("{0} {1} {2} {3}", nazwa, Lang.Elements.Common.StrAccess.stringDlugoscOdcinka, DlugoscOdcinka, Units.GetUnitSymbol(UnitID.uidLengthM));
+                nazwa = string.Format("{0} {1} {2} {3}", nazwa, Lang.Elements.Common.StrAccess.stringDlugoscOdcinka, DlugoscOdcinka, Units.GetUnitSymbol(UnitID.Metr));
             }
             _nazwa = nazwa;
         }

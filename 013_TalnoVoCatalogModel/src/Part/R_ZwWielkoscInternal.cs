@@ -46,19 +46,19 @@ namespace TalnoVo.CatalogModel.Part
 					// Stored integers carry three implied decimals, hence the division by 1000
 					// before unit conversion. For example, a raw diameter of 15000 becomes 15.0 in
 					// the millimetre unit before the conversion to SI.
-					TFloatType_Srednica = Units.CalculateToSiUnit(xR_ZwWielkosc1.TFloatType_Srednica / 1000.0, UnitID.MilimetryInt);
+					TFloatType_Srednica = Units.CalculateToSiUnit(xR_ZwWielkosc1.TFloatType_Srednica / 1000.0, UnitID.Milimetr);
 					NzwWielkosci = xR_ZwWielkosc1.NzwWielkosci;
 					FiWlot = xR_ZwWielkosc1.FiWlot;
 					FiWylt = xR_ZwWielkosc1.FiWylt;
 					// NacylXp and WsplczSzum are only rescaled by 1000 and keep no physical unit.
 					NacylXp = xR_ZwWielkosc1.NacylXp / 1000.0;
-					Gobl = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gobl / 1000.0, UnitID.M3h);
-					Gmin = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gmin / 1000.0, UnitID.M3h);
-					Gmax = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gmax / 1000.0, UnitID.M3h);
-					DeltaPSzum = Units.CalculateToSiUnit(xR_ZwWielkosc1.DeltaPSzum / 1000.0, UnitID.Pa);
+					Gobl = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gobl / 1000.0, UnitID.MetrDo3NaGodzine);
+					Gmin = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gmin / 1000.0, UnitID.MetrDo3NaGodzine);
+					Gmax = Units.CalculateToSiUnit(xR_ZwWielkosc1.Gmax / 1000.0, UnitID.MetrDo3NaGodzine);
+					DeltaPSzum = Units.CalculateToSiUnit(xR_ZwWielkosc1.DeltaPSzum / 1000.0, UnitID.Pascal);
 					WsplczSzum = xR_ZwWielkosc1.WsplczSzum / 1000.0;
-					ZerowXp = Units.CalculateToSiUnit(xR_ZwWielkosc1.ZerowXp / 1000.0, UnitID.M3h);
-					MinOpor = Units.CalculateToSiUnit(xR_ZwWielkosc1.MinOpor / 1000.0, UnitID.Pa);
+					ZerowXp = Units.CalculateToSiUnit(xR_ZwWielkosc1.ZerowXp / 1000.0, UnitID.MetrDo3NaGodzine);
+					MinOpor = Units.CalculateToSiUnit(xR_ZwWielkosc1.MinOpor / 1000.0, UnitID.Pascal);
 					return true;
 				case 100:
 					Nastawy100 = new NastawyInternal(aCoTo, aSize, aStreamReader);

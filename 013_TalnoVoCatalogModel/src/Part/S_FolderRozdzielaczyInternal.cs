@@ -343,13 +343,13 @@ namespace TalnoVo.CatalogModel.Part
             Flagi = pSRecord.Flagi;
             SrednicaDlaSilownika = pSRecord.SrednicaDlaSilownika;
             DomyslnyZestawRozdzielaczowy = pSRecord.DomyslnyZestawRozdzielaczowy;
-            OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.DISTANCE);
-            OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.DISTANCE);
-            RozstawOdejsc = Units.CalculateToSiUnit(pSRecord.RozstawOdejsc, UnitID.DISTANCE);
+            OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.Milimetr);
+            OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.Milimetr);
+            RozstawOdejsc = Units.CalculateToSiUnit(pSRecord.RozstawOdejsc, UnitID.Milimetr);
             UlozenieBelekRozdzielacza = pSRecord.UlozenieBelekRozdzielacza;
-            RozstawBelekWOsiX = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiX, UnitID.DISTANCE);
-            RozstawBelekWOsiY = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiY, UnitID.DISTANCE);
-            RozstawBelekWOsiZ = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiZ, UnitID.DISTANCE);
+            RozstawBelekWOsiX = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiX, UnitID.Milimetr);
+            RozstawBelekWOsiY = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiY, UnitID.Milimetr);
+            RozstawBelekWOsiZ = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiZ, UnitID.Milimetr);
           }
           break;
         // The accessory list is created on the first record of its kind and grows by one entry per

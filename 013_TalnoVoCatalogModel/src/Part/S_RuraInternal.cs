@@ -159,7 +159,7 @@ namespace TalnoVo.CatalogModel.Part
 					this.TzMax = (double)record.TzMax/1000.0;
 					this.DostepneTwwsw = record.DostepneTwwsw;
 					this.DostepneTwwsb = record.DostepneTwwsb;
-					this.PromienGiecia = Units.CalculateToSiUnit(record.PromienGiecia, UnitID.uidLength);
+					this.PromienGiecia = Units.CalculateToSiUnit(record.PromienGiecia, UnitID.Milimetr);
 					}
                 // Returning true tells the reader this record part was consumed; any other code
                 // falls through to false.

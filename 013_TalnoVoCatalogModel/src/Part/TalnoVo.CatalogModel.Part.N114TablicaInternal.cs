@@ -24,7 +24,7 @@ namespace TalnoVo.CatalogModel.Part
             // Reads aSize bytes, which is the equal share the parent table assigns to each row.
             N114Tablica_1 str1 = TalnoVoFileReader.ReadStruct<N114Tablica_1>( aStreamReader, size );
             // Stored in thousandths, then converted to SI units as a coefficient.
-            VObl = Units.CalculateToSiUnit( str1.VObl / 1000.0, UnitID.Coefficient );
+            VObl = Units.CalculateToSiUnit( str1.VObl / 1000.0, UnitID.Bezwymiarowa );
             // Thousandths in the file, so 500 becomes 0.5; unlike VObl, this value has no unit
             // conversion.
             VMinMn = str1.VMinMn / 1000.0;

@@ -398,13 +398,13 @@ namespace TalnoVo.CatalogModel.Part
             DomyslnyZestawRozdzielaczowy = pSRecord.DomyslnyZestawRozdzielaczowy;
             // Every distance field goes through the DISTANCE unit. A field added here should use
             // the same conversion, or it will be in a different scale from its neighbours.
-            OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.DISTANCE);
-            OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.DISTANCE);
-            RozstawOdejsc = Units.CalculateToSiUnit(pSRecord.RozstawOdejsc, UnitID.DISTANCE);
+            OdlegloscDoPierwszegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscDoPierwszegoOdejsciaBelki, UnitID.Milimetr);
+            OdlegloscOdOstatniegoOdejsciaBelki = Units.CalculateToSiUnit(pSRecord.OdlegloscOdOstatniegoOdejsciaBelki, UnitID.Milimetr);
+            RozstawOdejsc = Units.CalculateToSiUnit(pSRecord.RozstawOdejsc, UnitID.Milimetr);
             UlozenieBelekRozdzielacza = pSRecord.UlozenieBelekRozdzielacza;
-            RozstawBelekWOsiX = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiX, UnitID.DISTANCE);
-            RozstawBelekWOsiY = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiY, UnitID.DISTANCE);
-            RozstawBelekWOsiZ = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiZ, UnitID.DISTANCE);
+            RozstawBelekWOsiX = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiX, UnitID.Milimetr);
+            RozstawBelekWOsiY = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiY, UnitID.Milimetr);
+            RozstawBelekWOsiZ = Units.CalculateToSiUnit(pSRecord.RozstawBelekWOsiZ, UnitID.Milimetr);
           }
           break;
         // Each accessory kind has its own list. The list is created on the first matching

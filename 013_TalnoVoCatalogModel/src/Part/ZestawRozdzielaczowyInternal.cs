@@ -84,52 +84,52 @@ namespace TalnoVo.CatalogModel.Part
                     var _data = TalnoVoFileReader.ReadStruct<ZestawRozdzielaczowy_1>(aStreamReader, _size);
                     Metka = _data.Metka;
                     // These two dimensions are divided by 1000. The drawing dimensions below
-                    // instead go through Units.CalculateToSiUnit with UnitID.Dimensions.
+                    // instead go through Units.CalculateToSiUnit with UnitID.Milimetr.
                     DlugoscDlaSzafki = _data.DlugoscDlaSzafki/1000.0;
                     GlebokoscDlaSzafki = _data.GlebokoscDlaSzafki/1000.0;
                     FolderKolanek = _data.FolderKolanek;
                     SrednicaWlot = _data.SrednicaWlot;
                     SrednicaWylot = _data.SrednicaWylot;
                     // The conversion depends on whatever factor the unit system defines for
-                    // UnitID.Dimensions, not on a fixed divisor.
+                    // UnitID.Milimetr, not on a fixed divisor.
                     WysokoscRysunkowaPrzedRozdzielaczem = Units.CalculateToSiUnit(
                         _data.WysokoscRysunkowaPrzedRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     GlebokoscRysunkowaPrzedRozdzielaczem = Units.CalculateToSiUnit(
                         _data.GlebokoscRysunkowaPrzedRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     DlugoscRysunkowaPrzedRozdzielaczem = Units.CalculateToSiUnit(
                         _data.DlugoscRysunkowaPrzedRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     RzednaSrodkaZestawuPrzedRozdzielaczem = Units.CalculateToSiUnit(
                         _data.RzednaSrodkaZestawuPrzedRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     UmiejscowieniePodlaczeniaZasilania = _data.UmiejscowieniePodlaczeniaZasilania;
                     PrzesunieciePodlaczeniaZasilaniaDx = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaZasilaniaDx,
-                                                                                UnitID.Dimensions);
+                                                                                UnitID.Milimetr);
                     PrzesunieciePodlaczeniaZasilaniaDy = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaZasilaniaDy,
-                                                                                UnitID.Dimensions);
+                                                                                UnitID.Milimetr);
                    PrzesunieciePodlaczeniaZasilaniaDz = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaZasilaniaDz,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     DlugoscRysunkowaZestawuZaRozdzielaczem = Units.CalculateToSiUnit(
                         _data.DlugoscRysunkowaZestawuZaRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     GlebokowoscRysunkowaZestawuZaRozdzielaczem = Units.CalculateToSiUnit(
                         _data.GlebokowoscRysunkowaZestawuZaRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     WysokoscRysunkowaZestawuZaRozdzielaczem = Units.CalculateToSiUnit(
                         _data.WysokoscRysunkowaZestawuZaRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     RzednaSrodkaZestawuZaRozdzielaczem = Units.CalculateToSiUnit(
                         _data.RzednaSrodkaZestawuZaRozdzielaczem,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     UmiejscowieniePodlaczeniaPowrotu = _data.UmiejscowieniePodlaczeniaPowrotu;
                     PrzesunieciePodlaczeniaPowrotuDx = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaPowrotuDx,
-                                                                                UnitID.Dimensions);
+                                                                                UnitID.Milimetr);
                     PrzesunieciePodlaczeniaPowrotuDy = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaPowrotuDy,
-                                                                                UnitID.Dimensions);
+                                                                                UnitID.Milimetr);
                     PrzesunieciePodlaczeniaPowrotuDz = Units.CalculateToSiUnit(_data.PrzesunieciePodlaczeniaPowrotuDz,
-                        UnitID.Dimensions);
+                        UnitID.Milimetr);
                     DomyslnyZaworRegulacyjnyZasilanie = _data.DomyslnyZaworRegulacyjnyZasilanie;
                     DomyslnyZaworRegulacyjnyPowrot = _data.DomyslnyZaworRegulacyjnyPowrot;
                     DomyslnyLicznikCiepla = _data.DomyslnyLicznikCiepla;

@@ -159,22 +159,22 @@ namespace TalnoVo.CatalogModel.Part
 						// The stored integers are in thousandths. Each value is divided by 1000
 						// before the SI conversion, so a stored 1500 becomes 1.5 in the file's
 						// unit before conversion.
-						this.TFloatType_Srednica = Units.CalculateToSiUnit((elem.TFloatType_Srednica / 1000.0), UnitID.Dimless);
+						this.TFloatType_Srednica = Units.CalculateToSiUnit((elem.TFloatType_Srednica / 1000.0), UnitID.Bezwymiarowa);
 						this.NzwWielkosci = elem.NzwWielkosci;
 						this.FiWlot = elem.FiWlot;
 						this.FiWylt = elem.FiWylt;
 						// Same thousandths scaling as the other fields, but with no unit
 						// conversion.
 						this.NacylXp = ((double)(elem.NacylXp)) / 1000.0;
-						this.Gobl = Units.CalculateToSiUnit((elem.Gobl / 1000.0), UnitID.m3_s);
-						this.Gmin = Units.CalculateToSiUnit((elem.Gmin / 1000.0), UnitID.m3_s);
-						this.Gmax = Units.CalculateToSiUnit((elem.Gmax / 1000.0), UnitID.m3_s);
-						this.DeltaPSzum = Units.CalculateToSiUnit((elem.DeltaPSzum / 1000.0), UnitID.Pa);
+						this.Gobl = Units.CalculateToSiUnit((elem.Gobl / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.Gmin = Units.CalculateToSiUnit((elem.Gmin / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.Gmax = Units.CalculateToSiUnit((elem.Gmax / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.DeltaPSzum = Units.CalculateToSiUnit((elem.DeltaPSzum / 1000.0), UnitID.Pascal);
 						// Same thousandths scaling as the other fields, but with no unit
 						// conversion.
 						this.WsplczSzum = ((double)(elem.WsplczSzum)) / 1000.0;
-						this.ZerowXp = Units.CalculateToSiUnit((elem.ZerowXp / 1000.0), UnitID.m3_s);
-						this.MinOpor = Units.CalculateToSiUnit((elem.MinOpor / 1000.0), UnitID.Pa);
+						this.ZerowXp = Units.CalculateToSiUnit((elem.ZerowXp / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.MinOpor = Units.CalculateToSiUnit((elem.MinOpor / 1000.0), UnitID.Pascal);
 					}
 					return true;
 				case (int)CoTo.ZwWielkosc_Podst100:
@@ -641,13 +641,13 @@ namespace TalnoVo.CatalogModel.Part
 						// Same thousandths scaling as the other fields, but with no unit
 						// conversion.
 						this.NacylXp = ((double)(elem.NacylXp)) / 1000.0;
-						this.Gobl = Units.CalculateToSiUnit((elem.Gobl / 1000.0), UnitID.m3_s);
-						this.Gmin = Units.CalculateToSiUnit((elem.Gmin / 1000.0), UnitID.m3_s);
-						this.Gmax = Units.CalculateToSiUnit((elem.Gmax / 1000.0), UnitID.m3_s);
-						this.DeltaPSzum = Units.CalculateToSiUnit((elem.DeltaPSzum / 1000.0), UnitID.Pa);
+						this.Gobl = Units.CalculateToSiUnit((elem.Gobl / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.Gmin = Units.CalculateToSiUnit((elem.Gmin / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.Gmax = Units.CalculateToSiUnit((elem.Gmax / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.DeltaPSzum = Units.CalculateToSiUnit((elem.DeltaPSzum / 1000.0), UnitID.Pascal);
 						this.WsplczSzum = ((double)(elem.WsplczSzum)) / 1000.0;
-						this.ZerowXp = Units.CalculateToSiUnit((elem.ZerowXp / 1000.0), UnitID.m3_s);
-						this.MinOpor = Units.CalculateToSiUnit((elem.MinOpor / 1000.0), UnitID.Pa);
+						this.ZerowXp = Units.CalculateToSiUnit((elem.ZerowXp / 1000.0), UnitID.MetrDo3NaSekunde);
+						this.MinOpor = Units.CalculateToSiUnit((elem.MinOpor / 1000.0), UnitID.Pascal);
 					}
 					return true;
 				// This cabinet part exists only in this variant. The other variant does not

@@ -25,7 +25,7 @@ namespace TalnoVo.TS.TranslationEditor.View
             Messenger.Default.Register<StatisticsMessage>(this, m => new StatisticsView(m) { Owner = this }.Show());
             Messenger.Default.Register<MessageShowBusyWithProgress>(this, m => App.ViewModel.EditorView.ShowBusyWithProgress(m));
             Messenger.Default.Register<MessageStopShowingBusyWithProgress>(this, m => App.ViewModel.EditorView.StopShowingBusyWithProgress());
-            App.ViewModel.UpdateLoggingState().ConfigureAwait(true);
+            _ = App.ViewModel.UpdateLoggingState();
         }
 
         private void ShowDialogMessage(DialogMessage aMessage)

@@ -126,9 +126,10 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                     ListView = new ObservableCollection<CategoryNodeViewModel>(
                         CategoryNodeViewModel.BuildTree(this, cats, SelectedProductId, toSelectId, null));
                     // Only top-level nodes are searched here, so a nested target gets null unless
-                    // BuildTree, which also receives toSelectId, handles it.
+                    // BuildTree, which also receives toSelectId, handles it. The detail is rebuilt
+                    // even when the selection stays, so it gets the current product and roles.
                     await SetSelectedView(
-                        ListView.FirstOrDefault(l => l.Id == toSelectId), false);
+                        ListView.FirstOrDefault(l => l.Id == toSelectId), true);
                 }
                 catch (Exception ex)
                 {

@@ -139,7 +139,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             if (string.IsNullOrEmpty(error))
             {
 
-                if (State == ItemState.Empty)
+                if (State == ItemState.New)
                 {
                     // Logout stays disabled until CatCreatingCompleted or CatOperationCompleted
                     // sends the matching enable message.

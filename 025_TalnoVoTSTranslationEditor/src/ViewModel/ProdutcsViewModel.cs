@@ -53,6 +53,9 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
         {
             _owner = anOwner;
             SecurityProvider = aSecurityProvider;
+            // The empty detail the base constructor made had no security provider yet, so New
+            // stayed disabled until a product was selected; it is made again with the provider.
+            ReloadCurrentItem().FireAndForgetSafeAsync(ex => { ExceptionMessage.Send(ex); });
             // Loading starts from the constructor without awaiting; errors are only reported.
             RefreshList(true).FireAndForgetSafeAsync(ex => { ExceptionMessage.Send(ex); });
         }

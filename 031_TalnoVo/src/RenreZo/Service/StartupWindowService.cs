@@ -99,7 +99,7 @@ namespace TalnoVo.RenreZo.Service
                                                                     }
                                                                 }
                                                             });
-                // OperationStarted means only that the work was queued. The result comes later
+                // Queued means only that the work was queued. The result comes later
                 // through the version's callback. The catch covers only a failure to enqueue, not
                 // failures inside the queued work.
                 return new ServiceOperationResult(OperationResult.Queued);

@@ -45,8 +45,8 @@ namespace TalnoVo.RenreZo.Service {
                                        , IMessenger messenger ) {
             AppPathProvider = appPathProvider;
             _versionAppClients = new Dictionary<VersionInfo, ICallbackAdapter>();
-            // StartupServices receives this host, so the service and the host refer to each other.
-            // StartupServices is created before MessengerInstance is assigned.
+            // StartupWindowService receives this host, so the service and the host refer to each other.
+            // StartupWindowService is created before MessengerInstance is assigned.
             ServicesInternal = new StartupWindowService( this
                                                     , recentFilesManager
                                                     , messenger
@@ -113,7 +113,7 @@ namespace TalnoVo.RenreZo.Service {
             _wcfHost = new ServiceHost( ServicesInternal, baseAddress );
 
             // Adds one endpoint for each interface that carries ServiceContractAttribute, so
-            // adding a contract to StartupServices exposes it without changes here.
+            // adding a contract to StartupWindowService exposes it without changes here.
             foreach ( Type type in GetInterfacesByServiceContractAttrib(ServicesInternal.GetType()) ) {
                 string endPointTalnovoAddress = EndPointHelper.GetClientEndpointAddress( nonVersionizedAppPath, type );
                 _wcfHost.AddServiceEndpoint( type, CreateBinding(), endPointTalnovoAddress );
