@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.Composition;
 using System.Globalization;
 using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.Interfaces;
@@ -9,6 +10,7 @@ namespace TalnoVo.DSS
     /// The protection data of the installed program: its start language id from Main.Settings in the
     /// install folder.
     /// </summary>
+    [Export(typeof(IProtectionProvider))]
     public class ProtectionProvider : IProtectionProvider
     {
         /// <summary>
