@@ -118,3 +118,19 @@ namespace ActiproSoftware.Windows.Themes
 		}
 	}
 }
+
+namespace ActiproSoftware.Windows.Themes
+{
+	/// <summary>
+	/// Attached appearance properties that a theme reads; a plain control keeps the value.
+	/// </summary>
+	public static class ThemeProperties
+	{
+		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.RegisterAttached(
+			"CornerRadius", typeof(CornerRadius), typeof(ThemeProperties), new FrameworkPropertyMetadata(default(CornerRadius)));
+
+		public static CornerRadius GetCornerRadius(DependencyObject anObject) => (CornerRadius)anObject.GetValue(CornerRadiusProperty);
+
+		public static void SetCornerRadius(DependencyObject anObject, CornerRadius aValue) => anObject.SetValue(CornerRadiusProperty, aValue);
+	}
+}
