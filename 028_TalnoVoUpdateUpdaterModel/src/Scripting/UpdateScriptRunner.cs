@@ -22,7 +22,7 @@ namespace TalnoVo.Update.UpdaterModel.Scripting
 				{
 					// Any exception from Main, including a non-bool return failing the cast,
 					// yields false.
-					return (bool)obj.GetType().GetMethod("Main").Invoke(obj, new object[1]
+					return (bool)ReflectionHelper.RunInstanceMethod(obj, "Main", new object[1]
 					{
 						parameters
 					});
