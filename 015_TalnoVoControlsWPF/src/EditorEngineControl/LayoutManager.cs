@@ -95,6 +95,8 @@ namespace TalnoVo.Controls.WPF.EditorEngineControl
             {
                 CloseModule(module);
             }
+            // Every module window exists now, so the host can restore its layout.
+            LocalMessenger.Send(new MessageReadyForLoadLayout());
         }
 
         public void SetGetWindowPositionAndStateCallback(Func<WindowPositionAndState> aGetPositionAndStateCallback)

@@ -201,6 +201,8 @@ namespace TalnoVo.RenreZo
 
         private void HandleKeyDown(KeyEventArgs e)
         {
+            // The parts (F1 help among them) get every key pressed in the window.
+            _editorEngine.Messenger.Send(new MessageKeyPressed { Key = e.Key });
             var keyboard = e.KeyboardDevice;
 
             // The report viewer opens only while all three keys are held down together; order does
