@@ -63,8 +63,13 @@ namespace ActiproSoftware.Windows.Media
 
 namespace ActiproSoftware.Windows.Extensions
 {
-	// The Actipro extension methods: nothing here is called yet, the namespace is imported by one view model (025).
-	internal static class NamespaceDoc
+	// The Actipro collection extensions that the view models (025) call.
+	public static class CollectionExtensions
 	{
+		public static void AddRange<T>(this System.Collections.Generic.ICollection<T> aCollection, System.Collections.Generic.IEnumerable<T> anItems)
+		{
+			foreach (T item in anItems)
+				aCollection.Add(item);
+		}
 	}
 }
