@@ -243,10 +243,8 @@ namespace TalnoVo.About.CommonModule
           if (ClientSideCodec.IsActivationFileValid)
           {
             // The activation data holds module ids separated by '|'; each becomes a sorted bullet
-            // line, for example "a|b" gives "• a" and "• b" on separate lines. Which field of the
-            // activation file holds that list is not known here (no ClientSideCodec.ReadListaPH), so
-            // no module is listed.
-            string[] moduleIds = null;
+            // line, for example "a|b" gives "• a" and "• b" on separate lines.
+            string[] moduleIds = ClientSideCodec.ReadListaPH(ClientSideCodec.ReadActivationFile())?.Split(new[] { '|' });
             availableModules = moduleIds?.Select(TranslateModuleName).OrderBy(s => s).Select(s => "• " + s).JoinStr(Environment.NewLine);
           }
           else 

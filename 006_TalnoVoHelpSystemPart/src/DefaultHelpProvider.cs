@@ -83,6 +83,9 @@ namespace TalnoVo.HelpSystem.Part
       }
     }
 
+    [Import]
+    public IDefaultHelpProvider DefaultHelpProvider { get; set; }
+
     private void OnToolTipVisibilityChange(MessageToolTipVisibilityChange message)
     {
       toolTipHelpContextKey = message.HelpContextKeys;
@@ -92,6 +95,7 @@ namespace TalnoVo.HelpSystem.Part
     {
       LocalMessenger.Register<MessageKeyPressed>(this, OnKeyPressed, true);
       LocalMessenger.Register<MessageShowGlobalHelp>(this, OnShowGlobalHelp, true);
+      LocalMessenger.Register<MessageQueryHelpContext>(this, m => DefaultHelpProvider.WriteHelpContextFromFocusedElement(m, true), true);
     }
 
     private void OnKeyPressed(MessageKeyPressed message)

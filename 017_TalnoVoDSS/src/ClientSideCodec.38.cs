@@ -40,6 +40,13 @@ namespace TalnoVo.DSS
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static string ReadListaPH(byte[] b)
+        {
+            // The licence's module ids, separated by '|'.
+            return DecodeString(b, 25);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string ReadUserCompanyName(byte[] b)
         {
             return DecodeString(b, 11);

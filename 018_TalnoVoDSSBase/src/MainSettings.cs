@@ -30,7 +30,7 @@ namespace TalnoVo.DSSBase
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsAdvancedUIAvalible(string file)
         {
-            var value = GetValueFromFile(file, "//AdvancedUIAvabile");
+            var value = GetValueFromFile(file, "//AdvancedUIAvalible");
 
             // Missing means false; any text other than "true" or "false" makes bool.Parse throw.
             return !string.IsNullOrEmpty(value) && bool.Parse(value);

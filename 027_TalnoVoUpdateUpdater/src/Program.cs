@@ -44,17 +44,6 @@ namespace TalnoVo.Update.Updater
         [STAThread]
         private static int Main(string[] args)
         {
-            #region Read update address from debug ini file
-            // A non-empty UpdateAddress in the debug ini overrides the update server for this run,
-            // and it is applied before the parameters are parsed.
-            var otherAdress = DebugIniHelper.GetStringValue("Update", "UpdateAddress");
-            if (!string.IsNullOrEmpty(otherAdress))
-            {
-                TalnoVo.Update.Core.SessionLayerClientConfiguration.UpdateServerOtherAddress = otherAdress;
-                TalnoVo.Update.Core.SessionLayerClientConfiguration.UpdateServerChoice = UpdateServerChoice.Other;
-            }
-            #endregion
-
             try
             {
                 // Invalid parameters end the run with exit code 1 before anything is logged or

@@ -1,3 +1,5 @@
+using TalnoVo.Utils;
+
 namespace TalnoVo.Update.Core
 {
     public enum UpdateServerChoice
@@ -7,16 +9,16 @@ namespace TalnoVo.Update.Core
     }
 
     /// <summary>
-    /// Where the Internet source is. debug.ini [Update] UpdateAddress sets Other with its own
-    /// address (see the Updater's Program.Main).
+    /// Where the Internet source is. A non-empty debug.ini [Update] UpdateAddress sets Other with its
+    /// own address, for every program that uses this class.
     /// </summary>
     public static class SessionLayerClientConfiguration
     {
         public const string DefaultServerUrl = "https://updates.example/Updates/";
 
-        public static UpdateServerChoice UpdateServerChoice { get; set; } = UpdateServerChoice.Default;
+        public static string UpdateServerOtherAddress { get; set; } = DebugIniHelper.GetStringValue(DebugIniHelper.UpdateSectionName, DebugIniHelper.UpdateAddress);
 
-        public static string UpdateServerOtherAddress { get; set; }
+        public static UpdateServerChoice UpdateServerChoice { get; set; } = string.IsNullOrEmpty(UpdateServerOtherAddress) ? UpdateServerChoice.Default : UpdateServerChoice.Other;
 
         /// <summary>
         /// The base address that storage names are appended to; it always ends with '/'.

@@ -71,7 +71,7 @@ namespace UserFeedbackProcessorService
             Address = string.Format(CultureInfo.InvariantCulture, "http://127.0.0.1:{0}/UserFeedbackProcessorService", aPort);
             _host = new ServiceHost(this);
             _host.AddServiceEndpoint(typeof(IUserFeedbackProcessorService),
-                new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, Address);
+                new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact }, Address);
             _host.Open();
         }
 

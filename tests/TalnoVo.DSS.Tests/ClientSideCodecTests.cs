@@ -80,6 +80,18 @@ namespace TalnoVo.DSS.Tests
         }
 
         [Fact]
+        public void ReadListaPHReadsTheModuleListField()
+        {
+            // Zero offset at byte 17 and a zero key: field 25 lies unmasked after the key and the
+            // offsets of fields 1 to 25.
+            var file = new byte[SecurityStorageConstsV1.FileSize];
+            int position = SecurityStorageConstsV1.FirstOffset + SecurityStorageConstsV1.OffsetsTable.Take(26).Sum();
+            System.Text.Encoding.Unicode.GetBytes("$1A|Pipes").CopyTo(file, position);
+
+            Assert.Equal("$1A|Pipes", ClientSideCodec.ReadListaPH(file));
+        }
+
+        [Fact]
         public void GateStandInRefusesRequests()
         {
             var result = ClientSideCodec.CheckLicenceAvability();

@@ -19,12 +19,24 @@ namespace TalnoVo.DSSBase.Tests
         public void ValuesAreReadFromMainSettingsFile()
         {
             var dir = DirWith("<Settings><Packet><PacketCode>42</PacketCode><PacketName>Pro</PacketName></Packet>" +
-                              "<AdvancedUIAvabile>true</AdvancedUIAvabile><LangCode>PL</LangCode></Settings>");
+                              "<AdvancedUIAvalible>true</AdvancedUIAvalible><LangCode>PL</LangCode></Settings>");
 
             Assert.Equal(42, MainSettings.GetPacketCode(dir));
             Assert.Equal("Pro", MainSettings.GetPacketName(dir));
             Assert.True(MainSettings.IsAdvancedUIAvalible(dir));
             Assert.Equal("PL", MainSettings.GetStartowyLang(dir));
+        }
+
+        [Fact]
+        public void FileWrittenByInfrastructureMainSettingsTurnsAdvancedUIOn()
+        {
+            var dir = DirWith(null);
+            var path = Path.Combine(dir, "Main.Settings");
+            var settings = TalnoVo.Infrastructure.MainSettings.CreateNotNullable(path);
+            settings.AdvancedUIAvalible = true;
+            TalnoVo.Infrastructure.MainSettings.Save(path, settings);
+
+            Assert.True(MainSettings.IsAdvancedUIAvalible(dir));
         }
 
         [Fact]

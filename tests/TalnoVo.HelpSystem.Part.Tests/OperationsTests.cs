@@ -1,9 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using GalaSoft.MvvmLight.Messaging;
+using TalnoVo.Controls.WPF;
 using TalnoVo.Infrastructure;
+using TalnoVo.Infrastructure.Interfaces;
+using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Utils;
 using Xunit;
 
@@ -66,6 +75,40 @@ namespace TalnoVo.HelpSystem.Part.Tests
 
 			Assert.Equal(new Dictionary<string, string> { { "A", "10" }, { "B", "10" } }, db);
 			Assert.Equal(3, errors.Count);
+		}
+
+		// F1 asks for the key through the messenger: the composed part answers with the key nearest above the focused element.
+		[NeedsWpfFact]
+		public void HelpContextQuery_IsAnsweredWithTheKeyAboveTheFocusedElement()
+		{
+			Exception error = null;
+			var thread = new Thread(() =>
+			{
+				try { QueryFocusedElement(); }
+				catch (Exception e) { error = e; }
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			Assert.Null(error);
+		}
+
+		private static void QueryFocusedElement()
+		{
+			var messenger = new Messenger();
+			var container = new CompositionContainer(new AssemblyCatalog(typeof(Operations).Assembly));
+			container.ComposeExportedValue<IMessenger>(messenger);
+			container.GetExportedValue<IHelpContextProvider>();
+			var box = new TextBox();
+			var panel = new StackPanel { Children = { box } };
+			ISHelpContext.SetKey(panel, ISHelpContextKeys.Renew);
+			var window = new Window { Content = panel };
+			window.Show();
+			box.Focus();
+			var query = new MessageQueryHelpContext();
+			messenger.Send(query);
+			window.Close();
+			Assert.Equal(ISHelpContextKeys.Renew, query.HelpContextKey);
 		}
 	}
 }

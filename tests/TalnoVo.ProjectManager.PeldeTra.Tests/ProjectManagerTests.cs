@@ -9,6 +9,7 @@ using ProjectManagerComponents;
 using TalnoVo.CommunicationInterface;
 using TalnoVo.Controls.WPF.ISDialogs;
 using TalnoVo.Infrastructure.Interfaces;
+using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Infrastructure.RenreZoSettings;
 using TalnoVo.Lang.PMM.Controls;
 using TalnoVo.ProjectManager.PeldeTra.FileTypes;
@@ -221,6 +222,21 @@ namespace TalnoVo.ProjectManager.PeldeTra.Tests
 			Assert.Equal(0, manager.Detections);
 			Assert.False(postActionRun);
 			Assert.Equal(1, manager.Messages);
+		}
+
+		[Fact]
+		public void CtrlO_TheMessageReachesTheActivationCheckedOpenAction()
+		{
+			var messenger = new Messenger();
+			var manager = new RecordingOpenFilesManager();
+			var viewModel = new ProjectManagerViewModel { Messenger = messenger };
+			typeof(ProjectManagerViewModel).GetProperty("OpenFilesManager").SetValue(viewModel, manager);
+
+			// Ctrl+N's action (NewFileCommandExecute) loads WPF types, so only Ctrl+O runs here.
+			messenger.Send(new MessageOpenFile(null, false));
+
+			Assert.Equal(1, manager.Messages);
+			Assert.Equal(0, manager.Detections);
 		}
 
 		private sealed class Releases : IInstalledVersionsProvider

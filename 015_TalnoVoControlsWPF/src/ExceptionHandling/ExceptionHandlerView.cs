@@ -5,7 +5,7 @@ namespace TalnoVo.Controls.WPF.ExceptionHandling;
 internal partial class ExceptionHandlerView : Window
 {
     /// <summary>
-    /// Loads the XAML, which holds only the empty ButtonsArea border.
+    /// Loads the XAML; the view model's commands close it through its Window.
     /// </summary>
     public ExceptionHandlerView()
     {

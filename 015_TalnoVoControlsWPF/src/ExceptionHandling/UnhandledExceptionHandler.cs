@@ -153,6 +153,7 @@ namespace TalnoVo.Controls.WPF.ExceptionHandling
                     _insideShowExceptionHandlerWindow = true;
 
                     var exceptionHandlerView = new ExceptionHandlerView { DataContext = aViewModel };
+                    aViewModel.Window = exceptionHandlerView;
                     LangUtils.SetRightToLeftIfNecessary(exceptionHandlerView);
                     exceptionHandlerView.ShowDialog();
 

@@ -15,6 +15,7 @@ using TalnoVo.Controls.WPF.EditorEngineControl;
 using System.Runtime.CompilerServices;
 using TalnoVo.About.CommonModule.SplashScreen;
 using TalnoVo.Controls.WPF.EditorEngineControl.MessageDefinitions;
+using TalnoVo.Controls.WPF.ExceptionHandling;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Lang;
 using TalnoVo.Themes;
@@ -117,6 +118,7 @@ namespace TalnoVo.RenreZo
                 SplashScreenModuleLoading.RegisterStandardModuleLoadingMessages(splashScreen, _editorEngine.Messenger);
 
             _viewModel = new RenreZoViewModel(_editorEngine.Messenger);
+            UnhandledExceptionHandler.Messenger = _editorEngine.Messenger;
             
             var mulitibutton = CustomerInfo.DefaultCustomerInfo;
             // The margin falls back to 10 on each side when no customer value is set. With the

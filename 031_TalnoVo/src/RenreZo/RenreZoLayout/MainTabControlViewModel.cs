@@ -1,6 +1,7 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Controls.WPF.EditorEngineControl;
+using TalnoVo.Controls.WPF.EditorEngineControl.MessageDefinitions;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.MessageDefinitions;
 using TalnoVo.Utils;
@@ -28,6 +29,8 @@ namespace TalnoVo.RenreZo.RenreZoLayout
         {
             msg.Register<MessageRefreshTabs>(this, MsgPluginsSynchronized, true);
             msg.Register<MessageSelectStartupWindowTab>(this, MsgSelectStartupWindowTab, true);
+            // Sent once at start, when every module (and so every main tab) is composed.
+            msg.Register<MessageReadyForLoadLayout>(this, m => CheckActivation(), true);
         }
         #endregion
 

@@ -88,6 +88,9 @@ namespace TalnoVo.ProjectManager.PeldeTra
                     if (OpenFilesManager.AnyVersionInstalled)
                         OpenFilesManager.OpenFileCommandSecureExecute(aMessage.Args[0], null, null, null, null);
             }, true);
+            // Ctrl+N / Ctrl+O in RenreZo: the New and Open buttons' actions; a null file name lets the user pick one.
+            aMessenger.Register<MessageNewProject>(this, aMessage => OpenFilesManager.NewFileCommandExecute(null, null, null), true);
+            aMessenger.Register<MessageOpenFile>(this, aMessage => OpenFilesManager.OpenFileCommandSecureExecute(aMessage.FileName, null, null, null), true);
         }
 
         internal void ShowFiles(string aProjectPath)
