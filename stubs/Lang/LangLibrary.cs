@@ -16,16 +16,16 @@ namespace Lang.StandIn
 {
     public static class LangLibrary
     {
+        private static readonly Type Settings = Type.GetType("TalnoVo.Lang.Settings, TalnoVo.Lang", true);
         private static string _langCode;
         private static Dictionary<int, string> _texts;
 
         public static string GetLNGString(int anId)
         {
-            Type settings = Type.GetType("TalnoVo.Lang.Settings, TalnoVo.Lang", true);
-            string langCode = (string)settings.GetProperty("LangCode").GetValue(null);
+            string langCode = (string)Settings.GetProperty("LangCode").GetValue(null);
             if (_texts == null || langCode != _langCode)
             {
-                _texts = ReadTexts(Path.GetDirectoryName(new Uri(settings.Assembly.CodeBase).LocalPath), langCode);
+                _texts = ReadTexts(Path.GetDirectoryName(new Uri(Settings.Assembly.CodeBase).LocalPath), langCode);
                 _langCode = langCode;
             }
             string text;
