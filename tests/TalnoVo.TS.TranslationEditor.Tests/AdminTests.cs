@@ -20,6 +20,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [Fact]
         public async Task LanguagesAreCreatedChangedAndDeleted()
         {
+            await Server.Dispatcher;
             await Server.LoginAsync();
             var languages = new AdminPageViewModel().LanguagesView;
             await Server.Until(() => languages.ListView != null);
@@ -42,6 +43,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [Fact]
         public async Task UsersAreCreatedChangedAndDeleted()
         {
+            await Server.Dispatcher;
             await Server.LoginAsync();
             var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("UL", "Users language"));
             await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateProductDetailAsync("UsersProduct", null, language));

@@ -12,6 +12,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [Fact]
         public async Task GoodLoginOpensThePagesOfItsRoles_WrongPasswordIsRefused()
         {
+            await Server.Dispatcher;
             var admin = await Server.LoginAsync();
             await Server.Until(() => admin.IsAdminTasksEnabled && admin.UserDisplayName == "admin");
             Assert.True(admin.IsTextsEnabled);

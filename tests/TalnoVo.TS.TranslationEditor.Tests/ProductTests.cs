@@ -12,6 +12,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [Fact]
         public async Task ProductsAndRevisionsAreCreatedDuplicatedChangedAndDeleted()
         {
+            await Server.Dispatcher;
             var app = await Server.LoginAsync();
             await Server.Until(() => app.IsCurrentUserAdmin);
             var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("PR", "Products language"));
@@ -58,6 +59,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [WindowsFact]
         public async Task CategoriesAreCreatedChangedAndDeleted()
         {
+            await Server.Dispatcher;
             var app = await Server.LoginAsync();
             await Server.Until(() => app.IsCurrentUserEditor);
             var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("CA", "Categories language"));

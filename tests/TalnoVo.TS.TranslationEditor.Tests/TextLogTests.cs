@@ -34,6 +34,7 @@ namespace TalnoVo.TS.TranslationEditor.Tests
         [Fact]
         public async Task ChangeLogOfATextAndStatisticsOfARevision()
         {
+            await Server.Dispatcher;
             await Server.LoginAsync();
             var (revision, translated, text) = await CreateTextsAsync("L");
 
