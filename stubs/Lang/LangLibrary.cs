@@ -10,22 +10,23 @@ using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 
 namespace Lang.StandIn
 {
     public static class LangLibrary
     {
-        private static readonly Type Settings = Type.GetType("TalnoVo.Lang.Settings, TalnoVo.Lang", true);
+        private static readonly PropertyInfo LangCode = Type.GetType("TalnoVo.Lang.Settings, TalnoVo.Lang", true).GetProperty("LangCode");
         private static string _langCode;
         private static Dictionary<int, string> _texts;
 
         public static string GetLNGString(int anId)
         {
-            string langCode = (string)Settings.GetProperty("LangCode").GetValue(null);
+            string langCode = (string)LangCode.GetValue(null);
             if (_texts == null || langCode != _langCode)
             {
-                _texts = ReadTexts(Path.GetDirectoryName(new Uri(Settings.Assembly.CodeBase).LocalPath), langCode);
+                _texts = ReadTexts(Path.GetDirectoryName(new Uri(LangCode.DeclaringType.Assembly.CodeBase).LocalPath), langCode);
                 _langCode = langCode;
             }
             string text;
