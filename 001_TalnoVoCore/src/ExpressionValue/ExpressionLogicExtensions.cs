@@ -79,11 +79,11 @@ namespace TalnoVo.Core.ExpressionValue
             if (aExpressionData.IsSetFromOut || aExpression != aExpressionData.Expression)            
             {
                 aExpressionData.IsSetFromOut = false;             
+                aExpressionData.Expression = aExpression;
                 // Empty and INF inputs are settled here without calling Update; any other text
                 // goes through the calculator.
                 if (!aExpressionData.PreProcessExpression(aExpression))                
                 {
-                    aExpressionData.Expression = aExpression;
                     aExpressionData.Update();
                 }
             }
@@ -296,7 +296,7 @@ namespace TalnoVo.Core.ExpressionValue
             string srcExpression = aExpression.Replace(" ", "");
             bool PreProcessOperationFinished = false;
 
-            // Returning true tells SetExpression to skip storing the text and skip Update.
+            // Returning true tells SetExpression to skip Update.
             if (string.IsNullOrEmpty(srcExpression))
             {
                 aExpressionData.SetEmptyExpression();
@@ -357,7 +357,7 @@ namespace TalnoVo.Core.ExpressionValue
             // is copied as a direct value.
             if (CopyResultCanBeExpression(aExpressionData, aSrcExpression))
             {
-                aExpressionData.Expression = aSrcExpression.Expression;
+                aExpressionData.SetExpression(aSrcExpression.Expression);
             }
             else
             {
@@ -367,8 +367,8 @@ namespace TalnoVo.Core.ExpressionValue
 
         public static bool CopyResultCanBeExpression(IExpressionData aDstExpression, IExpressionData aSrcExpression)
         {
-            // A directly set source returns true, but in that case CopyExpression still copies
-            // Expression text rather than the value.
+            // A directly set source returns false, so CopyExpression copies its value rather than
+            // Expression text.
             bool result = !aSrcExpression.IsSetFromOut;
             if (result)
             {
@@ -376,7 +376,7 @@ namespace TalnoVo.Core.ExpressionValue
                 return okExpression.Contains((int)aSrcExpression.ExpState) &&
                     UnitsAreEqualBySiShiftAndSiFactor(aDstExpression.UnitID, aSrcExpression.UnitID);
             }
-            return true;
+            return false;
         }
 
         public static bool UnitsAreEqualBySiShiftAndSiFactor(UnitID aFirstunitID, UnitID aSecondUnitID)
