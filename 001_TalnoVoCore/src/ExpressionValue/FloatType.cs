@@ -69,9 +69,8 @@ namespace TalnoVo.Core.ExpressionValue
         {
             double disabledValue = 9.09090909090909e+303;
 
-            // IsValid rejects anything above 1.1e300, so this check can be true only for values
-            // between about 9.09e303 and 1.1e300, and no such value exists.
-            if (IsValid(aValue) && aValue >= disabledValue)
+            // Values from about 9.09e303 up to, but not including, ERROR count as disabled.
+            if (aValue >= disabledValue && aValue < ERROR)
             {
                 return true;
             }
