@@ -224,7 +224,7 @@ namespace TalnoVo.CatalogModel.WSN
                     liczba odbiorcow: 300 odbiorcow/1000 uczniów - szkoły (podstawowe, licea)
                     rodzaj przyrzadu: instalacje dostosowane do liczby odbiorcow
                     */
-                    new WSNRodzajObiektuOblWzor(0, 1.5, 1.0, 1.0, 0),
+                    new WSNRodzajObiektuOblWzor(0, 1.501, 1.0, 1.0, 0),
                     new WSNRodzajObiektuOblWzor(1.501, 20.001, 4.4, 0.27, -3.41),
                     new WSNRodzajObiektuOblWzor(20.001, 999999, -22.5, -0.50, 11.5)
                 }));
