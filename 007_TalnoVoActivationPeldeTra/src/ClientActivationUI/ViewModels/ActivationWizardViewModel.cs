@@ -56,7 +56,7 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
                     CurrentStep = stepHistory.Pop();
 
                 this.ExecuteInBackgroud(
-                    CurrentPage.BeforeMoveToPreviousPage,
+                    page.BeforeMoveToPreviousPage,
                     () =>
                     {
                         if (!page.IsCurrentPage)
@@ -80,11 +80,14 @@ namespace TalnoVo.Activation.PeldeTra.ClientActivationUI.ViewModels
             this.IsBusy = true;
 
 
-            // The continuation runs whether the work completed or threw, and it runs on the
-            // helper's scheduler.
+            // The continuation runs only when the work completed without throwing, and it runs on
+            // the helper's scheduler.
             Task.Factory.StartNew(work).ContinueWith(t =>
             {
-                continuation();
+                if (t.IsFaulted)
+                    t.Exception.Handle(e => true);
+                else
+                    continuation();
 
                 IsBusy = false;
             }
