@@ -26,9 +26,9 @@ namespace TalnoVo.AppSupport.DataProviders
                     // Installer log file location.
                     var loc = sess["MsiLogFileLocation"];
                     var newpath = loc + "copy";
-                    // Reads a copy rather than the live log. File.Copy throws if the copy path
-                    // already exists, which lands in the catch below.
-                    System.IO.File.Copy(loc, newpath);
+                    // Reads a copy rather than the live log. File.Copy overwrites a copy left
+                    // by an earlier report.
+                    System.IO.File.Copy(loc, newpath, true);
                     using (var reader = new StreamReader(System.IO.File.Open(newpath, FileMode.Open, FileAccess.Read, FileShare.Read)))
                     {
                         XMLLogger.AddToLog(errorReport, "info_msi", () => reader.ReadToEnd());
