@@ -77,6 +77,9 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter.FullPresenter {
         /// </summary>
         private void GoToCorrectPage(int aPageNumber) {
             _pagenum = aPageNumber;
+            if (_dispatcherTimer != null) {
+                _dispatcherTimer.Stop();
+            }
             _dispatcherTimer = new DispatcherTimer();
             _dispatcherTimer.Tick += new EventHandler(dispatcherTimer_Tick);
             _dispatcherTimer.Interval = TimeSpan.FromMilliseconds(50);
