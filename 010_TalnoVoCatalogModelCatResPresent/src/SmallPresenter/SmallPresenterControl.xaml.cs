@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
@@ -214,14 +215,33 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter.SmallPresenter
 			// scheme separately, so a non-web address still shows the button but opens nothing.
 			HasHttpDesc = !string.IsNullOrEmpty(HttpDescAddr);
 			var bmp = CatResProvider != null ? CatResProvider.GetElementExactPicture(MetkaForGraphicalHelp) : null;
-			// GetHbitmap returns a new GDI handle each time it is called. Here it is passed
-			// straight into the conversion and not kept anywhere.
-			ImageSource = bmp != null ? Imaging.CreateBitmapSourceFromHBitmap(bmp.GetHbitmap(), 
-				IntPtr.Zero, Int32Rect.Empty, 
-				BitmapSizeOptions.FromWidthAndHeight(bmp.Width, bmp.Height)) : null;
+			// GetHbitmap returns a new GDI handle each time it is called. It is released right
+			// after the conversion.
+			if (bmp != null)
+			{
+				var hBitmap = bmp.GetHbitmap();
+				try
+				{
+					ImageSource = Imaging.CreateBitmapSourceFromHBitmap(hBitmap,
+						IntPtr.Zero, Int32Rect.Empty,
+						BitmapSizeOptions.FromWidthAndHeight(bmp.Width, bmp.Height));
+				}
+				finally
+				{
+					DeleteObject(hBitmap);
+				}
+			}
+			else
+			{
+				ImageSource = null;
+			}
 			// HasXPS also needs a messenger, so it stays false until Messenger is assigned, even
 			// when the item has an XPS resource.
 			HasXPS = Messenger != null && CatResProvider != null && !string.IsNullOrEmpty(CatResProvider.GetXpsResName(MetkaForGraphicalHelp));
 		}
+
+		[DllImport("gdi32.dll")]
+		[return: MarshalAs(UnmanagedType.Bool)]
+		private static extern bool DeleteObject(IntPtr hObject);
 	}
 }
