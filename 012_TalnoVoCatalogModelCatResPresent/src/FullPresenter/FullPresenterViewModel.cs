@@ -122,7 +122,12 @@ namespace  TalnoVo.CatalogModel.CatRes.PresenterViewer.FullPresenter
 
         public void Unload()
         {
-            ClosePreviousDocument();
+            Application.Current.Dispatcher.Invoke(new Action(() =>
+            {
+                ClosePreviousDocument();
+                _currentXpsPath = null;
+                RefreshView();
+            }));
         }
 
         private void RefreshView()
@@ -153,7 +158,11 @@ namespace  TalnoVo.CatalogModel.CatRes.PresenterViewer.FullPresenter
         private void GoToCorrectPage(int aPageNumber)
         {
             _pagenum = aPageNumber;
-            // A new timer is created per request without stopping an earlier one.
+            // An earlier timer is stopped before a new one is created for this request.
+            if (_gotoPageTimer != null)
+            {
+                _gotoPageTimer.Stop();
+            }
             _gotoPageTimer = new DispatcherTimer();
             _gotoPageTimer.Tick += GoToPageTimerTick;
             _gotoPageTimer.Interval = TimeSpan.FromMilliseconds(50.0);
