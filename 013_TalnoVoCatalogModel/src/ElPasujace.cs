@@ -32,7 +32,8 @@ namespace TalnoVo.CatalogModel
             var lRecord = TalnoVoFileReader.ReadStruct<ElPasujace_1>(aStreamReader, lSize);
             TypAkcesorium = lRecord.TypAkcesorium;
             IleElementow = lRecord.IleElementow;
-            // When the count is zero or negative, no references are read and Odwolanie stays null.
+            // When the count is zero or negative, no references are read and Odwolanie stays empty.
+            Odwolanie = new ListOfIEpOdwolanie();
             for (int i = 0; i < IleElementow; i++)
             {
                 if (Odwolanie == null)
@@ -53,9 +54,6 @@ namespace TalnoVo.CatalogModel
         #endregion
 
         #region List of IEpOdwolanie
-        /// <summary>
-        /// Enumerating an instance that has no references throws, because Odwolanie is null.
-        /// </summary>
         System.Collections.Generic.IEnumerator<IEpOdwolanie> System.Collections.Generic.IEnumerable<IEpOdwolanie>.GetEnumerator()
         {
             return Odwolanie.GetEnumerator();
