@@ -29,8 +29,8 @@ namespace TalnoVo.CatalogModel
             IdElemWMiesz = _1.IdElemWMiesz;
             IleMetek = _1.IleMetek;
 
-            // With IleMetek at zero or below, the loop does not run and ListaMetek stays null, so
-            // the enumerator and indexer would throw.
+            // With IleMetek at zero or below, the loop does not run and ListaMetek stays empty.
+            ListaMetek = new ListOfIGpmmaListaMetek();
             for (int i = 0; i < IleMetek; i++)
             {
                 if (ListaMetek==null) { ListaMetek = new ListOfIGpmmaListaMetek(); }
