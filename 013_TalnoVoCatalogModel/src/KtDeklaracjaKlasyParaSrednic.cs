@@ -22,8 +22,8 @@ namespace TalnoVo.CatalogModel
             int struct_size = Marshal.SizeOf(typeof(KtDeklaracjaKlasyParaSrednic_1));
             KtDeklaracjaKlasyParaSrednic_1 part = TalnoVoFileReader.ReadStruct<KtDeklaracjaKlasyParaSrednic_1>(aStreamReader, struct_size);
             this.Ile = part.Ile;
-            // With Ile of zero Tablica stays null, and then enumeration and the indexer throw
-            // NullReferenceException.
+            // With Ile of zero Tablica is an empty list, so enumeration yields nothing.
+            this.Tablica = new ListOfIDkpsTablica();
             for (int i = 0; i < this.Ile; i++)
             {
                 if (this.Tablica == null)
