@@ -22,8 +22,8 @@ namespace TalnoVo.CatalogModel
             var readCount = Marshal.SizeOf(typeof(CatalogModel.Storage.MiIzolacje_1));
             var reading = TalnoVoFileReader.ReadStruct<CatalogModel.Storage.MiIzolacje_1>(aStreamReader, readCount);
             Counter = reading.Counter;
-            // With a counter of 0 or less no entry is read and Izolacja stays null, so the
-            // enumerators and the indexer then throw.
+            Izolacja = new ListOfIMizIzolacja();
+            // With a counter of 0 or less no entry is read and Izolacja stays empty.
             for (var i = 0; i < Counter; i++)
             {
                 if (Izolacja == null)
