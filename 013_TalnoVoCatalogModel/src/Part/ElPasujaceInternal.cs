@@ -27,8 +27,8 @@ namespace TalnoVo.CatalogModel.Part
       this.TypAkcesorium = fields.TypAkcesorium;
       this.IleElementow = fields.IleElementow;
 
-      // With a zero count the loop never runs and Odwolanie stays null, so the enumerators and the
-      // indexer throw on it.
+      // With a zero count the loop never runs and Odwolanie stays an empty list.
+      Odwolanie = new ListOfIEpOdwolanie(Math.Max(0, IleElementow));
       for (Int32 num = 0; num < IleElementow; num++)
       {
         // The bytes left after the header are split evenly; for example aSize 40, header 8 and 4
@@ -55,7 +55,7 @@ namespace TalnoVo.CatalogModel.Part
 
     #region IEnumerator<IEpOdwolanie> Interface implementation
     /// <summary>
-    /// Delegates straight to Odwolanie, so it is only usable after at least one reference was read.
+    /// Delegates straight to Odwolanie.
     /// </summary>
     IEnumerator<IEpOdwolanie> IEnumerable<IEpOdwolanie>.GetEnumerator()
     {
