@@ -284,14 +284,14 @@ namespace TalnoVo.CatalogModel.Part
 	    ListOfInt32 _systemyPasujace;
 	    /// <summary>
 	    /// Built once from the matching items as each referenced Metka modulo 1000000, so 12003456
-	    /// gives 3456. It throws if read while ElPasujace is still null, that is, before any part
+	    /// gives 3456. It is empty if read while ElPasujace is still null, that is, before any part
 	    /// 12 was read. Once built, the list is cached and later part 12 entries do not extend it.
 	    /// </summary>
 	    public ListOfInt32 SystemyPasujace
 		{
 			get
 			{
-			    return _systemyPasujace ?? (_systemyPasujace = new ListOfInt32(ElPasujace
+			    return _systemyPasujace ?? (_systemyPasujace = new ListOfInt32((ElPasujace ?? new ListOfIElPasujace())
 			            .SelectMany(ep => ep.Odwolanie)
 			            .Select(m => m.Metka % 1000000)));
 			}
