@@ -29,6 +29,7 @@ namespace TalnoVo.CatalogModel.Part
             IdElemWMiesz = BinaryReadeddata.IdElemWMiesz;
             IleMetek = BinaryReadeddata.IleMetek;
 
+            ListaMetek = new ListOfIGpmmaListaMetek();
             for (int a = 0; a < IleMetek; a++)
             {
                 // The bytes past the fixed struct are shared equally between the subrecords, e.g.
@@ -36,8 +37,6 @@ namespace TalnoVo.CatalogModel.Part
                 // remainder, so those bytes stay unread in the stream.
                 uint sizeofSubrecord = (uint)(((int)aSize - sizeofGpmMetkiAkcesorium_1) / IleMetek);
 
-                // The list is created only when at least one tag exists, so ListaMetek stays null
-                // when IleMetek is zero or negative.
                 if (ListaMetek == null)
                 {
                     ListaMetek = new ListOfIGpmmaListaMetek(IleMetek);
@@ -72,8 +71,6 @@ namespace TalnoVo.CatalogModel.Part
         #region IEnumerable<IGpmmaListaMetek> Members
         System.Collections.Generic.IEnumerator<IGpmmaListaMetek> System.Collections.Generic.IEnumerable<IGpmmaListaMetek>.GetEnumerator()
         {
-            // ListaMetek is null when no tags were read, so enumerating such an instance throws
-            // here.
             return (System.Collections.Generic.IEnumerator<IGpmmaListaMetek>)ListaMetek.GetEnumerator();
         }
         #endregion
