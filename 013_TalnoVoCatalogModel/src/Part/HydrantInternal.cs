@@ -215,8 +215,8 @@ namespace TalnoVo.CatalogModel.Part
 		protected string CreateName()
 		{
 			// Srednicanom has already been divided by 1000 once. Example: a stored 80000 gives
-			// 80.0, and 80 / 1000 gives "0" here.
-			return ((int)Srednicanom / 1000).ToString();
+			// 80.0, which gives "80" here.
+			return ((int)Srednicanom).ToString();
 		}
 	}
 }
