@@ -493,9 +493,8 @@ namespace TalnoVo.CatalogModel.Part
         {
             // Only the first general-data entry that matches the appliance is read, and the result
             // is true when its DoFlagi has the bit of value 4 set, e.g. 5 gives true and 3 gives
-            // false. First() throws InvalidOperationException when no entry matches, so this needs
-            // at least one.
-            get { return this.KtrDaneOgolneList != null && (this.KtrDaneOgolneList.First().DoFlagi & 4u) != 0; }
+            // false. When no entry matches, the result is false.
+            get { return this.KtrDaneOgolneList != null && this.KtrDaneOgolneList.Any() && (this.KtrDaneOgolneList.First().DoFlagi & 4u) != 0; }
         }
 
         /// <summary>
