@@ -151,8 +151,9 @@ namespace TalnoVo.CatalogModel.Part
 
                 CatalogReadErrors = errors;
 
-                // Fills the lookup by MainMetka from every reader's kept catalogs.
-                CreateCatalogsDictionary(_catalogs, _previewedCatalogs.Values.SelectMany(l => l));
+                // Fills the lookup by MainMetka from every reader's kept catalogs, keeping the first
+                // catalog per MainMetka across readers.
+                CreateCatalogsDictionary(_catalogs, _previewedCatalogs.Values.SelectMany(l => l).Distinct(new MainMetkaComparer()));
             }
             else
                 CatalogReadErrors = null;
