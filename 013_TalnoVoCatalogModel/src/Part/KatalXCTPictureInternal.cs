@@ -118,7 +118,7 @@ namespace TalnoVo.CatalogModel.Part
                         using (MemoryStream msPng = new MemoryStream())
                         {
                             bitmapSource.Save(msPng, ImageFormat.Png);
-                            this._imageDataPng = msPng.GetBuffer();
+                            this._imageDataPng = msPng.ToArray();
                         }
 
                     }
