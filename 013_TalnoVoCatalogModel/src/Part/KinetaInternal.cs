@@ -401,9 +401,9 @@ namespace TalnoVo.CatalogModel.Part
 				string param1 = StrAccess.stringDn;
 				// All connections either equal the outlet or are absent, so only the outlet
 				// diameter is named.
-				if (sred1 == Srednicanomodplywu && sred3 == 0 ||
-					sred3 == sred1 && sred2 == 0 || 
-					sred2 == sred1)
+				if (sred1 == Srednicanomodplywu &&
+					(sred3 == 0 || sred3 == sred1) && 
+					(sred2 == 0 || sred2 == sred1))
 				{
 					Nazwa =
 					    string.Format("{0}{1}", param1, KatalDiameter.Sred32ToSred(Srednicanomodplywu));
