@@ -214,6 +214,11 @@ namespace TalnoVo.CatalogModel.Part
         private void ProcessNazwa()
         {
             var sufiks = string.Empty;
+            if (KsztaltkaOdejscie == null)
+            {
+                _nazwa = KatalDiameter.GetFiStr(Srednica);
+                return;
+            }
             var oSortowanie = KsztaltkaOdejscie.OrderBy(o => o.KatAlfa).ToList();
             var przedprostaOdejscie = KsztaltkaOdejscie.Where(k => k.KatBeta == 0) as NKsztaltkaOdejscieRefInternal;
             if (przedprostaOdejscie != null)
