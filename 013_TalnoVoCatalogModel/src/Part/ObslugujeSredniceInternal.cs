@@ -156,8 +156,8 @@ namespace TalnoVo.CatalogModel.Part
             int s = Marshal.SizeOf(typeof(ObslugujeSredniceInternal_1));
             var tmp = aStreamReader.ReadStruct<ObslugujeSredniceInternal_1>(s);
             Ile = tmp.Ile;
-            // When Ile is zero or negative, nothing is read and Elementy stays null. The
-            // enumerators and the indexer then have no list to use.
+            // When Ile is zero or negative, nothing is read and Elementy stays empty. The
+            // enumerators and the indexer then see an empty list.
             for (int i = 0; i < Ile; i++)
             {
                 // The remaining bytes are split evenly between the elements. With a header of 8
@@ -168,6 +168,7 @@ namespace TalnoVo.CatalogModel.Part
                 if (Elementy == null) Elementy = new ListOfIOsElementy(Ile);
                 Elementy.Add(new OsElementyInternal(aCoTo, toRead, aStreamReader));
             }
+            if (Elementy == null) Elementy = new ListOfIOsElementy(0);
         }
         
         public int Ile
