@@ -213,7 +213,8 @@ namespace TalnoVo.CatalogModel.Part
             var tmp = aStreamReader.ReadStruct<OdwDoAkcesorium_1>(s);
             TypAkcesorium = tmp.TypAkcesorium;
             IleElementow = tmp.IleElementow;
-            // When IleElementow is zero, nothing is read and Odwolanie stays null.
+            // When IleElementow is zero, nothing is read and Odwolanie stays empty.
+            Odwolanie = new ListOfIOdwOdwolanie();
             for (int i = 0; i < IleElementow; i++)
             {
                 // Each entry gets an equal share of the remaining bytes. With a header of 8, aSize
