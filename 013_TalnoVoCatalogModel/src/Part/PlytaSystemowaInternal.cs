@@ -331,14 +331,14 @@ namespace TalnoVo.CatalogModel.Part
 		}
 
 		/// <summary>
-		/// Bit 16 adds the parent's name in front. The cast assumes that a parent, when present, is
-		/// an IKatItem, and it throws otherwise.
+		/// Bit 16 adds the parent's name in front. This happens only when the parent is an
+		/// IKatItem; otherwise the board's own name is used.
 		/// </summary>
 		public string NazwaDoTabelki
 		{
 			get
 			{
-				return Parent != null && (16u & Flagi) != 0
+				return Parent is IKatItem && (16u & Flagi) != 0
 					? string.Format("{0} {1}", ((IKatItem)Parent).Nazwa, Nazwa)
 					: Nazwa;
 			}
