@@ -55,15 +55,22 @@ namespace TalnoVo.CatalogModel.Part.Reactions
 
 					foreach (IReakcja iterReakcja in provider.ReakcjaList)
 					{
+						if (iterReakcja.Co == null)
+						{
+							continue;
+						}
 						MBEReaction reaction = new MBEReaction();
 						reaction.HasAmount = false;
 						foreach(int meti in iterReakcja.Co.Tablica)
 						{
 							reaction.InputItems.Add(new MBEReactionItem(meti, 1));
 						}
-						foreach (int meti in iterReakcja.NaCo.Tablica)
+						if (iterReakcja.NaCo != null)
 						{
-							reaction.OutputItems.Add(new MBEReactionItem(meti, 1));
+							foreach (int meti in iterReakcja.NaCo.Tablica)
+							{
+								reaction.OutputItems.Add(new MBEReactionItem(meti, 1));
+							}
 						}
 						// Reactions without inputs are dropped because they could never be
 						// triggered.
@@ -74,10 +81,17 @@ namespace TalnoVo.CatalogModel.Part.Reactions
 					}
 					foreach (IReakcjaZIlosciami iterReakcja in provider.ReakcjaZIlosciamiList)
 					{
+						if (iterReakcja.Co == null)
+						{
+							continue;
+						}
 						MBEReaction reaction = new MBEReaction();
 						reaction.HasAmount = true;
 						reaction.InputItems.AddRange(iterReakcja.Co.Select(i => i.Odwolanie).SelectMany(i => i).Select(i => new MBEReactionItem(i.Metka, i.Ilosc)).ToList());
-						reaction.OutputItems.AddRange(iterReakcja.NaCo.Select(i => i.Odwolanie).SelectMany(i => i).Select(i => new MBEReactionItem(i.Metka, i.Ilosc)).ToList());
+						if (iterReakcja.NaCo != null)
+						{
+							reaction.OutputItems.AddRange(iterReakcja.NaCo.Select(i => i.Odwolanie).SelectMany(i => i).Select(i => new MBEReactionItem(i.Metka, i.Ilosc)).ToList());
+						}
 						// The type comes from the first input group, so a reaction with no input
 						// groups would throw here.
 						reaction.ReactionType = (ReactionType)iterReakcja.Co.First().TypAkcesorium;
