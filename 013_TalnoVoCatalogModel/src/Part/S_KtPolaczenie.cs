@@ -9,9 +9,8 @@ namespace TalnoVo.CatalogModel.Part
     public class S_KtPolaczenie : KatItemWrapperBase, IKtPolaczenie, IKatItem
     {
         /// <summary>
-        /// Unlike the other joint wrappers, this class gives different ListaMetek and Zastosowanie
-        /// values through IKtPolaczenie than through its public properties. See the explicit
-        /// members at the end.
+        /// The public ListaMetek and Zastosowanie properties return the same values as
+        /// IKtPolaczenie. See the explicit members at the end.
         /// </summary>
         internal S_KtPolaczenie(S_KtPolaczenieInternal anOriginalS_KtPolaczenie, IKatalogWrappersProvider aCatalogWrappersProvider, IKatItemWrappersProvider anItemsWrapperProvider, Appliance anAppliance)
             : base(anOriginalS_KtPolaczenie, aCatalogWrappersProvider, anItemsWrapperProvider, anAppliance)
@@ -69,9 +68,8 @@ namespace TalnoVo.CatalogModel.Part
         /// </summary>
         public uint Zastosowanie
         {
-            // Returns the stored value. Callers holding an IKtPolaczenie reference get the fixed
-            // value below instead.
-            get { return StrongTypedOriginalItem.Zastosowanie; }
+            // Returns the same fixed value as IKtPolaczenie.Zastosowanie below.
+            get { return ((IKtPolaczenie)this).Zastosowanie; }
         }
 
         /// <summary>
@@ -79,7 +77,7 @@ namespace TalnoVo.CatalogModel.Part
         /// </summary>
         public ITablicaShortMetek ListaMetek
         {
-            get { return StrongTypedOriginalItem.ListaMetek; }
+            get { return ((IKtPolaczenie)this).ListaMetek; }
         }
 	
         int IKatItem.Metka
