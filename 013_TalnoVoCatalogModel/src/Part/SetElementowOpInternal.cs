@@ -277,11 +277,15 @@ namespace TalnoVo.CatalogModel.Part
         public List<int> SystemyPasujace { get; private set; }
 
         /// <summary>
-        /// ElPasujace stays null if the record had no part 12, and the loop then throws.
+        /// ElPasujace stays null if the record had no part 12, and the list is then left empty.
         /// </summary>
         private void SystemyPasujaceInit(IKatalog aOwner)
         {
             SystemyPasujace = new List<int>();
+            if (ElPasujace == null)
+            {
+                return;
+            }
             foreach (var lElPasujace in ElPasujace)
             {
                 foreach (var lDoAkcGlownego in lElPasujace.Odwolanie)
@@ -299,11 +303,15 @@ namespace TalnoVo.CatalogModel.Part
         /// <summary>
         /// Flattens every reference of every main-element entry into one list and copies the
         /// accessory type from its owning entry. ElementyGlowne is null without part 15, and the
-        /// loop then throws.
+        /// list is then left empty.
         /// </summary>
         private void ElementyGlowneFlatten(IKatalog aOwner)
         {
             ElementyGlowneFlat = new List<IKatAkcesoriumCS>();
+            if (ElementyGlowne == null)
+            {
+                return;
+            }
             foreach (var lAkcesoriumInternal in ElementyGlowne)
             {
                 foreach (var lOdwDoElGlownego in lAkcesoriumInternal.Odwolanie)
