@@ -334,10 +334,9 @@ namespace TalnoVo.CatalogModel.Part
         /// </summary>
         public void CorrectReadedRecord(IKatalog aOwner)
         {
-            // When a long string was supplied, the name comes from the short long-string (ID 11).
-            // Otherwise it falls back to NazwaSkrot from the struct, which replaces the name read
-            // in part 1.
-            Nazwa = String.IsNullOrEmpty(this.LongString) ? NazwaSkrot : LongStringSkrot;
+            // When a long string was supplied, the name comes from the long string (ID 10).
+            // Otherwise the name read in part 1 is kept.
+            Nazwa = String.IsNullOrEmpty(this.LongString) ? Nazwa : LongString;
 
             // A zero mask would make ZastosowanieIsMatch false for every query, so it gets a
             // default mask instead.
