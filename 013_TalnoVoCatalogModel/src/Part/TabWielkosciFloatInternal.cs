@@ -47,11 +47,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<ITwfTablica> IEnumerable<ITwfTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<ITwfTablica>)new ITwfTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new ITwfTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
