@@ -28,9 +28,9 @@ namespace TalnoVo.CatalogModel.Part
             int recordPartSize = Marshal.SizeOf( typeof( MiIzolacje_1 ) );
             MiIzolacje_1 str1 = TalnoVoFileReader.ReadStruct<MiIzolacje_1>( aStreamReader,
                 recordPartSize );
-            // When the count is zero the loop never runs, so Izolacja stays null and enumerating
-            // or indexing throws.
+            // The list is created before the loop so that a zero count yields an empty sequence.
             Counter = ( int )str1.Counter;
+            Izolacja = new ListOfIMizIzolacja();
 
             for ( int index = 0; index < Counter; index++ )
             {
