@@ -26,8 +26,9 @@ namespace TalnoVo.CatalogModel.Part
             // Only the header is read here, at its marshalled size; the rows follow it.
             int recordPartSize = Marshal.SizeOf( typeof( Nastawy114_1 ) );
             Nastawy114_1 str1 = TalnoVoFileReader.ReadStruct<Nastawy114_1>( aStreamReader, recordPartSize );
-            // When this is zero, Tablica stays null and enumeration or indexing throws.
+            // When this is zero, Tablica is an empty list.
             Ile = str1.Ile;
+            Tablica = new ListOfIN114Tablica();
 
             for ( int index = 0; index < Ile; index++ )
             {
