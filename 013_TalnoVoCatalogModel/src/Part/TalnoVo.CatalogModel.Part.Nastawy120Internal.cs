@@ -26,8 +26,9 @@ namespace TalnoVo.CatalogModel.Part
             // Only the header is read here, at its marshalled size; the rows follow it.
             int recordPartSize = Marshal.SizeOf( typeof( Nastawy120_1 ) );
             Nastawy120_1 str1 = TalnoVoFileReader.ReadStruct<Nastawy120_1>( aStreamReader, recordPartSize );
-            // When this is zero, Tablica stays null and enumeration or indexing throws.
+            // When this is zero, Tablica is still created, empty.
             Ile = str1.Ile;
+            Tablica = new ListOfIN120Tablica();
 
             for ( int index = 0; index < Ile; index++ )
             {
