@@ -25,7 +25,7 @@ namespace TalnoVo.CatalogModel.Part
             // The header is read at its marshalled size because aSize covers the rows as well.
             int recordPartSize = Marshal.SizeOf( typeof( Nastawy_1 ) );
             Nastawy_1 str1 = TalnoVoFileReader.ReadStruct<Nastawy_1>( aStreamReader, recordPartSize );
-            // When this is zero, Tablica stays null and enumeration or indexing throws.
+            // When this is zero, Tablica is an empty table.
             Ile = str1.Ile;
 
             for ( int index = 0; index < Ile; index++ )
@@ -38,6 +38,10 @@ namespace TalnoVo.CatalogModel.Part
                     Tablica = new ListOfINTablica( Ile );
                 }
                 Tablica.Add( new NTablicaInternal( aCoTo, subRecordSize, aStreamReader ) );
+            }
+            if ( Tablica == null )
+            {
+                Tablica = new ListOfINTablica( 0 );
             }
         }
 
