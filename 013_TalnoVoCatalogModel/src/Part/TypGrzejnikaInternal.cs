@@ -314,15 +314,15 @@ namespace TalnoVo.CatalogModel.Part
         private Dictionary<int, IPunktPodlaczenia> _punktyPodlaczeniaDict;
         /// <summary>
         /// Built once, on the first read, from PunktPodlaczenia keyed by Id. Points added
-        /// afterwards are not included. ToDictionary throws if two points share an Id, or if no
-        /// tag-20 part was read and the list is still null.
+        /// afterwards are not included. ToDictionary throws if two points share an Id. If no
+        /// tag-20 part was read, the dictionary is empty.
         /// </summary>
         public Dictionary<int, IPunktPodlaczenia> PunktyPodlaczeniaDict 
 		{ 
             get 
             {
                 if (_punktyPodlaczeniaDict == null)
-                    _punktyPodlaczeniaDict = PunktPodlaczenia.ToDictionary(pp => pp.Id);
+                    _punktyPodlaczeniaDict = (PunktPodlaczenia ?? new ListOfIPunktPodlaczenia()).ToDictionary(pp => pp.Id);
                 return _punktyPodlaczeniaDict;
             } 
         }
