@@ -21,12 +21,13 @@ namespace TalnoVo.CatalogModel.Part
 			TypyPartnerow_1 struk = TalnoVoFileReader.ReadStruct<TypyPartnerow_1>(aStreamReader, aStructSize);
 			IleTypyPartnerow = struk.IleTypyPartnerow;
 			// A negative count, or more records than remaining bytes, means corrupt data; zero is
-			// allowed and leaves Partnerzy null.
+			// allowed and leaves Partnerzy empty.
 			if (IleTypyPartnerow < 0 || (IleTypyPartnerow > 0 && IleTypyPartnerow > (long)aSize - aStructSize))
 			{
 				throw new InvalidDataException("Invalid record count in catalog data.");
 			}
 
+			Partnerzy = new ListOfITpPartnerzy(IleTypyPartnerow);
 			for (int i = 0; i < IleTypyPartnerow; ++i)
 			{
 				// Every record gets an equal share of the remaining bytes, e.g. aSize 100, header
@@ -34,8 +35,6 @@ namespace TalnoVo.CatalogModel.Part
 				uint aRecordSize = (uint)(((long)aSize - aStructSize) / IleTypyPartnerow);
 				if (Partnerzy == null)
 				{
-					// The list is created only when there is at least one record, so callers must
-					// expect null for an empty table.
 					Partnerzy = new ListOfITpPartnerzy(IleTypyPartnerow);
 				}				
 				
