@@ -21,12 +21,13 @@ namespace TalnoVo.CatalogModel.Part
 			TypyUrzadzenPasujacych_1 struk = TalnoVoFileReader.ReadStruct<TypyUrzadzenPasujacych_1>(aStreamReader, aStructSize);
 			Ile = struk.Ile;
 			// Rejects a negative count or one larger than the bytes left after the header; zero
-			// passes and leaves Tablica null.
+			// passes and leaves Tablica empty.
 			if (Ile < 0 || (Ile > 0 && Ile > (long)aSize - aStructSize))
 			{
 				throw new InvalidDataException("Invalid record count in catalog data.");
 			}
 
+			Tablica = new ListOfITupTablica(Ile);
 			for (int i = 0; i < Ile; ++i)
 			{
 				// Equal share per record, e.g. aSize 50, header 2, Ile 4 gives 12, with remainder
