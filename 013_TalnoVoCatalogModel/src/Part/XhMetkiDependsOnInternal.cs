@@ -52,6 +52,8 @@ namespace TalnoVo.CatalogModel.Part
 
     IEnumerator<IXhMetkiMetki> IEnumerable<IXhMetkiMetki>.GetEnumerator()
     {
+      if (MetkiMetki == null)
+        return ((IEnumerable<IXhMetkiMetki>)new IXhMetkiMetki[0]).GetEnumerator();
       return MetkiMetki.GetEnumerator();
     }
 
@@ -61,6 +63,8 @@ namespace TalnoVo.CatalogModel.Part
 
     IEnumerator IEnumerable.GetEnumerator()
     {
+      if (MetkiMetki == null)
+        return new IXhMetkiMetki[0].GetEnumerator();
       return MetkiMetki.GetEnumerator();
     }
 
