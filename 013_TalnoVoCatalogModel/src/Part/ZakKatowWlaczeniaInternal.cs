@@ -50,6 +50,8 @@ namespace TalnoVo.CatalogModel.Part
 
     IEnumerator<IZkwTablica> IEnumerable<IZkwTablica>.GetEnumerator()
     {
+      if (Tablica == null)
+        return new List<IZkwTablica>().GetEnumerator();
       return Tablica.GetEnumerator();
     }
 
@@ -59,6 +61,8 @@ namespace TalnoVo.CatalogModel.Part
 
     IEnumerator IEnumerable.GetEnumerator()
     {
+      if (Tablica == null)
+        return new List<IZkwTablica>().GetEnumerator();
       return Tablica.GetEnumerator();
     }
 
