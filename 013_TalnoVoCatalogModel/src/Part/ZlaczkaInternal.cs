@@ -321,9 +321,8 @@ namespace TalnoVo.CatalogModel.Part
             }
             else
             {
-                // This overwrites the weight read from the record, even when the catalogue has its
-                // own weights.
-                WagaDoDoboruPolaczen = 1.0;
+                // A catalogue with its own weights keeps the weight read from the record.
+                WagaDoDoboruPolaczen = katalog == null ? 1.0 : WagaDoDoboruPolaczen;
             }
         }
 
