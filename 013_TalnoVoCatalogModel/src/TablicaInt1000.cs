@@ -23,10 +23,10 @@ namespace TalnoVo.CatalogModel
             int ss = Marshal.SizeOf(typeof(TablicaInt1000_1));
             var r = TalnoVoFileReader.ReadStruct<TablicaInt1000_1>(aStreamReader, ss);
             Ile = r.Ile;
+            Tablica = new ListOfITiTablica();
             for (int i = 0; i < Ile; i++)
             {
-                // When Ile is zero or negative the loop does not run, so Tablica stays null and
-                // enumerating or indexing it throws.
+                // When Ile is zero or negative the loop does not run, so Tablica stays empty.
                 if (Tablica == null)
                 {
                     Tablica = new ListOfITiTablica();
