@@ -23,10 +23,11 @@ namespace TalnoVo.CatalogModel
             int ss = Marshal.SizeOf(typeof(TablicaInt32_1));
             var r = TalnoVoFileReader.ReadStruct<TablicaInt32_1>(aStreamReader, ss);
             Ile = r.Ile;
+            Tablica = new ListOfITi32Tablica();
             for (int i = 0; i < Ile; i++)
             {
-                // Tablica stays null when Ile is zero or below, and the enumerators and the
-                // indexer then throw.
+                // Tablica is created before the loop, so an empty table still enumerates and
+                // indexes as an empty list.
                 if (Tablica == null)
                 {
                     Tablica = new ListOfITi32Tablica();
