@@ -24,10 +24,10 @@ namespace TalnoVo.CatalogModel
             int ss = Marshal.SizeOf(typeof(TablicaMetek_1));
             var r = TalnoVoFileReader.ReadStruct<TablicaMetek_1>(aStreamReader, ss);
             Ile = r.Ile;
+            Tablica = new ListOfITmTablica();
             for (int i = 0; i < Ile; i++)
             {
-                // Tablica stays null for a count of zero, so enumerating or indexing throws
-                // instead of returning nothing.
+                // Tablica is created before the loop, so a count of zero leaves it empty.
                 if (Tablica == null)
                 {
                     Tablica = new ListOfITmTablica();
