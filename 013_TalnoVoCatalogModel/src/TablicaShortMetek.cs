@@ -24,10 +24,10 @@ namespace TalnoVo.CatalogModel
             int ss = Marshal.SizeOf(typeof(TablicaShortMetek_1));
             var r = TalnoVoFileReader.ReadStruct<TablicaShortMetek_1>(aStreamReader, ss);
             Ile = r.Ile;
+            Tablica = new ListOfITsmTablica();
             for (int i = 0; i < Ile; i++)
             {
-                // A count of zero leaves Tablica null, so the enumerators and the indexer then
-                // throw.
+                // Tablica is created before the loop, so a count of zero yields an empty list.
                 if (Tablica == null)
                 {
                     Tablica = new ListOfITsmTablica();
