@@ -23,9 +23,10 @@ namespace TalnoVo.CatalogModel
             int ss = Marshal.SizeOf(typeof(TypyPartnerow_1));
             var r = TalnoVoFileReader.ReadStruct<TypyPartnerow_1>(aStreamReader, ss);
             IleTypyPartnerow = r.IleTypyPartnerow;
+            Partnerzy = new ListOfITpPartnerzy();
             for (int i = 0; i < IleTypyPartnerow; i++)
             {
-                // A count of zero leaves Partnerzy null, so enumerating or indexing it throws.
+                // Partnerzy is created before the loop, so a count of zero yields an empty list.
                 if (Partnerzy == null)
                 {
                     Partnerzy = new ListOfITpPartnerzy();
