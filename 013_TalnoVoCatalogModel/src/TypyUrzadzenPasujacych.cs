@@ -18,13 +18,14 @@ namespace TalnoVo.CatalogModel
             // it are what the rows share.
             TypyUrzadzenPasujacych_1 item = TalnoVoFileReader.ReadStruct<TypyUrzadzenPasujacych_1>(aStreamReader, sz);
 			this.Ile = item.Ile;
+			this.Tablica = new ListOfITupTablica();
 			for(int idx = 0; idx < this.Ile; idx++)
 			{
 				if(this.Tablica == null)
 					this.Tablica = new ListOfITupTablica();
 				// Each row gets an equal share of the remaining bytes, e.g. aSize 40 with a 4-byte
 				// header and Ile 3 gives 12 bytes per row. When Ile is zero or negative the loop
-				// does not run and Tablica stays null.
+				// does not run and Tablica stays empty.
 				this.Tablica.Add(new TupTablica(aCoTo, (uint)(((int)aSize - sz) / this.Ile), aStreamReader));
 			}
 		}
@@ -33,10 +34,6 @@ namespace TalnoVo.CatalogModel
 		public ListOfITupTablica Tablica { get; private set; }
 
 		IListOfITupTablica ITypyUrzadzenPasujacych.Tablica { get { return this.Tablica; } }
-		/// <summary>
-		/// These enumerators and the indexer throw when Tablica is null, which happens when no rows
-		/// were read.
-		/// </summary>
 		IEnumerator<ITupTablica> IEnumerable<ITupTablica>.GetEnumerator() { return this.Tablica.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return this.Tablica.GetEnumerator(); }
 		public ITupTablica this[int index] { get { return this.Tablica[index]; } }
