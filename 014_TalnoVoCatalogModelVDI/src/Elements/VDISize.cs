@@ -75,7 +75,7 @@ namespace TalnoVo.CatalogModel.VDI.Elements
                 float notHeatIntrestLen = VDIConverter.ConvertMMtoM(_length - _parentRadiator.NotHeatLength);
                 float radiatorPart = notHeatIntrestLen;
                 float notHeatPart = VDIConverter.ConvertMMtoM(_parentRadiator.NotHeatLength) * ((100 - _parentRadiator.NotHeatEff) / 100);
-                _power = (radiatorPart + notHeatPart) * _power;
+                _power = (radiatorPart + notHeatPart) * (_parentRadiator.PowerType == vdiRadiatorPowerType.M ? _parentRadiator.StandPower : _power);
             }
         }
     }
