@@ -32,7 +32,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
             CompilerResults cr = provider.CompileAssemblyFromSource(cp, wholeCode);
             ITGA_810 gen = null;
 
-            if (cr.Errors.Count == 0)
+            if (!cr.Errors.HasErrors)
             {
                 Assembly currentAssembly = cr.CompiledAssembly;
                 gen = (ITGA_810)currentAssembly.CreateInstance("TalnoVo.CatalogModel.VDI.ScriptInterpretation.Generated.GeneratedRunner", false, BindingFlags.CreateInstance, null, new object[] { aContextTreeRoot }, null, null);
