@@ -107,7 +107,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 
 		protected int NINT(double aValue)
 		{
-			return (int)Math.Round(aValue);
+			return (int)Math.Round(aValue, MidpointRounding.AwayFromZero);
 		}
 
 		protected double SIN(double aValue)
@@ -345,9 +345,9 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 			ContextTree.Record baseRecord = GetRecord(aParams);
 			if (baseRecord != null)
 			{
-				// Offset is applied to the position among all siblings and the result is returned
+				// Offset is applied to the position among same-kind siblings and the result is returned
 				// as a 1-based position, not the record's Index.
-				int baseRecordIndexInParentChildren = baseRecord.Parent.Children.IndexOf(baseRecord);
+				int baseRecordIndexInParentChildren = baseRecord.Parent.Children.Where(r => r.RecordType == baseRecord.RecordType).ToList().IndexOf(baseRecord);
 				index = baseRecordIndexInParentChildren + anOffset;
 				if (index >= 0 && index < baseRecord.Parent.Children.Where(r => r.RecordType == baseRecord.RecordType).Count())
 				{
@@ -391,7 +391,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 			string fieldValue = String.Empty;
 			int fieldIndex = (int)aParams[aParams.Length - 1];
 			// Field index is 1-based; a field index of 0 would read Fields[-1].
-			if (record != null && fieldIndex < record.Fields.Length)
+			if (record != null && fieldIndex <= record.Fields.Length)
 			{
 				fieldValue = record.Fields[fieldIndex - 1];
 			}
