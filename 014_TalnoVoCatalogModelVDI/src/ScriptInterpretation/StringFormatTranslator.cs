@@ -35,7 +35,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 					// When the format runs out of placeholders before all variables are used, it
 					// is reused from the start separated by a space, and the leftover tail is not
 					// appended.
-					if (currentVariableIndex < aVariablesCount)
+					if (currentVariableIndex > 0 && currentVariableIndex < aVariablesCount)
 					{
 						translatedString = aFormat;
 						resultBuilder.Append(" ");
@@ -154,9 +154,9 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 
                 if (aMatch.Groups["sign"].Success)
                 {
-                    // A leading sign produces a positive;negative section pair, so the sign is
-                    // shown only on positives and the default minus on negatives.
-                    fractionalPart = aMatch.Groups["sign"].Value + fractionalPart + ";" + fractionalPart;
+                    // A leading sign produces a positive;negative section pair, so a '+' is
+                    // shown only on positives and a minus on negatives.
+                    fractionalPart = (aMatch.Groups["sign"].Value == "+" ? "+" : "") + fractionalPart + ";-" + fractionalPart;
                 }
 
 				if (aMatch.Groups["endsign"].Success)
@@ -173,7 +173,7 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 			if (aMatch.Groups["exp"].Success)
 			{
 				// Each '^' beyond two adds one exponent digit.
-				result = result.Replace(":#", ":") + "E+" + new string('0', aMatch.Groups["exp"].Value.Length - 2);
+				result = result.Replace(":#", ":") + "E+" + new string('0', Math.Max(0, aMatch.Groups["exp"].Value.Length - 2));
 			}
 
             return result;
