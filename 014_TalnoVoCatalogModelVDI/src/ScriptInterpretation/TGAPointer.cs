@@ -60,11 +60,11 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 			{
 				int i = 0;
 				// A segment containing '?' selects nothing at that level; a short TGA number
-				// leaves null segments, which int.Parse rejects.
-				foreach (int val in tgaNumbersList.Select(n => n.Contains("?") ? 0 : int.Parse(n)))
+				// leaves null segments, which fail.
+				foreach (string n in tgaNumbersList)
 				{
 					// After the first failure the remaining levels are skipped.
-					succeeded = succeeded && SetActiveRecord(_tgaTypeOrder[i], val);
+					succeeded = succeeded && n != null && SetActiveRecord(_tgaTypeOrder[i], n.Contains("?") ? 0 : int.Parse(n));
 					i++;
 				}
 			}
@@ -158,8 +158,8 @@ namespace TalnoVo.CatalogModel.VDI.ScriptInterpretation
 				}
 				else
 				{
-					// Throws if the parent type was never set, rather than returning false.
-					parent = _selectedRecords[_parentRecordType[aRecordType]];
+					// A parent type that was never set leaves parent null, so this returns false.
+					_selectedRecords.TryGetValue(_parentRecordType[aRecordType], out parent);
 				}
 
 				if (parent == null)
