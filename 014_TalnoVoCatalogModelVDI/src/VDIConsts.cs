@@ -27,7 +27,7 @@ namespace TalnoVo.CatalogModel.VDI
         /// <summary>
         /// Row Kind Index
         /// </summary>
-        public const int vdiKindInd = 1;
+        public const int vdiKindInd = 0;
 
         /// <summary>
         /// Format string 000
