@@ -56,7 +56,7 @@ namespace TalnoVo.Controls.WPF.ColorEditBoxWithPalette
 			new Tuple<Color, string>(Color.FromRgb(0x00, 0xFF, 0x00), StrAccess.SLime),
 			new Tuple<Color, string>(Color.FromRgb(0xFF, 0xFF, 0x00), StrAccess.SYellow),
 			new Tuple<Color, string>(Color.FromRgb(0x00, 0x00, 0xFF), StrAccess.SBlue),
-			new Tuple<Color, string>(Color.FromRgb(0xFF, 0x80, 0xFF), StrAccess.SFuchsia),
+			new Tuple<Color, string>(Color.FromRgb(0xFF, 0x00, 0xFF), StrAccess.SFuchsia),
 			new Tuple<Color, string>(Color.FromRgb(0x00, 0xFF, 0xFF), StrAccess.SAqua),
 			new Tuple<Color, string>(Color.FromRgb(0xC0, 0xC0, 0xC0), StrAccess.SSilver),
 			new Tuple<Color, string>(Colors.Transparent, StrAccess.Transparent)
