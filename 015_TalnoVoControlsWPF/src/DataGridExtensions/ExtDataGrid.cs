@@ -40,6 +40,7 @@ namespace TalnoVo.Controls.WPF.DataGridExtensions
                     e.Handled = true;
 
                     TraversalRequest t = new TraversalRequest(FocusNavigationDirection.Next);
+                    IInputElement firstReached = null;
 
                     while (true)
                     {
@@ -66,6 +67,16 @@ namespace TalnoVo.Controls.WPF.DataGridExtensions
 #if DEBUG
                             System.Diagnostics.Debug.WriteLine(ex);
 #endif
+                            break;
+                        }
+
+                        IInputElement reached = Keyboard.FocusedElement;
+                        if (firstReached == null)
+                        {
+                            firstReached = reached;
+                        }
+                        else if (ReferenceEquals(reached, firstReached))
+                        {
                             break;
                         }
 
