@@ -108,11 +108,11 @@ namespace TalnoVo.Controls.WPF.ExceptionHandling
                     EventLogHelper.WriteApplicationLog(CustomerInfo.DefaultCustomerInfo.ApplicationTitle, ex.FormatException(), EventLogEntryType.Error);
                 _appSupport?.AddExceptionEvent(ex);
             }
-            // The dialog needs the UI thread. From other threads it is queued with BeginInvoke, so
-            // this method returns before the dialog is shown.
+            // The dialog needs the UI thread. From other threads it is run with Invoke, so
+            // this method waits until the dialog is closed and the dump is written.
             if (Thread.CurrentThread != Application.Current.Dispatcher.Thread)
             {
-                Application.Current.Dispatcher.BeginInvoke(new Action(
+                Application.Current.Dispatcher.Invoke(new Action(
                                                                 () => { 
                                                                     ShowExceptionHandlerWindow(new ExceptionHandlerViewModel(_insideDataChangeBlock, e));
                                                                     if (e.ExceptionObject is Exception exc)
@@ -125,7 +125,7 @@ namespace TalnoVo.Controls.WPF.ExceptionHandling
                 if (e.ExceptionObject is Exception exc)
                     ExceptionHelper.DumpExceptionIfNeaded(exc);
             }
-            // For the queued case this runs before the dialog reads the flag.
+            // This runs after the dialog has read the flag.
             _insideDataChangeBlock = false;
         }
 
