@@ -65,7 +65,9 @@ public class ListViewColumns : DependencyObject
 
     private static void Thumb_DragDelta(object sender, DragDeltaEventArgs e)
     {
-        var aGvColHeader = ((e.OriginalSource as Thumb).TemplatedParent as GridViewColumnHeader);
+        var aGvColHeader = ((e.OriginalSource as Thumb)?.TemplatedParent as GridViewColumnHeader);
+        if (aGvColHeader == null)
+            return;
         aGvColHeader.Column.Width = aGvColHeader.Column.ActualWidth - e.HorizontalChange;
     }
 
