@@ -11,7 +11,7 @@ public static class StyleInputBindings
     /// </summary>
     public static readonly DependencyProperty NewInputBindingProperty =
         DependencyProperty.RegisterAttached("NewInputBinding", typeof(InputBinding), typeof(StyleInputBindings), new PropertyMetadata()
-        {PropertyChangedCallback = (obj, e) => ((UIElement)obj).InputBindings.Add((InputBinding)e.NewValue)});
+        {PropertyChangedCallback = (obj, e) => { if (e.NewValue is InputBinding binding) ((UIElement)obj).InputBindings.Add(binding); }});
 
     public static InputBinding GetNewInputBinding(DependencyObject obj)
     {
