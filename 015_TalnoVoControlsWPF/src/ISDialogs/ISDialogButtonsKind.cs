@@ -55,8 +55,8 @@ namespace TalnoVo.Controls.WPF.ISDialogs
         public static ISDialogButtonsKind[] DecomposeButton(ISDialogButtonsKind aButton)
         {
             // NoButton never appears because its AND with anything is zero. Aliases are listed by
-            // GetValues too, so a value with two names can appear twice.
-            return Enum.GetValues(typeof(ISDialogButtonsKind)).Cast<ISDialogButtonsKind>().Where(k => IsSingleButton(k) && ((k & aButton) != 0)).ToArray();
+            // GetValues too, so a value with two names is kept only once.
+            return Enum.GetValues(typeof(ISDialogButtonsKind)).Cast<ISDialogButtonsKind>().Where(k => IsSingleButton(k) && ((k & aButton) != 0)).Distinct().ToArray();
         }
 
         public static string GetTextForButton(ISDialogButtonsKind aButton)
