@@ -70,6 +70,8 @@ namespace TalnoVo.Controls.WPF.ISDialogs
 				wnd.WindowStartupLocation = WindowStartupLocation.CenterScreen;
 				wnd.MinWidth = aDialogParams.MinWidth;
 				wnd.MinHeight = aDialogParams.MinHeight;
+				wnd.MaxWidth = aDialogParams.MaxWidth;
+				wnd.MaxHeight = aDialogParams.MaxHeight;
 				if (aDialogParams.DefinedSize)
 				{
 					wnd.Width = aDialogParams.Width;
