@@ -46,8 +46,9 @@ namespace TalnoVo.Controls.WPF.ISWebBrowser
 
         /// <summary>
         /// Does nothing once a load has succeeded. _initialized is set only after
-        /// EnsureCoreWebView2Async completes, so a failed or still running load lets the next call
-        /// try again. The environment is created once and reused across attempts.
+        /// EnsureCoreWebView2Async completes, so a failed load lets the next call try again, and a
+        /// call made while a load is running waits for that load. The environment is created once
+        /// and reused across attempts.
         /// </summary>
         public async Task ISWebBrowserView_Load()
         {
@@ -70,22 +71,15 @@ namespace TalnoVo.Controls.WPF.ISWebBrowser
 
                 try
                 {
-                    if (_env == null)
-                    {
-                        var options = new CoreWebView2EnvironmentOptions()
-                        {
-                            AdditionalBrowserArguments = "--proxy-server=\"\""
-                        };
-                        // A null browser folder uses the installed runtime. The user data folder
-                        // is the temp path, so profile data lands under the user's temp directory.
-                        _env = await CoreWebView2Environment.CreateAsync(null, Path.GetTempPath(), options);
-                    }
-                    await BrowserControl.EnsureCoreWebView2Async(_env);
+                    if (_initTask == null)
+                        _initTask = InitializeBrowserAsync();
+                    await _initTask;
 
                     _initialized = true;
                 }
                 catch (Exception ex)
                 {
+                    _initTask = null;
                     // The error is logged only when customer info exists. In every case the view
                     // switches to the restart-required message.
                     if (CustomerInfo.DefaultCustomerInfo != null)
@@ -97,6 +91,21 @@ namespace TalnoVo.Controls.WPF.ISWebBrowser
                     RestartRequiredVisibility = Visibility.Visible;
                 }
             }
+        }
+
+        private async Task InitializeBrowserAsync()
+        {
+            if (_env == null)
+            {
+                var options = new CoreWebView2EnvironmentOptions()
+                {
+                    AdditionalBrowserArguments = "--proxy-server=\"\""
+                };
+                // A null browser folder uses the installed runtime. The user data folder
+                // is the temp path, so profile data lands under the user's temp directory.
+                _env = await CoreWebView2Environment.CreateAsync(null, Path.GetTempPath(), options);
+            }
+            await BrowserControl.EnsureCoreWebView2Async(_env);
         }
 
         /// <summary>
@@ -131,6 +140,7 @@ namespace TalnoVo.Controls.WPF.ISWebBrowser
         #region Properties
 
         private CoreWebView2Environment _env;
+        private Task _initTask;
         private bool _initialized;
 
         public WebView2 BrowserControl
