@@ -338,12 +338,14 @@ namespace TalnoVo.Controls.WPF.TreeDataEditor.DataTree.ViewModel
                 var itemsToInspect = CollectItemsFromNearestBranches(selectedTreeItem).ToList();
                 var currIndex = itemsToInspect.IndexOf(selectedTreeItem);
                 var selItem = selectedTreeItem;
+                if (!itemsToInspect.Any(i => i.Leaf && i != selectedTreeItem))
+                    return;
                 while (!(selItem.Leaf && selItem != selectedTreeItem))
                 {
                     if (currIndex > 0)
                         selItem = itemsToInspect[--currIndex];
                     else
-                        currIndex = itemsToInspect.Count - 1;
+                        currIndex = itemsToInspect.Count;
                 }
 
                 SelectPage(selItem);
@@ -365,12 +367,14 @@ namespace TalnoVo.Controls.WPF.TreeDataEditor.DataTree.ViewModel
                 var itemsToInspect = CollectItemsFromNearestBranches(selectedTreeItem).ToList();
                 var currIndex = itemsToInspect.IndexOf(selectedTreeItem);
                 var selItem = selectedTreeItem;
+                if (!itemsToInspect.Any(i => i.Leaf && i != selectedTreeItem))
+                    return;
                 while (!(selItem.Leaf && (selItem != selectedTreeItem) ))
                 {
                     if (currIndex < itemsToInspect.Count - 1)
                         selItem = itemsToInspect[++currIndex];
                     else
-                        currIndex = 0;
+                        currIndex = -1;
                 }
 
                 SelectPage(selItem);
