@@ -112,9 +112,9 @@ namespace TalnoVo.Controls.WPF.Wizard {
 
     protected virtual void MoveToNextPage() {
       if (CanMoveToNextPage) {
-        // On the last index, Next finishes the wizard. It raises RequestClose and starts no
-        // background work.
-        if (CurrentPageIndex < Pages.Count - 1) {
+        // On the last index, or on a page that reports itself final, Next finishes the wizard. It
+        // raises RequestClose and starts no background work.
+        if (CurrentPageIndex < Pages.Count - 1 && !CurrentPage.IsFinalPage()) {
           var lPage = Pages[ CurrentPageIndex + 1 ];
 
           CurrentPage = lPage;
