@@ -149,7 +149,14 @@ namespace TalnoVo.DataModel.DBLifetime
                 bool isSignalled;
                 do
                 {
-                    UpdatePulseDb(aPubID);
+                    try
+                    {
+                        UpdatePulseDb(aPubID);
+                    }
+                    catch (Exception)
+                    {
+                        //Pulse file unavailable. Retried on next pass.
+                    }
                 }
                 while (!(isSignalled = _taskKillHandle.WaitOne(_waitTimeSpan)));
             }, TaskCreationOptions.LongRunning);
@@ -250,11 +257,10 @@ namespace TalnoVo.DataModel.DBLifetime
                         }
                         using (SQLiteCommand command = conn.CreateCommand())
                         {
-                            command.CommandText = "SELECT Id,SessionId FROM `isfdbpulse_table` WHERE `SessionID`=@sessionId LIMIT 1;";
-                            command.Parameters.AddWithValue("@sessionId", _sessionId.ToString());
+                            command.CommandText = "SELECT Id,SessionId FROM `isfdbpulse_table` LIMIT 1;";
                             command.Prepare();
-                            // The file is deleted only once this session's rows are confirmed
-                            // gone; any exception leaves it in place.
+                            // The file is deleted only once no rows from any session remain;
+                            // any exception leaves it in place.
                             canDeleteFile = command.ExecuteScalar() == null;
                         }
 
