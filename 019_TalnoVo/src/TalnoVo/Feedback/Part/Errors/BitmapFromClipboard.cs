@@ -100,6 +100,10 @@ namespace TalnoVo.Feedback.Part.Errors
                 var info = BinaryStructConverter.FromByteArray<BitmapInfoHeader>(data);
                 int fileHeaderSize = Marshal.SizeOf(typeof(BitmapFileHeader));
                 int infoHeaderSize = info.Size;
+                // A zero colour count means the full palette for 8 bits per pixel or fewer.
+                int colorCount = info.ClrUsed == 0 && info.BitCount <= 8 ? 1 << info.BitCount : info.ClrUsed;
+                // Bit-field masks follow a plain 40-byte info header as three extra words.
+                int maskSize = info.Compression == 3 && infoHeaderSize == 40 ? 12 : 0;
                 // For example, 14 + 40 + SizeImage; the clipboard data holds everything except the
                 // file header.
                 int fileSize = fileHeaderSize + info.Size + info.SizeImage;
@@ -109,7 +113,7 @@ namespace TalnoVo.Feedback.Part.Errors
                     Size = fileSize,
                     Reserved1 = 0,
                     Reserved2 = 0,
-                    OffBits = fileHeaderSize + infoHeaderSize + info.ClrUsed * 4,
+                    OffBits = fileHeaderSize + infoHeaderSize + maskSize + colorCount * 4,
                 });
                 var stm = new MemoryStream();
                 // The file header must come first so the decoder sees a complete bitmap file.
