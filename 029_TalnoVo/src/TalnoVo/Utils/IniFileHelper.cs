@@ -27,6 +27,7 @@ namespace TalnoVo.Utils
 		private readonly Dictionary<string, Dictionary<string, string>> _data =
 			new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 		private FileSystemWatcher _fileWatcher;
+		private readonly object _lock = new object();
 
 		/// <summary>
 		/// Clears the data before reading, so a missing file leaves every lookup returning its
@@ -119,7 +120,10 @@ namespace TalnoVo.Utils
 		{
 			try
 			{
-				Load(_filePath);
+				lock (_lock)
+				{
+					Load(_filePath);
+				}
 			}
 			catch (Exception)
 			{
@@ -128,14 +132,17 @@ namespace TalnoVo.Utils
 
 		public string GetValue(string section, string key, string defaultValue = "")
 		{
-			if (_data.TryGetValue(section, out Dictionary<string, string> sectionData))
+			lock (_lock)
 			{
-				if (sectionData.TryGetValue(key, out string value))
+				if (_data.TryGetValue(section, out Dictionary<string, string> sectionData))
 				{
-					return value;
+					if (sectionData.TryGetValue(key, out string value))
+					{
+						return value;
+					}
 				}
+				return defaultValue;
 			}
-			return defaultValue;
 		}
 
 		/// <summary>
@@ -143,11 +150,14 @@ namespace TalnoVo.Utils
 		/// </summary>
 		public Dictionary<string, string> GetSection(string section)
 		{
-			if (_data.TryGetValue(section, out Dictionary<string, string> sectionData))
+			lock (_lock)
 			{
-				return new Dictionary<string, string>(sectionData);
+				if (_data.TryGetValue(section, out Dictionary<string, string> sectionData))
+				{
+					return new Dictionary<string, string>(sectionData);
+				}
+				return new Dictionary<string, string>();
 			}
-			return new Dictionary<string, string>();
 		}
 
 		/// <summary>
