@@ -35,9 +35,10 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 			if (revisionToUse != null)
 			{
 				SelectedRev = revisionToUse;
-				// Only an exact release match defaults to reusing a window, and the SelectedRev
-				// setter may still force it back to a new window.
-				OpenInExistingWindowMode = OPEN_SELECT_WINDOW;
+				// Only an exact release match defaults to reusing a window, and only when the
+				// chosen release makes that option available.
+				if (OpenInExistingWindowAvailable)
+					OpenInExistingWindowMode = OPEN_SELECT_WINDOW;
 			}
 			else
 			{
