@@ -42,13 +42,13 @@ namespace TalnoVo.ProjectManager.PeldeTra.OpenFilesManagement
 			mStartupServiceHost = aaStartupServiceHost;
 
 			AvailableRevs = arAvailableRevisions;
-			// A version whose PublicationRelease equals the file's wins and also turns on opening
+			// A version whose PublicationRelease equals the file's wins and, when available, turns on opening
 			// in an existing window; a null arVersionInfo matches nothing.
 			var matchingRev = AvailableRevs.FirstOrDefault(rev => ( arVersionInfo != null && rev.PublicationRelease == arVersionInfo.PublicationRelease));
 			if (matchingRev != null)
 			{
 				SelectedRev = matchingRev;
-				OpenInExistingWindowMode = 1;
+				OpenInExistingWindowMode = OpenInExistingWindowAvailable ? 1 : 0;
 				return;
 			}
 			// Without a release match, fall back to the exact file match, then to the first
