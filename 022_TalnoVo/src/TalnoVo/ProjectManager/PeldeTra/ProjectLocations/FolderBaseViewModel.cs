@@ -184,11 +184,24 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 			FileSystemChange(aArgs.FullPath);
 			if (Children != null)
 			{
+				var fullPath = aArgs.FullPath;
 				// Descendants includes this node, so it receives the change twice; every node
 				// checks whether the change is directly inside its own folder.
-				foreach (var c in Descendants(this))
+				// The walk runs on the dispatcher, where Children is changed.
+				Action walk = () =>
 				{
-					c.FileSystemChange(aArgs.FullPath);
+					foreach (var c in Descendants(this))
+					{
+						c.FileSystemChange(fullPath);
+					}
+				};
+				if (Application.Current != null)
+				{
+					Application.Current.Dispatcher.BeginInvoke(walk, DispatcherPriority.Normal);
+				}
+				else
+				{
+					walk();
 				}
 			}
 		}
