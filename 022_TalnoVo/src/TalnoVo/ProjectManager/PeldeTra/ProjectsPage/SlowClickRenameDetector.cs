@@ -22,6 +22,7 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectsPage
 
 		private DateTime _lastClickTime;
 		private Timer _renameTimer;
+		private Action<object,ElapsedEventArgs> _renameCallback;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void HandleMouseDown(System.Windows.Input.MouseButtonEventArgs aArgs,object aItem,Action<object,ElapsedEventArgs> aRenameWhenThereWasNoDoubleClickBetween)
@@ -46,9 +47,10 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectsPage
 											   {
 												   // Elapsed runs on a thread-pool thread, so the
 												   // callback must marshal to the UI thread itself.
-												   aRenameWhenThereWasNoDoubleClickBetween.Invoke(aSender,aElapsedArgs);
+												   _renameCallback.Invoke(aSender,aElapsedArgs);
 											   };
 				}
+				_renameCallback=aRenameWhenThereWasNoDoubleClickBetween;
 				_renameTimer.Start();
 
 				// Marks the click handled so it goes no further.
