@@ -23,7 +23,7 @@ namespace TalnoVo.Themes
                 if (customerInfo.LogoGlownePictureIndex != null)
                 {
                     imageSource = customerInfo.ExtractPicture((int)customerInfo.LogoGlownePictureIndex, aRequiredHeight);
-                    _logoOfHeight.Add(aRequiredHeight, imageSource);
+                    _logoOfHeight[aRequiredHeight] = imageSource;
                 }
             }
             return imageSource;
