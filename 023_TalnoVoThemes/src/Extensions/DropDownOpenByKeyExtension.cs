@@ -183,6 +183,22 @@ namespace TalnoVo.Themes.Extensions
             (sender as ComboBox).PreviewKeyDown -= OnComboBoxPreviewKeyDownOpen;
             (sender as ComboBox).PreviewKeyDown -= OnComboBoxPreviewKeyDownClose;
             (sender as ComboBox).Unloaded -= OnComboBoxUnloaded;
+            (sender as ComboBox).Loaded -= OnComboBoxLoaded;
+            (sender as ComboBox).Loaded += OnComboBoxLoaded;
+        }
+
+        private static void OnComboBoxLoaded(object sender, RoutedEventArgs e)
+        {
+            var comboBox = (ComboBox)sender;
+            comboBox.Loaded -= OnComboBoxLoaded;
+            comboBox.PreviewKeyDown -= OnComboBoxPreviewKeyDownOpen;
+            comboBox.PreviewKeyDown -= OnComboBoxPreviewKeyDownClose;
+            if (GetOpenKey(comboBox) != Key.None)
+                comboBox.PreviewKeyDown += OnComboBoxPreviewKeyDownOpen;
+            if (GetCloseKey(comboBox) != Key.None)
+                comboBox.PreviewKeyDown += OnComboBoxPreviewKeyDownClose;
+            comboBox.Unloaded -= OnComboBoxUnloaded;
+            comboBox.Unloaded += OnComboBoxUnloaded;
         }
 
         /// <summary>
@@ -224,6 +240,22 @@ namespace TalnoVo.Themes.Extensions
             (sender as PopupButton).PreviewKeyDown -= OnPopupButtonPreviewKeyDownClose;
             (sender as PopupButton).PreviewKeyDown -= OnPopupButtonPreviewKeyDownOpen;
             (sender as PopupButton).Unloaded -= OnPopupButtonUnloaded;
+            (sender as PopupButton).Loaded -= OnPopupButtonLoaded;
+            (sender as PopupButton).Loaded += OnPopupButtonLoaded;
+        }
+
+        private static void OnPopupButtonLoaded(object sender, RoutedEventArgs e)
+        {
+            var popupButton = (PopupButton)sender;
+            popupButton.Loaded -= OnPopupButtonLoaded;
+            popupButton.PreviewKeyDown -= OnPopupButtonPreviewKeyDownOpen;
+            popupButton.PreviewKeyDown -= OnPopupButtonPreviewKeyDownClose;
+            if (GetOpenKey(popupButton) != Key.None)
+                popupButton.PreviewKeyDown += OnPopupButtonPreviewKeyDownOpen;
+            if (GetCloseKey(popupButton) != Key.None)
+                popupButton.PreviewKeyDown += OnPopupButtonPreviewKeyDownClose;
+            popupButton.Unloaded -= OnPopupButtonUnloaded;
+            popupButton.Unloaded += OnPopupButtonUnloaded;
         }
 
         private static void OnDockPanelUnloaded(object sender, RoutedEventArgs e)
