@@ -119,6 +119,25 @@ namespace TalnoVo.Themes.Extensions
                 list.PreviewKeyDown -= OnListViewPreviewKeyDown;
                 list.GotFocus -= OnGotFocus;
                 list.Unloaded -= OnListViewUnloaded;
+                list.Loaded -= OnListViewLoaded;
+                if (e != null && GetEnabled(list))
+                {
+                    list.Loaded += OnListViewLoaded;
+                }
+            }
+        }
+
+        private static void OnListViewLoaded(object sender, RoutedEventArgs e)
+        {
+            if (sender is ListView list)
+            {
+                list.Loaded -= OnListViewLoaded;
+                if (GetEnabled(list))
+                {
+                    list.PreviewKeyDown += OnListViewPreviewKeyDown;
+                    list.GotFocus += OnGotFocus;
+                    list.Unloaded += OnListViewUnloaded;
+                }
             }
         }
 
@@ -230,7 +249,7 @@ namespace TalnoVo.Themes.Extensions
 
             // Enter leaves editing first, so the next arrow key navigates instead of moving the
             // caret.
-            if (!IsControlInEditMode(aControl) &&
+            if (IsControlInEditMode(aControl) &&
                 aControl is TextBox textBox &&
                 GetTextBoxMode(textBox) == TextBoxModeType.Edit)
             {
@@ -257,8 +276,7 @@ namespace TalnoVo.Themes.Extensions
         {
             var handled = false;
 
-            IsControlInEditMode(aControl);
-            if (Keyboard.Modifiers == ModifierKeys.None)
+            if (!IsControlInEditMode(aControl) && Keyboard.Modifiers == ModifierKeys.None)
             {
                 aControl.MoveFocus(new TraversalRequest(FocusNavigationDirection.Up));
 
@@ -267,10 +285,8 @@ namespace TalnoVo.Themes.Extensions
                 var previousUiElement = GetParentListViewItem(aControl);
                 if (previousUiElement != null && aListView.ItemContainerGenerator.IndexFromContainer(previousUiElement) == 0)
                 {
-                    // ContainerFromItem gives null for a row with no generated container, so this
-                    // wrap relies on the last row being realised.
-                    var lastChild = (ListViewItem)aListView.ItemContainerGenerator.ContainerFromItem(
-                         aListView.Items[aListView.Items.Count - 1]);
+                    // The last row is brought into view first so that its container is generated.
+                    var lastChild = GetRealisedListViewItem(aListView, aListView.Items.Count - 1);
                     lastChild.MoveFocus(new TraversalRequest(FocusNavigationDirection.Last));
                     lastChild.IsSelected = true;
                 }
@@ -335,8 +351,7 @@ namespace TalnoVo.Themes.Extensions
                     }
                     if (aListView.Items.Count == currentIndex + 1)
                     {
-                        var nextRow = (ListViewItem)aListView.ItemContainerGenerator.ContainerFromItem(
-                            aListView.Items[0]);
+                        var nextRow = GetRealisedListViewItem(aListView, 0);
                         nextRow.IsSelected = true;
                         nextRow.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
                     }
@@ -356,11 +371,11 @@ namespace TalnoVo.Themes.Extensions
 
 
             var currentRow = GetParentListViewItem(aFocusedElement);
-            var currentRowIndex = aListView.ItemContainerGenerator.IndexFromContainer(currentRow);
+            var currentRowIndex = currentRow != null ? aListView.ItemContainerGenerator.IndexFromContainer(currentRow) : -1;
             // A left prediction that falls into another row counts as reaching the row start, so
             // Shift+Enter never jumps to another row's field by mistake.
             var nextElementRow = GetParentListViewItem((nextElement as UIElement) ?? aFocusedElement);
-            var nextElementRowIndex = aListView.ItemContainerGenerator.IndexFromContainer(nextElementRow);
+            var nextElementRowIndex = nextElementRow != null ? aListView.ItemContainerGenerator.IndexFromContainer(nextElementRow) : -1;
 
             if (nextElement == null || Equals(aFocusedElement, nextElement) || currentRowIndex != nextElementRowIndex)
             {
@@ -381,8 +396,7 @@ namespace TalnoVo.Themes.Extensions
                     // From the first row, Shift+Enter wraps to the last field of the last row.
                     if (currentIndex == 0)
                     {
-                        var lastRow = (ListViewItem)aListView.ItemContainerGenerator.ContainerFromItem(
-                            aListView.Items[aListView.Items.Count - 1]);
+                        var lastRow = GetRealisedListViewItem(aListView, aListView.Items.Count - 1);
                         lastRow.MoveFocus(new TraversalRequest(FocusNavigationDirection.Last));
                         MoveFocustoEdgeUIElement(FocusNavigationDirection.Right);
                         lastRow.IsSelected = true;
@@ -408,8 +422,7 @@ namespace TalnoVo.Themes.Extensions
                     var index = aListView.ItemContainerGenerator.IndexFromContainer(previousUiElement);
                     if (aListView.Items.Count == index + 1)
                     {
-                        var firstChild = (ListViewItem)aListView.ItemContainerGenerator.ContainerFromItem(
-                            aListView.Items[0]);
+                        var firstChild = GetRealisedListViewItem(aListView, 0);
                         firstChild.MoveFocus(new TraversalRequest(FocusNavigationDirection.Last));
                         firstChild.IsSelected = true;
                     }
@@ -450,6 +463,17 @@ namespace TalnoVo.Themes.Extensions
                 var focusedControl = Keyboard.FocusedElement as UIElement;
                 focusMoved = focusedControl != null ? focusedControl.MoveFocus(new TraversalRequest(aFocusNavigation)) : false;
             } while ((focusMoved));
+        }
+
+        /// <summary>
+        /// Brings the row at the given index into view so its container is generated, then returns it.
+        /// </summary>
+        private static ListViewItem GetRealisedListViewItem(ListView aListView, int anIndex)
+        {
+            var item = aListView.Items[anIndex];
+            aListView.ScrollIntoView(item);
+            aListView.UpdateLayout();
+            return (ListViewItem)aListView.ItemContainerGenerator.ContainerFromItem(item);
         }
 
         /// <summary>
