@@ -211,7 +211,7 @@ namespace TalnoVo.Themes
 				image.Source = GetIconForDependencyProperty(obj, e);
 				break;
 			case ImageBrush imageBrush:
-				imageBrush.ImageSource = GetIconForDependencyProperty(obj, e);
+				imageBrush.ImageSource = Instance.GetIcon((string)e.NewValue, 0, 0);
 				break;
 			case PopupButton popupButton:
 				// Ribbon buttons get both a large 32 and a small 16 pixel image.
