@@ -122,7 +122,7 @@ namespace TalnoVo.Themes.Logos
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Load(System.IO.Stream stream)
         {
-            System.Windows.Media.Imaging.BitmapDecoder decoder = System.Windows.Media.Imaging.BitmapDecoder.Create(stream, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.None);
+            System.Windows.Media.Imaging.BitmapDecoder decoder = System.Windows.Media.Imaging.BitmapDecoder.Create(stream, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.OnLoad);
             if (!System.Linq.Enumerable.Any(decoder.Frames))
             {
                 status = TalnoVo.Themes.IconStatus.FailedOnLoad;
