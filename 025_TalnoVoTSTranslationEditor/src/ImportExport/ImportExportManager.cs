@@ -221,6 +221,7 @@ namespace TalnoVo.TS.TranslationEditor.ImportExport
             }
             catch (Exception)
             {
+                Messenger.Default.Send(new MessageStopShowingBusyWithProgress());
                 return false;
             }
             finally
