@@ -67,7 +67,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                     // A per-text log comes back in one piece, so paging is switched off whatever
                     // the result.
                     FillListView(await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.GetChangeLogForTextDefAsync(_message.TextDefId.Value, _message.LangId)));
-                    // IsBusy is cleared only on success; after a failed load it stays set.
+                    // IsBusy is cleared here on success, and again after the load whatever the result.
                     IsBusy = false;
                 }
                 catch (Exception ex)
@@ -101,6 +101,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
 
             // IsLoadingLog has no change notification of its own, so the buttons are refreshed
             // once it is set, both before and after the load.
+            IsBusy = false;
             IsLoadingLog = false;
             RaisePrevNextPageAvailable();
         }
@@ -248,9 +249,9 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                     foreach (var row in ListView)
                     {
                         // Tabs and line breaks are turned into spaces so that each entry stays on
-                        // one tab-separated line under the header. A lone "\n" is left as it is.
-                        var oldValue = FormulaToUnicode.FormulaScriptToUnicode(row.OldValue?.Replace("\t", " ").Replace("\r\n", " ").Replace("\r", " ") ?? string.Empty);
-                        var newValue = FormulaToUnicode.FormulaScriptToUnicode(row.NewValue?.Replace("\t", " ").Replace("\r\n", " ").Replace("\r", " ") ?? string.Empty);
+                        // one tab-separated line under the header. A lone "\n" is replaced as well.
+                        var oldValue = FormulaToUnicode.FormulaScriptToUnicode(row.OldValue?.Replace("\t", " ").Replace("\r\n", " ").Replace("\r", " ").Replace("\n", " ") ?? string.Empty);
+                        var newValue = FormulaToUnicode.FormulaScriptToUnicode(row.NewValue?.Replace("\t", " ").Replace("\r\n", " ").Replace("\r", " ").Replace("\n", " ") ?? string.Empty);
                         fileContent.AppendLine(
                             $"{row.OperationDate}\t{row.UserName}\t{row.ProgrammersIdentifier}\t{row.IntIdentifier}\t{row.LangCode}\t{row.LogOperationType}\t{oldValue}\t{newValue}");
                     }
