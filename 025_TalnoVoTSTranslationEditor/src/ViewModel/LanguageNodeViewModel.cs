@@ -96,6 +96,13 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             _owner.InEditMode = true;
         }
 
+        private bool IsUnder(LanguageNodeViewModel aNode)
+        {
+            for (var n = _parent; n != null; n = n._parent)
+                if (n == aNode) return true;
+            return false;
+        }
+
         /// <summary>
         /// Flattens the subtree into child-to-parent pairs. A null parent adds no pair for this
         /// node; each child is paired with this node's id.
@@ -137,7 +144,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
         public void Drop(DropInfo dropInfo)
         {
             var source = dropInfo.Data as LanguageNodeViewModel;
-            if (dropInfo.TargetItem == this && dropInfo.TargetItem != source && source != null)
+            if (dropInfo.TargetItem == this && dropInfo.TargetItem != source && source != null && !IsUnder(source))
             {
                 // The source is detached from its old parent first so it never sits in two lists;
                 // a top node has no parent.
@@ -146,6 +153,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                 // Children are replaced by a copy sorted by caption, so siblings stay alphabetical
                 // after a drop.
                 SubNodes = new ObservableCollection<LanguageNodeViewModel>(SubNodes.OrderBy(s => s.Caption));
+                SubNodes.CollectionChanged += SubNodes_CollectionChanged;
                 RaisePropertyChanged(nameof(SubNodes));
                 // The parent is updated last so a later drag removes the node from the list it is
                 // really in.
