@@ -106,15 +106,25 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
 
         #endregion
 
+        private int _reloadVersion;
+
         /// <summary>
         /// With no selection the detail falls back to the empty item, so DetailView is not left
         /// null.
         /// </summary>
         internal sealed override async Task ReloadCurrentItem()
         {
+            var lVersion = ++_reloadVersion;
+
             if (SelectedView != null)
             {
-                await SelectedView.RetrieveDetailFromRow(o => DetailView = o);
+                await SelectedView.RetrieveDetailFromRow(o =>
+                {
+                    if (lVersion == _reloadVersion)
+                    {
+                        DetailView = o;
+                    }
+                });
             }
             else
             {
