@@ -193,6 +193,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                             if (_revisionList != null && _allRevisions)
                                 foreach (var r in _revisionList)
                                     r.IsSelected = AllRevisions;
+                            anySelOne = RevisionList != null && RevisionList.Any(rrvm => rrvm.IsSelected);
                         }
                         else
                         {
@@ -208,6 +209,7 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                             if (_categoryList != null && _allCategories)
                                 foreach (var c in _categoryList)
                                     c.IsSelected = AllCategories;
+                            anySelTwo = CategoryList != null && CategoryList.Any(rrvm => rrvm.IsSelected);
                         }
                         else
                         {
