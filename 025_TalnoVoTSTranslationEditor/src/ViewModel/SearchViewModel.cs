@@ -229,7 +229,8 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
                 var desc = " - search results [" + SearchPattern + "] - ";
                 _textsViewModel.AddResultSearchTexts(desc, textsFound);
 
-            } catch {
+            } catch (Exception ex) {
+                ExceptionMessage.Send(ex);
             } finally {
                 _textsViewModel.UnregisterBusy();
             }
