@@ -222,10 +222,9 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
       }
 
       /// <summary>
-      /// The group (.*) does not cross a line break, so in a multi-line comment only the first line
-      /// after the prefix is kept as Comment.
+      /// The group (.*) also crosses line breaks, so a multi-line comment is kept whole as Comment.
       /// </summary>
-      private static readonly Regex CaseRegex = new Regex(@"case: (\d+) \| (.*)");
+      private static readonly Regex CaseRegex = new Regex(@"case: (\d+) \| (.*)", RegexOptions.Singleline);
 
       private string LookForReferences(string aComment)
       {
@@ -246,8 +245,8 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
             string originalText = Owner.Texts.FirstOrDefault(text => text.IntIdentifier == id)?.OriginalText;
             if (originalText != null && !originalText.Equals(""))
             {
-               // If the same token appears twice, Add throws on the duplicate key.
-               translates.Add($"<{id}>", originalText);
+               // If the same token appears twice, its entry is simply set again.
+               translates[$"<{id}>"] = originalText;
             }
          }
          return translates.Keys.Aggregate(aComment, (current, key) => current.Replace(key, translates[key]));
