@@ -717,8 +717,8 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
 
             if ((aColumnName == "Products") || (aColumnName == null))
             {
-                // Throws if products have not loaded yet, since _products is still null then.
-                if (!_products.Any(p => p.Selected))
+                // Reports an error if products have not loaded yet, since _products is still null then.
+                if (_products == null || !_products.Any(p => p.Selected))
                 {
                     return "At last one Product should be selected";
                 }
