@@ -496,6 +496,9 @@ namespace TalnoVo.Update.Updater.ViewModel
 
             var expandedInMain = System.IO.Path.Combine(_owner.ProgramInstallationPath, @"Rev", "NonVer");
 
+            if (!msiIsFromTemp && msiPath == null)
+                throw new Exception("MSI file name not provided");
+
             try
             {
                 if (Directory.Exists(expandedInMain))
@@ -640,7 +643,11 @@ namespace TalnoVo.Update.Updater.ViewModel
 
                 Logger.Instance.LogAdd(LogKey.NonVerRelease, "true");
 
-                TryInstallMSI(msiPath, msiExpandPath, msiIsFromTemp);
+                if (TryInstallMSI(msiPath, msiExpandPath, msiIsFromTemp) == InstallMSIResult.Failed)
+                {
+                    CloseProgram();
+                    throw new Exception(StrAccess.ErrorInUpdate);
+                }
             }
         }
 
