@@ -58,8 +58,8 @@ namespace TalnoVo.Update.UpdaterModel.Scripting
 			{
 				source
 			});
-			// Errors also holds warnings, so a warning alone reaches the throw.
-			if (compilerResults.Errors.Count == 0)
+			// Errors also holds warnings; only real errors reach the throw.
+			if (!compilerResults.Errors.HasErrors)
 			{
 				return compilerResults.CompiledAssembly.CreateInstance("TalnoVo.Update.UpdateScript", false, BindingFlags.CreateInstance, null, new object[0], null, null);
 			}
