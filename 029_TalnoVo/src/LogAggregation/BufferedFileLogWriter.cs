@@ -42,9 +42,9 @@ namespace LogAggregation
             try
             {
                 var dir = Path.GetDirectoryName(fileName);
-                // File.Exists on a directory path returns false, so CreateDirectory runs every
-                // time; it does nothing if the directory already exists.
-                if (!File.Exists(dir)) Directory.CreateDirectory(dir);
+                // File.Exists on a directory path returns false, so CreateDirectory runs whenever
+                // the path has a directory part; it does nothing if the directory already exists.
+                if (!string.IsNullOrEmpty(dir) && !File.Exists(dir)) Directory.CreateDirectory(dir);
                 writer = new StreamWriter(fileName, append);
             }
             catch (IOException e)
