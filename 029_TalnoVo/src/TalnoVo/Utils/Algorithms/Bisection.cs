@@ -5,8 +5,8 @@ namespace TalnoVo.Utils.Algorithms
     public static class Bisection
     {
         /// <summary>
-        /// f at the two bounds must differ in sign. There is no iteration cap: the loop ends only
-        /// once |f(mid)| &lt;= aTolerance. For x - 1 on [0, 4], mid goes 2, then 1, and 1 is
+        /// f at the two bounds must differ in sign. There is no iteration cap: the loop ends once
+        /// |f(mid)| &lt;= aTolerance or the midpoint can no longer move. For x - 1 on [0, 4], mid goes 2, then 1, and 1 is
         /// returned.
         /// </summary>
         public static double FindZero(Func<double, double> aFunction, double aMinArgument, double aMaxArgument, double aTolerance)
@@ -19,6 +19,8 @@ namespace TalnoVo.Utils.Algorithms
             {
                 midArgument = (lowArgument + highArgument) / 2d;
                 midValue = aFunction(midArgument);
+                if (midArgument == lowArgument || midArgument == highArgument)
+                    break;
                 if (Math.Sign(midValue) == Math.Sign(lowValue))
                 {
                     lowArgument = midArgument;
