@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Numerics;
 
 namespace TalnoVo.Utils
 {
@@ -35,13 +36,14 @@ namespace TalnoVo.Utils
             indices = new int[ r ];
 
             // total = n!/((n-r)!·r!), computed as the product (n-r+1)…n divided by r!, e.g. n=5,
-            // r=2: 20/2 = 10. The product can overflow a long for large n.
-            long nFact = 1, rFact = GetFactorial( r );
+            // r=2: 20/2 = 10. The product is held in a BigInteger so it cannot overflow.
+            BigInteger nFact = 1;
+            long rFact = GetFactorial( r );
 
             for ( int i = n - r + 1; i <= n; i++ )
                 nFact *= i;
 
-            total = nFact / rFact;
+            total = ( long )( nFact / rFact );
 
             Reset();
         }
