@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
@@ -90,10 +91,28 @@ namespace TalnoVo.Utils.ConfigurationEngine
 
   internal class MultilayerCFGIO_XMLSerializer : MultilayerCFGIO
   {
+    private static readonly Dictionary<string, XmlSerializer> fSerializerCache = new Dictionary<string, XmlSerializer>();
+
+    private static XmlSerializer GetSerializer(Type aType)
+    {
+      var vKnownTypes = MultilayerCFGKnownTypeAttribute.KnownTypes.ToArray();
+      var vKey = aType.AssemblyQualifiedName + "|" + string.Join("|", vKnownTypes.Select(t => t.AssemblyQualifiedName));
+      lock (fSerializerCache)
+      {
+        XmlSerializer vSerializer;
+        if (!fSerializerCache.TryGetValue(vKey, out vSerializer))
+        {
+          vSerializer = new XmlSerializer(aType, vKnownTypes);
+          fSerializerCache.Add(vKey, vSerializer);
+        }
+        return vSerializer;
+      }
+    }
+
     public override void SaveSimpleLayer<T>(T aCFGData, string aFileName)
     {
       // The known types must be passed to every serializer, or derived types fail to round-trip.
-      var vSerializer = new XmlSerializer(typeof(T), MultilayerCFGKnownTypeAttribute.KnownTypes.ToArray());
+      var vSerializer = GetSerializer(typeof(T));
       using (var vFileStream = new FileStream(aFileName, FileMode.Create))
       {
         vSerializer.Serialize(vFileStream, aCFGData);
@@ -103,8 +122,8 @@ namespace TalnoVo.Utils.ConfigurationEngine
     protected override T ReadSimpleLayerInternal<T>(string aFileName)
     {
       T vResult;
-      var vSerializer = new XmlSerializer(typeof(T), MultilayerCFGKnownTypeAttribute.KnownTypes.ToArray());
-      using (var vStream = new FileStream(aFileName, FileMode.Open))
+      var vSerializer = GetSerializer(typeof(T));
+      using (var vStream = new FileStream(aFileName, FileMode.Open, FileAccess.Read))
       {
         vResult = (T)vSerializer.Deserialize(vStream);
       }
@@ -117,7 +136,7 @@ namespace TalnoVo.Utils.ConfigurationEngine
     /// </summary>
     public override object Clone(object aSource, Type aType)
     {
-      var vSerializer = new XmlSerializer(aType, MultilayerCFGKnownTypeAttribute.KnownTypes.ToArray());
+      var vSerializer = GetSerializer(aType);
       using (Stream vMemStream = new MemoryStream())
       {
         vSerializer.Serialize(vMemStream, aSource);
@@ -143,7 +162,7 @@ namespace TalnoVo.Utils.ConfigurationEngine
     {
       T vResult;
       var vSerializer = new DataContractSerializer(typeof(T), MultilayerCFGKnownTypeAttribute.KnownTypes.ToArray());
-      using (Stream vStream = new FileStream(aFileName, FileMode.Open))
+      using (Stream vStream = new FileStream(aFileName, FileMode.Open, FileAccess.Read))
       {
         vResult = (T)vSerializer.ReadObject(vStream);
       }
