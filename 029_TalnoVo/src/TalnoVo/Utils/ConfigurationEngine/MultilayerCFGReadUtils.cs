@@ -43,7 +43,7 @@ namespace TalnoVo.Utils.ConfigurationEngine
 					MultilayerCFGPropertyAttribute lAttribute = (MultilayerCFGPropertyAttribute)Attribute.GetCustomAttribute(pi, typeof(MultilayerCFGPropertyAttribute));
 					// MinValue is applied before MaxValue, so if Min is greater than Max the
 					// result ends up equal to Max.
-					if (lAttribute?.MinValue != null)
+					if (lAttribute?.MinValue != null && pi.GetValue(aMergedCFGData, null) != null)
 					{
 						object lPropValue = pi.GetValue(aMergedCFGData, null);
 						// The attribute value is converted to the underlying type so that, for
@@ -52,7 +52,7 @@ namespace TalnoVo.Utils.ConfigurationEngine
 						pi.SetValue(aMergedCFGData, MultilayerCFGUtils.Max(lMinValue, lPropValue), null);
 					}
 
-					if (lAttribute?.MaxValue != null)
+					if (lAttribute?.MaxValue != null && pi.GetValue(aMergedCFGData, null) != null)
 					{
 						object lPropValue = pi.GetValue(aMergedCFGData, null);
 						object lMaxValue = Convert.ChangeType(lAttribute.MaxValue, lT);
