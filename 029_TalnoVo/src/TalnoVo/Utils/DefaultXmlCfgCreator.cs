@@ -17,7 +17,7 @@ namespace TalnoVo.Utils
                 try
                 {
                     XmlSerializer serializer = new XmlSerializer( typeof( T ) );
-                    using ( var reader = new FileStream( aFileName, FileMode.Open ) )
+                    using ( var reader = new FileStream( aFileName, FileMode.Open, FileAccess.Read ) )
                     {
                         config = ( T )serializer.Deserialize( reader );
                     }
