@@ -62,9 +62,8 @@ namespace TalnoVo.Utils
             where T : Enum
         {
             Type enumType = typeof(T);
-            // The defined values are added, not ORed. This gives the full mask only when every
-            // member is a distinct single bit.
-            return (T)Enum.ToObject(enumType, Enum.GetValues(enumType).Cast<int>().Sum());
+            // The defined values are ORed, so composite members add no extra bits.
+            return (T)Enum.ToObject(enumType, Enum.GetValues(enumType).Cast<int>().Aggregate(0, (acc, v) => acc | v));
         }
         //----------------------------------------------------------------------------
         public static T CopyFlagValue<T>(Enum aDest, Enum aSource, T aMask) where T : Enum
@@ -159,7 +158,7 @@ namespace TalnoVo.Utils
         public static bool HasOneBitSet<T>(this T anEnumFlags)
             where T : Enum
         {
-            int intFlag = Convert.ToInt32(anEnumFlags);
+            ulong intFlag = Convert.ToUInt64(anEnumFlags.ToString("X"), 16);
             // Has to be greater than 0 (to discard zero flags which cannot be used on bitwise operations)
             // Bit shift test from SO: http://stackoverflow.com/questions/7178815/operator-for-testing-when-a-bitflag-contains-1-and-only-1-flag
             return (intFlag > 0) && ((intFlag & (intFlag - 1)) == 0);
