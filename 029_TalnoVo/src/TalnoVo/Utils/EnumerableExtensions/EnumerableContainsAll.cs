@@ -49,14 +49,14 @@ namespace TalnoVo.Utils.EnumerableExtensions
         throw new ArgumentNullException(nameof(aSecond));
       }
 
-      // Shortcut: when both sides are collections and the second is larger, the result is false.
-      // This assumes the second has no duplicates; {1,1} against {1} returns false here.
+      // Shortcut: when the source is a collection and the second is a HashSet using the same comparer
+      // and is larger, the result is false, since the set holds no duplicates.
       switch (aSource)
       {
         case ICollection<T> sourceAsCollection:
           switch (aSecond)
           {
-            case ICollection<T> secondAsCollection:
+            case HashSet<T> secondAsCollection when secondAsCollection.Comparer.Equals(aComparer):
               if (secondAsCollection.Count > sourceAsCollection.Count)
               {
                 return false;
