@@ -45,7 +45,7 @@ namespace TalnoVo.Utils.EnumerableExtensions
 
       // The returned tuple's element order, together with the named fields True and False, decides
       // which list callers get under which name.
-      return (falseResults, trueResults);
+      return (trueResults, falseResults);
     }
 
 
