@@ -351,22 +351,24 @@ namespace TalnoVo.Utils.EnumerableExtensions
             if (aSource == null)
                 throw new ArgumentNullException(nameof(aSource));
             var curValue = aDefaultValue;
-            // Taking the null-skipping branch when either default is null means a non-null default
-            // for the other end is used as a starting value rather than replaced. For example,
-            // with defaults (null, 100) and items 5 and 7, the result is (5, 100).
+            // Taking the null-skipping branch when either default is null, the first non-null item
+            // replaces both defaults, so a non-null default is only kept when no such item exists.
+            // For example, with defaults (null, 100) and items 5 and 7, the result is (5, 7).
             if (ReferenceEquals(curValue.aMin, null) || ReferenceEquals(curValue.aMax, null))
             {
+                bool seen = false;
                 foreach (var x in aSource)
                 {
                     if (ReferenceEquals(x, null))
                         continue;
-                    if (ReferenceEquals(curValue.aMin, null) || x.CompareTo(curValue.aMin) < 0)
+                    if (!seen || x.CompareTo(curValue.aMin) < 0)
                         curValue.aMin = x;
                     // This check cannot succeed, because the same check on x already passed above.
                     if (ReferenceEquals(x, null))
                         continue;
-                    if (ReferenceEquals(curValue.aMax, null) || x.CompareTo(curValue.aMax) > 0)
+                    if (!seen || x.CompareTo(curValue.aMax) > 0)
                         curValue.aMax = x;
+                    seen = true;
                 }
 
                 return curValue;
@@ -455,20 +457,22 @@ namespace TalnoVo.Utils.EnumerableExtensions
             if (aSource == null)
                 throw new ArgumentNullException(nameof(aSource));
             var curValue = aDefaultValue;
-            // Same seeding rule as MinMaxOrDefaultInternal: if one default is null, the other
-            // non-null default competes with the items.
+            // Same seeding rule as MinMaxOrDefaultInternal: if one default is null, the first
+            // non-null item replaces both defaults.
             if (ReferenceEquals(curValue.aMin, null) || ReferenceEquals(curValue.aMax, null))
             {
+                bool seen = false;
                 foreach (var x in aSource)
                 {
                     if (ReferenceEquals(x, null))
                         continue;
-                    if (ReferenceEquals(curValue.aMin, null) || CompareTo(x, curValue.aMin, aSelector) < 0)
+                    if (!seen || CompareTo(x, curValue.aMin, aSelector) < 0)
                         curValue.aMin = x;
                     if (ReferenceEquals(x, null))
                         continue;
-                    if (ReferenceEquals(curValue.aMax, null) || CompareTo(x, curValue.aMax, aSelector) > 0)
+                    if (!seen || CompareTo(x, curValue.aMax, aSelector) > 0)
                         curValue.aMax = x;
+                    seen = true;
                 }
 
                 return curValue;
