@@ -45,10 +45,9 @@ namespace TalnoVo.Utils.EqualityComparers
 
     public int GetHashCode(double obj)
     {
-      // Rounds to a multiple of the precision before hashing so that near values can share a hash.
-      // Two values within the precision can still round to different multiples, for example either
-      // side of a rounding boundary.
-      return obj.RoundToQuantum(_precision).GetHashCode();
+      // Equality within a precision is not transitive, so no rounding keeps equal values together;
+      // every double therefore shares one hash code and equality alone decides.
+      return 0;
     }
 
     public int GetHashCode(object obj)
