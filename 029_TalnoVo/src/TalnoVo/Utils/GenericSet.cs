@@ -238,7 +238,7 @@ namespace TalnoVo.Utils {
           larger = new GenericSet<T>((IEnumerable<T>) this);
         } else {
           smaller = new GenericSet<T>((IEnumerable<T>) this);
-          larger = set;
+          larger = ReferenceEquals(set, this) ? smaller : set;
         }
         // Clear must come after the copies are made, otherwise the loop would see no elements.
         Clear();
