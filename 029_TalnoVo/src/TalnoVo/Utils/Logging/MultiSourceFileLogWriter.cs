@@ -41,27 +41,21 @@ namespace TalnoVo.Utils.Logging
 
 
         /// <summary>
-        /// Returns the shared writer for this path, creating it on first request; the second lookup
-        /// inside the lock stops two threads that both missed the first check from each creating a
-        /// writer.
+        /// Returns the shared writer for this path, creating it on first request; the lookup and
+        /// insert run inside the lock, so two threads cannot each create a writer.
         /// </summary>
         public static MultiSourceFileLogWriter Create(string aLogFilePath)
         {
 
-            if (!_writers.ContainsKey(aLogFilePath))
+            lock (_staticLockObject)
             {
-                lock (_staticLockObject)
+                if (!_writers.ContainsKey(aLogFilePath))
                 {
-                    if (!_writers.ContainsKey(aLogFilePath))
-                    {
-                        _writers[aLogFilePath] = new MultiSourceFileLogWriter(aLogFilePath);
-                    }
-
-
+                    _writers[aLogFilePath] = new MultiSourceFileLogWriter(aLogFilePath);
                 }
-            }
 
-            return _writers[aLogFilePath];
+                return _writers[aLogFilePath];
+            }
 
         }
 
@@ -94,7 +88,11 @@ namespace TalnoVo.Utils.Logging
 
                 // Sources come out in the order each first wrote a line, and each source block is
                 // separated from the next by a blank line.
-                var lStr = _sourcesOrder.Select(id => GetSourceLog(_linesBySource, id)).JoinStr(Environment.NewLine + Environment.NewLine);
+                string lStr;
+                lock (_lockObject)
+                {
+                    lStr = _sourcesOrder.Select(id => GetSourceLog(_linesBySource, id)).JoinStr(Environment.NewLine + Environment.NewLine);
+                }
                 string path = Path.GetDirectoryName(_LogFilePath);
 
                 // A bare file name has no directory part, so the directory is only created when a
@@ -154,7 +152,10 @@ namespace TalnoVo.Utils.Logging
         /// </summary>
         public static void ResetWritersDictionary()
         {
-            _writers.Clear();
+            lock (_staticLockObject)
+            {
+                _writers.Clear();
+            }
         }
     }
 }
