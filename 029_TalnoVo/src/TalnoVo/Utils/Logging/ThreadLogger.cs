@@ -41,7 +41,7 @@ namespace TalnoVo.Utils.Logging
                     try
                     {
                         // Waits for the suspension to take effect before sampling.
-                        while (targetThread.ThreadState == System.Threading.ThreadState.Running)
+                        while ((targetThread.ThreadState & System.Threading.ThreadState.SuspendRequested) != 0)
                         {
                             Thread.Sleep(5);
                         }
