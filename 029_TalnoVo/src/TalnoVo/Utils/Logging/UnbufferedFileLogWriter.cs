@@ -28,7 +28,7 @@ namespace TalnoVo.Utils.Logging
         public override void WriteToLog(string aLogLine, int aSourceCoreLoggerID)
         {
             var pathToLog = Path.GetDirectoryName(_fileName);
-            if (!Directory.Exists(pathToLog))
+            if (!string.IsNullOrEmpty(pathToLog) && !Directory.Exists(pathToLog))
                 Directory.CreateDirectory(pathToLog);
             using (var fileStream = new FileStream(_fileName, FileMode.Append))
             using (var streamWriter = new StreamWriter(fileStream))
