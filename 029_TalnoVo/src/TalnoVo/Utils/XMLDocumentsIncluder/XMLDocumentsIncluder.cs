@@ -102,8 +102,10 @@ namespace TalnoVo.Utils.XMLDocumentsIncluder
             XmlNode appendNode = anIncludedTree.SelectSingleNode("//APPEND");
 
             Debug.Assert(appendNode != null, "W dołączanym pliku nie znaleziono taga APPEND");
-            // A document without APPEND reaches this loop with a null node once the assertion is
+            // A document without APPEND contributes nothing, also once the assertion is
             // compiled out, as in Release builds.
+            if (appendNode == null)
+                return;
             foreach (XmlNode node in appendNode)
             {
                 IEnumerable<XmlNode> foundDestCfgNodes = null;
