@@ -187,7 +187,8 @@ namespace TalnoVo.Utils
 					{
 						// The schema stream is read when the first validator is built, so it must
 						// be positioned at the schema's start at that point.
-						retval = new XmlValidator(_schemaDataStream);
+						foreach (var existing in _validators.Values) { retval = existing; break; }
+						if (retval == null) retval = new XmlValidator(_schemaDataStream);
 						_validators[aType] = retval;
 					}
 					else if (_schemaResourceName != null && _schemaResourceAssembly != null)
