@@ -82,8 +82,8 @@ namespace TalnoVo.Utils
 			// Utwórz HashSet dla lepszej wydajności sprawdzania nazw węzłów.
 			var nameSet = new HashSet<string>(aNames);
 
-			// Wykorzystaj SelectNodes dla wydajnego wyszukiwania wszystkich elementów w dokumencie.
-			return aNode.SelectNodes("//*")
+			// Wykorzystaj SelectNodes dla wydajnego wyszukiwania wszystkich elementów w poddrzewie węzła.
+			return aNode.SelectNodes("descendant-or-self::*")
 				.Cast<XmlNode>() // Rzutuj wszystkie wyniki na XmlNode.
 				.Where(node => nameSet.Contains(node.Name)) // Filtruj na podstawie nazw.
 				.ToList();
