@@ -197,8 +197,8 @@ namespace TalnoVo.RenreZo.Loader
 
         private static void RunRenreZo(IAppPathProvider appPathProvider, string[] args)
         {
-            // A missing CustomerInfo.dat is shown to the user, but the customer info is still read
-            // below when choosing the splash picture.
+            // A missing CustomerInfo.dat is shown to the user, and the splash screen is then
+            // skipped because it needs the customer info to choose its picture.
             if (CustomerInfo.DefaultCustomerInfo == null)
             {
                 MessageBox.Show(string.Format(NonTranslatedTexts.MissingFile, "CustomerInfo.dat"), NonTranslatedTexts.Error, MessageBoxButton.OK, MessageBoxImage.Hand);
@@ -217,9 +217,10 @@ namespace TalnoVo.RenreZo.Loader
             OrderedHashTable arguments = ParamParser.Parse(args, paramPattern, true, out string errorMessage);
 
             ISplashScreen splashScreen = null;
-            // The splash screen is skipped only when -restarted is given as true; a missing or
-            // unparsable value still shows it.
-            if (!bool.TryParse(arguments["-restarted"]?.ToString(), out bool restarted) || !restarted)
+            // The splash screen is skipped when -restarted is given as true or when there is no
+            // customer info; a missing or unparsable value still shows it.
+            if ((!bool.TryParse(arguments["-restarted"]?.ToString(), out bool restarted) || !restarted)
+                && CustomerInfo.DefaultCustomerInfo != null)
             {
                 bool showProgress = true;
                 var pictureIndex = CustomerInfo.DefaultCustomerInfo.StartupWindowSplashScreenPictureIndex;
