@@ -84,9 +84,14 @@ namespace TalnoVo.RenreZo.CustomCommands
                     error.AppendLine(dre.Data);
                 };
                 process.BeginErrorReadLine();
-                // Unlike install, this waits for exit, so the result reflects the whole run. The
-                // exit code is not checked, though.
+                // Unlike install, this waits for exit, so the result reflects the whole run,
+                // including the exit code and any error output.
                 process.WaitForExit();
+                string errorText = error.ToString().Trim();
+                if (process.ExitCode != 0 || errorText.Length > 0)
+                {
+                    return (false, errorText.Length > 0 ? errorText : "Something went wrong!");
+                }
             }
             catch (Exception)
             {
