@@ -4,6 +4,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
     using System.IO;
     using System.Reflection;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Threading;
     using TalnoVo.Utils;
     using TalnoVo.WinUtils;
@@ -35,7 +36,7 @@ namespace TalnoVo.RenreZo.InlineArguments {
                                 " -update" +
                                 " -AllowNotPublicRelease" +
                                 " -DiscPath" +
-                                 " \"" + aParameters[0]?.Replace("\"", string.Empty) + "\"";
+                                 " \"" + Regex.Replace(aParameters[0]?.Replace("\"", string.Empty) ?? string.Empty, @"(\\+)$", "$1$1") + "\"";
 
                 var process = ProcessHelper.ExecuteCommand("TalnoVo.Update.Updater.exe", arguments, "", false, true, Encoding.ASCII);
                 var error = new StringBuilder();
@@ -47,9 +48,12 @@ namespace TalnoVo.RenreZo.InlineArguments {
                     error.AppendLine(dre.Data);
                 };
                 process.BeginErrorReadLine();
-                // Unlike the install command, this waits for the updater to exit, but success is
-                // reported regardless of its exit code or stderr.
+                // Unlike the install command, this waits for the updater to exit, and failure is
+                // reported on a non-zero exit code or stderr output.
                 process.WaitForExit();
+                var errorText = error.ToString().Trim();
+                if (process.ExitCode != 0 || errorText.Length > 0)
+                    return (false, errorText.Length > 0 ? errorText : "Update failed with exit code " + process.ExitCode + ".");
             }
             catch (Exception)
             {
