@@ -146,8 +146,14 @@ namespace RenreZo
 			// The queue is paused while the client registers, so no queued action runs in between.
 			// Queued work that needs this client's callback then runs only after registration.
 			CommunicationOperationsQueueManager.Suspend(); //Begin of batch (see Resume at the end of this method)
-			ClientCallback.Subscribe(aVersionInfo);
-			CommunicationOperationsQueueManager.Resume(); //End of batch
+			try
+			{
+				ClientCallback.Subscribe(aVersionInfo);
+			}
+			finally
+			{
+				CommunicationOperationsQueueManager.Resume(); //End of batch
+			}
 			CommunicationOperationsQueueManager.EnqueueAction(() =>
 			{ //Next operations must be executed without sessions.
 				// Only recent files whose revision equals this version's VersionAndRevision are
@@ -195,7 +201,7 @@ namespace RenreZo
 		{
 			// A null or unregistered token is ignored. A matching response is queued rather than
 			// run, so it follows any work already waiting.
-			if (anAsyncOperationToken != null && operationRegistry.TryGetValue(anAsyncOperationToken, out var action))
+			if (anAsyncOperationToken != null && operationRegistry.TryRemove(anAsyncOperationToken, out var action))
 				CommunicationOperationsQueueManager.EnqueueAction(action);
 		}
 
