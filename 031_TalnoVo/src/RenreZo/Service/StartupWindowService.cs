@@ -33,8 +33,8 @@ namespace TalnoVo.RenreZo.Service
         #region members
         /// <summary>
         /// Each pending completion handler is keyed by its token and compared by ID. Entries are
-        /// looked up but never removed here, so a repeated completion for the same token runs the
-        /// same handler again.
+        /// removed on their first completion, so a repeated completion for the same token does
+        /// nothing.
         /// </summary>
         readonly ConcurrentDictionary<OperationToken, Action> asyncTokens = new ConcurrentDictionary<OperationToken, Action>(OperationToken.IDOperationComparer);
         #endregion
@@ -170,8 +170,14 @@ namespace TalnoVo.RenreZo.Service
             // look up a callback for this version halfway through registration. Resume must run
             // even on the normal path, or every later queued action stalls.
             CommunicationQueueManager.Suspend();
-            ServiceHost.Subscribe(aVersionInfo);
-            CommunicationQueueManager.Resume();
+            try
+            {
+                ServiceHost.Subscribe(aVersionInfo);
+            }
+            finally
+            {
+                CommunicationQueueManager.Resume();
+            }
             // Recent files are sent and the launched event raised only after subscription, so
             // GetCallback can find the new version's callback.
             CommunicationQueueManager.EnqueueAction(() =>
@@ -265,7 +271,7 @@ namespace TalnoVo.RenreZo.Service
             if (anAsyncOperationToken != null)
             {
                 Action handler;
-                if (asyncTokens.TryGetValue(anAsyncOperationToken, out handler))
+                if (asyncTokens.TryRemove(anAsyncOperationToken, out handler))
                 {
                     // The handler looks up the version's callback when it runs, not when it was
                     // stored. A version that has been removed by then gets no response.
