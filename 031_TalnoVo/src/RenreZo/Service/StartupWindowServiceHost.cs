@@ -155,7 +155,7 @@ namespace TalnoVo.RenreZo.Service {
             ServicesInternal.AppLaunching( aInstalledVersionInfo );
             return RunVersionizedApp( aInstalledVersionInfo.MainExecutablePath )
                    .ContinueWith( t => {
-                                      if ( !t.Result ) {
+                                      if ( t.IsFaulted || !t.Result ) {
                                           // A failed start must not leave the flag set, or
                                           // HasOpenedConnections would stay true with no client.
                                           PartlyClosingClientsInProgress = false;
