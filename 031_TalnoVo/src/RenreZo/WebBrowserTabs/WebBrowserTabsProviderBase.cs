@@ -22,13 +22,11 @@ namespace RenreZo.WebBrowserTabs
                 // up no index; settings A, unnamed, B give indices 0 and 1.
                 if (tabs == null)
                 {
-                    int index = 0;
-                    // The query is deferred, so items are created when Tabs is enumerated, and the
-                    // captured index is never set back to zero between enumerations.
+                    // The query stays deferred, so a held copy reads the current settings; Select's
+                    // index starts at zero on each enumeration.
                     tabs =
-                    from t
-                        in TabSettings.Where(t => !String.IsNullOrEmpty(t.TabName) && !String.IsNullOrEmpty(t.WebPageUrl))
-                    select new WebBrowserSubTabItem(t.TabName, index++, t.WebPageUrl, t.TabIconName, MainTabId) as IRenreZoSubTabItem;
+                    TabSettings.Where(t => !String.IsNullOrEmpty(t.TabName) && !String.IsNullOrEmpty(t.WebPageUrl))
+                    .Select((t, index) => new WebBrowserSubTabItem(t.TabName, index, t.WebPageUrl, t.TabIconName, MainTabId) as IRenreZoSubTabItem);
 
                 }
 
