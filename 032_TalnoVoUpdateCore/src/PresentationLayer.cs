@@ -183,9 +183,9 @@ namespace TalnoVo.Update.Core
 
 
 
-            var downloadTasks = tasks.Select(taskProgress => taskProgress.ContinueWith(t =>
+            var downloadTasks = tasks.Select(taskProgress => taskAllTotalFilesSizes.ContinueWith(t =>
                     {
-                        DownloadSingleTaskInfo downloadSingleTaskInfo = t.Result;
+                        DownloadSingleTaskInfo downloadSingleTaskInfo = taskProgress.Result;
                         downloadSingleTaskInfo.SessionLayer.GetFiles(downloadSingleTaskInfo.FilesToDownload,
                                                                      downloadedFiles,
                                                                      sessionLayerCTS.Token,
@@ -305,6 +305,7 @@ namespace TalnoVo.Update.Core
                             // closed afterwards.
                             ile.Str.Seek(0, SeekOrigin.Begin);
                             ile.Str.CopyTo(wyn);
+                            wyn.Seek(0, SeekOrigin.Begin);
                             aDecompressedFiles.Add(new StreamWithFileWithInfo(wyn, ile.FileWithInfo), aCancellationToken);
                         }
 
