@@ -48,11 +48,19 @@ namespace TalnoVo.Update.Core {
                     // Each open adds the file's full length to BytesProcessed at once, so progress
                     // jumps per file rather than per byte read.
                     var str = GetFileInternal( fileName.FileNameInStorage, ct, prog );
-                    if (ct.IsCancellationRequested)
+                    if (ct.IsCancellationRequested) {
+                        str.Close();
                         break;
+                    }
                     // Add with the token throws OperationCanceledException if cancelled while the
                     // collection is full; the catch below swallows it.
-                    outputStreams.Add( new StreamWithFileWithInfo( str, fileName, false ), ct );
+                    try {
+                        outputStreams.Add( new StreamWithFileWithInfo( str, fileName, false ), ct );
+                    }
+                    catch {
+                        str.Close();
+                        throw;
+                    }
                 }
 
                 prog.CurrentlyProcessedFile = String.Empty;
