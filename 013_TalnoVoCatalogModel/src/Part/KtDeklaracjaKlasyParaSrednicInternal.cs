@@ -30,6 +30,7 @@ namespace TalnoVo.CatalogModel.Part
 
 			// Przypisanie zmiennych
 			Ile = data.Ile; 
+			Tablica = new ListOfIDkpsTablica();
 			for (int i = 0; i < Ile; i++)
 			{
 				// Each entry gets an equal share of the remaining bytes, e.g. aSize 64, header 4
@@ -66,10 +67,6 @@ namespace TalnoVo.CatalogModel.Part
 
 		#region IEnumerable<IDkpsTablica> Members
 
-		/// <summary>
-		/// Tablica stays null when Ile is not positive, so enumerating or indexing such a table
-		/// throws.
-		/// </summary>
 		IEnumerator<IDkpsTablica> IEnumerable<IDkpsTablica>.GetEnumerator()
 		{
 			return Tablica.GetEnumerator();
