@@ -269,9 +269,9 @@ namespace TalnoVo.CatalogModel.Part
         {
             get
             {
-                // The parent's name is prefixed only when a parent exists and the flag is set. The
-                // cast fails if the parent is not an IKatItem.
-                if (Parent == null || (Flagi & (uint)PlytaiFlagi.Nazwapustablicydouzycia) == 0)
+                // The parent's name is prefixed only when the parent is an IKatItem and the flag is
+                // set.
+                if (!(Parent is IKatItem) || (Flagi & (uint)PlytaiFlagi.Nazwapustablicydouzycia) == 0)
                     return Nazwa;
 
                 return string.Format("{0} {1}", ((IKatItem)Parent).Nazwa, Nazwa);
