@@ -35,8 +35,9 @@ namespace TalnoVo.CatalogModel
             OdwDoAkcesorium_1 rec = TalnoVoFileReader.ReadStruct<OdwDoAkcesorium_1>(aStreamReader, size);
             TypAkcesorium = rec.TypAkcesorium;
             IleElementow = rec.IleElementow;
-            // With IleElementow at zero or below the loop never runs, so Odwolanie stays null and
+            // With IleElementow at zero or below the loop never runs, so Odwolanie stays empty and
             // the division below is never reached.
+            Odwolanie = new ListOfIOdwOdwolanie();
             for (int i = 0; i < IleElementow; i++)
             {
                 if (Odwolanie == null)
