@@ -20,8 +20,8 @@ namespace TalnoVo.CatalogModel
             var readCount = Marshal.SizeOf(typeof(CatalogModel.Storage.ObslugujeSredniceInternal_1));
             var reading = TalnoVoFileReader.ReadStruct<CatalogModel.Storage.ObslugujeSredniceInternal_1>(aStreamReader, readCount);
             Ile = reading.Ile;
-            // With Ile of 0 or less no element is read and Elementy stays null, so enumerating or
-            // indexing then throws.
+            // With Ile of 0 or less no element is read and Elementy stays empty.
+            Elementy = new ListOfIOsElementy();
             for (var i = 0; i < Ile; i++)
             {
                 if (Elementy == null)
