@@ -47,11 +47,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<ITwiTablica> IEnumerable<ITwiTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<ITwiTablica>)new ITwiTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new ITwiTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
