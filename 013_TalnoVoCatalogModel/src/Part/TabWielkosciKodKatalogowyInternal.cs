@@ -47,11 +47,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<ITwkkTablica> IEnumerable<ITwkkTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<ITwkkTablica>)new ITwkkTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new ITwkkTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
