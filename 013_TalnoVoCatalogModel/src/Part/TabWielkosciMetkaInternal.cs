@@ -47,11 +47,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<ITwmTablica> IEnumerable<ITwmTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<ITwmTablica>)new ITwmTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new ITwmTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
