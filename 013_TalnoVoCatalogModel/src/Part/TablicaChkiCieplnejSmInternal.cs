@@ -31,8 +31,8 @@ namespace TalnoVo.CatalogModel.Part
                 // Each item gets an equal share, e.g. 40 bytes for 4 items gives 10 bytes each; a
                 // remainder is not read.
                 UInt32 listItemSize = (UInt32)(itemsPartSize / Ile);
-                // Tablica stays null when Ile is zero or negative, so enumerating or indexing then
-                // fails.
+                // Tablica stays null when Ile is zero or negative; enumerating then yields nothing,
+                // indexing fails.
                 if (Tablica == null)
                     Tablica = new ListOfIChcsmTablica(Ile);
 
@@ -48,11 +48,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<IChcsmTablica> IEnumerable<IChcsmTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<IChcsmTablica>)new IChcsmTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new IChcsmTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
