@@ -47,11 +47,15 @@ namespace TalnoVo.CatalogModel.Part
 
         IEnumerator<IO2dTablica> IEnumerable<IO2dTablica>.GetEnumerator()
         {
+            if (Tablica == null)
+                return ((IEnumerable<IO2dTablica>)new IO2dTablica[0]).GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
+            if (Tablica == null)
+                return new IO2dTablica[0].GetEnumerator();
             return Tablica.GetEnumerator();
         }
 
