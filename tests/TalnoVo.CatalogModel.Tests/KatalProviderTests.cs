@@ -81,6 +81,19 @@ namespace TalnoVo.CatalogModel.Tests
         }
 
         [Fact]
+        public void LoadCatalogHeaders_KeepsTheFirstOfTwoCatalogsOfDifferentKindsWithOneMainMetka_AndReportsThem()
+        {
+            Write(Kt("H", "dup"), Struct<H_KtzHeader_1>("HdVer", "1.0", "HdMetka", 101000000, "HdNazwa1", "Kopia", "HdZastosowanie", (uint)Appliance.CO));
+            var provider = new KatalProvider(new DefaultKatalLocationProvider(_dir, "pl"), new UnlockAllKatalProtectionProvider());
+            provider.LoadCatalogHeaders();
+
+            Assert.Equal("Biale", provider.FindKatalByMetka(Appliance.ProgramAll, 101000000, true).OpisKatalogu);
+            Assert.Equal(7, provider.GetAllKatalogs(Appliance.ProgramAll).Count);
+            var error = Assert.Single(provider.GetReadErrors(), e => e.Reason == "Duplicate MainMetka (101000000)");
+            Assert.Equal(Kt("B", "b") + ", " + Kt("H", "dup"), error.PlikKatalogu);
+        }
+
+        [Fact]
         public void LoadOrUnloadCatalogs_ThenAnItemAndItsCatalogAreFoundByMetka()
         {
             var provider = LoadedProvider();
