@@ -166,6 +166,17 @@ namespace TalnoVo.CatalogModel.Tests
         }
 
         [Fact]
+        public void LoadOrUnloadCatalogs_LoadsASetOfElementsWithoutMatchingOrMainElements()
+        {
+            Write(Kt("S", "s2"), Struct<S_KtzHeader_1>("HdVer", "3.0", "HdMetka", 108000000, "HdNazwaProdKrotka", "Sety", "HdZastosowanie", (uint)Appliance.CO),
+                Rec(3827, 1, Struct<SetElementowOp_1>("Metka", 108010101, "Nazwa", "Set")));
+
+            var item = LoadedProvider().FindItemByMetka(Appliance.ProgramAll, 108010101);
+
+            Assert.Equal("Set", ((IKatItem)item).Nazwa);
+        }
+
+        [Fact]
         public void ReactionsCollector_FindsTheCycleOfTheCatalogReactions()
         {
             var collector = new ReactionsCollector();
