@@ -177,6 +177,23 @@ namespace TalnoVo.CatalogModel.Tests
         }
 
         [Fact]
+        public void ReactionsCollector_CollectsReactionsWithoutOutputs_AndSkipsThoseWithoutInputs()
+        {
+            Write(Kt("B", "b2"), Struct<B_KtzHeader_1>("HdVer", "1.0", "HdMetka", 108000000, "HdNazwa1", "Reakcje"),
+                Rec(900, 1, Metki(108010101)),
+                Rec(900, 2, Metki(108010102)),
+                Rec(901, 1, Bytes(Struct<OdwDoAkcesorium_1>("TypAkcesorium", 1, "IleElementow", 1)).Concat(Bytes(Struct<OdwOdwolanie_1>("Metka", 108010103, "Ilosc", 2000))).ToArray()),
+                Rec(901, 2, Bytes(Struct<OdwDoAkcesorium_1>("TypAkcesorium", 1, "IleElementow", 1)).Concat(Bytes(Struct<OdwOdwolanie_1>("Metka", 108010104, "Ilosc", 1000))).ToArray()));
+
+            var reactions = new ReactionsCollector().Collect(LoadedProvider()).Where(r => r.InputItems.Any(i => i.Metka / 1000000 == 108)).ToList();
+
+            Assert.Equal(2, reactions.Count);
+            Assert.All(reactions, r => Assert.Empty(r.OutputItems));
+            Assert.Equal(new[] { 108010101, 108010103 }, reactions.Select(r => r.InputItems.Single().Metka));
+            Assert.Equal(2.0, reactions[1].InputItems.Single().Amount);
+        }
+
+        [Fact]
         public void ReactionsCollector_FindsTheCycleOfTheCatalogReactions()
         {
             var collector = new ReactionsCollector();
