@@ -62,5 +62,30 @@ namespace TalnoVo.Core.Tests
             Assert.Equal(FloatType.ERROR, expression.Value);
             Assert.Equal(1.5, expression.ValueWithoutCheckingRange, 12);
         }
+
+        [Fact]
+        public void FormulaEnteredAgainAfterClearingIsRecalculated()
+        {
+            var expression = new SingleExpression { Expression = "2 * 3" };
+            expression.Expression = "";
+            Assert.Equal(ErrorCodes.Exp_AE_Empty, expression.ErrorCode);
+
+            expression.Expression = "2 * 3";
+            Assert.Equal(ExpressionErrorState.OK, expression.ErrorState);
+            Assert.Equal(6, expression.Value, 12);
+        }
+
+        [Fact]
+        public void DirectValueIsCopiedIntoOtherUnit()
+        {
+            var source = new SingleExpression { UnitID = UnitID.Metr };
+            source.Value = 2;
+            var destination = new SingleExpression { UnitID = UnitID.Milimetr };
+
+            destination.Assign(source);
+            Assert.Equal(ExpressionErrorState.OK, destination.ErrorState);
+            Assert.Equal(2, destination.Value, 12);
+            Assert.Equal(2000, destination.ValueInSpecUnit, 9);
+        }
     }
 }
