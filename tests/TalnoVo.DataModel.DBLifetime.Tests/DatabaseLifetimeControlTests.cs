@@ -91,5 +91,28 @@ namespace TalnoVo.DataModel.DBLifetime.Tests
             Assert.False(File.Exists(DatabaseLifetimeControl.GetPulseFileName(file)));
             Assert.False(other.FileIsInUseByOtherUsers());
         }
+
+        [Fact]
+        public void StopPulse_KeepsOtherSessionsMarked()
+        {
+            var file = CreateProject("p.isproj");
+            var first = new DatabaseLifetimeControl(file, false);
+            var second = new DatabaseLifetimeControl(file, false);
+            var other = new DatabaseLifetimeControl(file, false);
+
+            first.StartPulse("PUB1");
+            second.StartPulse("PUB1");
+            try
+            {
+                first.StopPulse();
+
+                Assert.True(File.Exists(DatabaseLifetimeControl.GetPulseFileName(file)));
+                Assert.True(other.FileIsInUseByOtherUsers());
+            }
+            finally
+            {
+                second.StopPulse();
+            }
+        }
     }
 }
