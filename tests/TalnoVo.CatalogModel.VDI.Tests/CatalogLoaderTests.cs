@@ -79,6 +79,16 @@ namespace TalnoVo.CatalogModel.VDI.Tests
         }
 
         [Fact]
+        public void NotHeatedLengthLowersPowerOnce()
+        {
+            // 100 mm of the radiator heat at 50 %: 1400 mm give 1.35 m of the 1500 W/m.
+            Write(Array.ConvertAll(Catalog, l => l.StartsWith("700;") ? "700;1;x;600;100;Rad One;x;M;x;x;100;50;" : l));
+            string message;
+            IVDICatalog catalog = new CatalogLoader().LoadCatalog(_path, out message);
+            Assert.Equal(2025f, catalog.FolderEl(0).GroupEl(0).GroupEl(0).RadEl(0).SizeEl(1).Power, 1);
+        }
+
+        [Fact]
         public void MalformedFileGivesItsMessage()
         {
             // A group before any folder.
