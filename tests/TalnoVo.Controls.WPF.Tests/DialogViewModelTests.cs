@@ -27,6 +27,13 @@ namespace TalnoVo.Controls.WPF.Tests
 		}
 
 		[Fact]
+		public void DecomposeButton_GivesEachButtonOnce_AlsoOneWithTwoNames()
+		{
+			Assert.Equal(new[] { ISDialogButtonsKind.Yes, ISDialogButtonsKind.No2All },
+				ISDialogButtonsKindHelper.DecomposeButton(ISDialogButtonsKind.Yes | ISDialogButtonsKind.NoToAll));
+		}
+
+		[Fact]
 		public void MaskedInput_RefusesEmptyInputForThePositiveButtonOnly()
 		{
 			var vm = new InputMaskTextControlVM("Licence number", "", "^[0-9]{4}$", ISDialogButtonsKind.Ok, 320, 800);
