@@ -43,7 +43,7 @@ namespace TalnoVo.Utils.Logging
                 try
                 {
                     var pathToLog = Path.GetDirectoryName(_fileName);
-                    if (!File.Exists(pathToLog))
+                    if (!string.IsNullOrEmpty(pathToLog) && !File.Exists(pathToLog))
                         Directory.CreateDirectory(pathToLog);
                     file_out = new StreamWriter(_fileName, _appendFlag);
                 }
