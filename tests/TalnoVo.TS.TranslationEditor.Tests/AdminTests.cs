@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using TalnoVo.TS.ServerAccess;
+using TalnoVo.TS.ServerAccess.TSFacade;
 using TalnoVo.TS.TranslationEditor.ViewModel;
 using Xunit;
 
@@ -73,6 +74,39 @@ namespace TalnoVo.TS.TranslationEditor.Tests
             await Server.Until(() => users.ListView.Any(u => u.Name == "Vera V."));
             await ConfirmedDelete(users.DetailView);
             await Server.Until(() => users.ListView.All(u => u.Login != "verifier"));
+        }
+
+        /// <summary>
+        /// Clearing "all revisions" (or "all categories") leaves the checked revisions (categories)
+        /// and the product right, which the save sends only for a checked product.
+        /// </summary>
+        [Fact]
+        public async Task ClearingAllRevisionsOrAllCategoriesKeepsTheProductChecked()
+        {
+            await Server.Dispatcher;
+            await Server.LoginAsync();
+            var language = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateLanguageAsync("RL", "Rights language"));
+            var product = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateProductDetailAsync("RightsProduct", null, language));
+            await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateRevisionDetailAsync("1.0", false, product));
+            await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.CreateCategoryAsync("Menus", product, null, SpecialCategoryKind.None));
+            var users = new AdminPageViewModel().UsersView;
+            await Server.Until(() => users.ListView != null);
+            users.DetailView.New.Execute(null);
+            var user = users.DetailView;
+            await Server.Until(() => user.Products?.All(p => p.RevisionList != null && p.CategoryList != null) == true);
+            var right = user.Products.First(p => p.Caption == "RightsProduct");
+
+            right.Selected = true;
+            right.CategoryList.Single().IsSelected = false;
+            right.AllRevisions = false;
+            Assert.True(right.Selected, "all revisions cleared");
+            Assert.True(right.RevisionList.Single().IsSelected);
+
+            right.CategoryList.Single().IsSelected = true;
+            right.RevisionList.Single().IsSelected = false;
+            right.AllCategories = false;
+            Assert.True(right.Selected, "all categories cleared");
+            Assert.True(right.CategoryList.Single().IsSelected);
         }
     }
 }
