@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using Microsoft.Deployment.WindowsInstaller;
 using TalnoVo.AppSupport;
+using TalnoVo.AppSupport.DataProviders;
 using Xunit;
 
 namespace TalnoVo.AppSupport.Tests
@@ -59,6 +62,29 @@ namespace TalnoVo.AppSupport.Tests
                 LogUtils.MaxAllowedFileSize = oldSize;
                 LogUtils.MaxCharsNumber = oldChars;
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void InstallerLogIsReportedAgainWhenAnEarlierCopyIsLeft()
+        {
+            var log = Path.GetTempFileName();
+            File.WriteAllText(log, "installer log");
+            File.WriteAllText(log + "copy", "copy of an earlier report");
+            try
+            {
+                var doc = new XmlDocument();
+                var report = doc.AppendChild(doc.CreateElement("Report"));
+                var session = new Session(new Dictionary<string, string> { { "MsiLogFileLocation", log } });
+
+                new WindowsInstallerLogProvider().AddInformation(report, session, null, false);
+
+                Assert.Equal("installer log", report["info_msi"].InnerText);
+            }
+            finally
+            {
+                File.Delete(log);
+                File.Delete(log + "copy");
             }
         }
     }
