@@ -26,14 +26,16 @@ namespace TalnoVo.Feedback.Part.Imaging {
                 // Example: a 14-byte file header, a 40-byte info header and 3000 pixel bytes give
                 // a bfSize of 3054.
                 int fileSize = fileHeaderSize + infoHeader.biSize + infoHeader.biSizeImage;
-                // bfOffBits skips the palette at 4 bytes per biClrUsed entry. With 0 entries the
-                // pixels start at 14 + 40 = 54.
+                // bfOffBits skips the bit-field masks that follow a plain 40-byte header and the
+                // palette, whose 0 entries mean the full palette at 8 bits per pixel or fewer.
+                int colorCount = infoHeader.biClrUsed == 0 && infoHeader.biBitCount <= 8 ? 1 << infoHeader.biBitCount : infoHeader.biClrUsed;
+                int maskSize = infoHeader.biCompression == 3 && infoHeaderSize == 40 ? 12 : 0;
                 byte[] fileHeaderBytes = ClipboardBitmapReader.BinaryStructConverter.ToByteArray<ClipboardBitmapReader.BitmapFileHeader>(new ClipboardBitmapReader.BitmapFileHeader() {
                     bfType = ClipboardBitmapReader.BitmapFileHeader.BM,
                     bfSize = fileSize,
                     bfReserved1 = 0,
                     bfReserved2 = 0,
-                    bfOffBits = (fileHeaderSize + infoHeaderSize + infoHeader.biClrUsed * 4)});
+                    bfOffBits = (fileHeaderSize + infoHeaderSize + maskSize + colorCount * 4)});
                 System.IO.MemoryStream bitmapStream = new System.IO.MemoryStream();
                 bitmapStream.Write(fileHeaderBytes, 0, fileHeaderSize);
                 bitmapStream.Write(dibBuffer, 0, dibBuffer.Length);
