@@ -182,8 +182,8 @@ namespace TalnoVo.RenreZo
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void StartMainWindow(IAppPathProvider appPathProvider, string[] args)
         {
-            // A missing CustomerInfo.dat is reported, but execution goes on and later reads
-            // DefaultCustomerInfo anyway.
+            // A missing CustomerInfo.dat is reported, and the splash screen is then skipped
+            // because it needs the customer info to choose its picture.
             if (CustomerInfo.DefaultCustomerInfo is null)
             {
                 MessageBox.Show(
@@ -206,9 +206,10 @@ namespace TalnoVo.RenreZo
             OrderedHashTable parsedArgs = ParamParser.Parse(args, pattern, true, out _);
 
             SplashScreen.ISplashScreen splashScreen = null;
-            // The splash screen is shown unless "-restarted" parses as true; a missing or
-            // unparseable value still shows it.
-            if (!bool.TryParse(parsedArgs["-restarted"]?.ToString(), out bool restarted) || !restarted)
+            // The splash screen is shown unless "-restarted" parses as true or there is no
+            // customer info; a missing or unparseable value still shows it.
+            if ((!bool.TryParse(parsedArgs["-restarted"]?.ToString(), out bool restarted) || !restarted)
+                && CustomerInfo.DefaultCustomerInfo != null)
             {
                 bool showSplash = true;
                 byte? pictureIndex = CustomerInfo.DefaultCustomerInfo.StartupWindowSplashScreenPictureIndex;
