@@ -88,15 +88,13 @@ namespace TalnoVo.RenreZo.WebBrowser
         public IEnumerable<IRenreZoSubTabItem> Tabs { 
             get
             {
-                // The counter is captured by the lambda and advanced only for settings that pass
-                // the filter, so order indexes stay dense: with settings A, B (no URL), C the tabs
-                // get 0 and 1.
-                int i = 0;
+                // Select's index counts only settings that pass the filter, so order indexes stay
+                // dense: with settings A, B (no URL), C the tabs get 0 and 1.
                 // The cached value is a deferred query, so each enumeration builds new tab items,
-                // restarts the counter at 0 and reads TabSettings again. Settings without a name
+                // restarts the index at 0 and reads TabSettings again. Settings without a name
                 // or URL are dropped.
                 return _subTabs ??= TabSettings.Where( t => !string.IsNullOrEmpty( t.TabName ) && !string.IsNullOrEmpty( t.WebPageUrl ) )
-                        .Select( t => new WebBrowserTabItem( t.TabName, i++, t.GetLocalizedWebPageUrl( LangCode ), t.TabIconName, MainTabId ) );
+                        .Select( ( t, i ) => new WebBrowserTabItem( t.TabName, i, t.GetLocalizedWebPageUrl( LangCode ), t.TabIconName, MainTabId ) );
             }
         }
 
