@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ServiceModel;
 using System.Threading;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.CommunicationInterface;
@@ -17,8 +18,9 @@ namespace TalnoVo.RenreZo.Tests
         private class Host : StartupWindowServiceHost
         {
             public readonly Adapter VersionAdapter = new Adapter();
+            public bool ChannelFails;
             public Host() : base(null, new RecentFiles(), new Messenger()) { }
-            protected override ICallbackBase GetCallback() => VersionAdapter;
+            protected override ICallbackBase GetCallback() => ChannelFails ? throw new CommunicationException("channel lost") : VersionAdapter;
             protected override ICallbackAdapter CreateCallbackAdapter(ICallbackBase callbackBase, VersionInfo versionInfo) => VersionAdapter;
         }
 
@@ -63,6 +65,32 @@ namespace TalnoVo.RenreZo.Tests
             host.ServicesInternal.OpenFileRequestByOtherInstance("b.ivp");
             Assert.True(requests.TryTake(out request, 5000));
             Assert.Equal(Tuple.Create("b.ivp", (VersionInfo)null, (Action)null), request);
+        }
+
+        [Fact]
+        public void AFailedSubscribeLeavesTheQueueRunningAndARequestIsAnsweredOnce()
+        {
+            var host = new Host();
+            var version = new VersionInfo("5", "2", "R7", "1");
+            var requests = new BlockingCollection<Tuple<OperationToken, Action>>();
+            host.ServicesEvents.OnOpenFileRequest = (file, v, token, done) => requests.Add(Tuple.Create(token, done));
+            host.ServicesInternal.Subscribe(version);
+            host.ChannelFails = true;
+            Assert.Throws<CommunicationException>(() => host.ServicesInternal.Subscribe(new VersionInfo("5", "3", "R8", "1")));
+
+            // Later requests still run.
+            host.ServicesInternal.OpenFileRequest("a.ivp", version);
+            Assert.True(requests.TryTake(out var request, 5000));
+            request.Item2();
+            Assert.True(host.VersionAdapter.OpenFileAnswered.Wait(5000));
+
+            // The version ends the same request: it is answered already.
+            host.VersionAdapter.OpenFileAnswered.Reset();
+            host.ServicesInternal.EndOpenFile(request.Item1);
+            var drained = new ManualResetEventSlim();
+            host.EnqueAction(() => host.EnqueAction(drained.Set));
+            Assert.True(drained.Wait(5000));
+            Assert.False(host.VersionAdapter.OpenFileAnswered.IsSet);
         }
     }
 }
