@@ -239,9 +239,8 @@ namespace TalnoVo.RenreZo
         {
             IsEnabled = false;
 
-            //MENU-4222 Focus issue when in foreground. 
-            //MENU-4350 Focus issue when minimized in taskbar.
-            //MENU-4393 Focus issue when parent process is minimized in taskbar.
+            // The updater window is brought to the front when this window is in the foreground,
+            // when it is minimized in the taskbar, and when the parent process is minimized there.
             if (msg.UpdaterProcessID > 0)
             {
                 _updaterProcessId = msg.UpdaterProcessID;
