@@ -66,9 +66,8 @@ namespace TalnoVo.CatalogModel.Part
         static public bool HasMetka<TKatItem>(this TKatItem anItem)
             where TKatItem : IKatItem
         {
-            // Variants with Z_, S_, R_ and H_ prefixes are listed one by one. Some variants of a
-            // family are absent, for example S_RozdzMieszkPoj and S_RuraFlex, so those reach the
-            // throwing default.
+            // Variants with Z_, S_, R_ and H_ prefixes are listed one by one, as RecordType holds
+            // them; some families have no S_ variant (there is no S_RozdzMieszkPoj or S_RuraFlex).
             switch (anItem.KatItemRecordType)
             {
                 case RecordType.Akcesorium:
