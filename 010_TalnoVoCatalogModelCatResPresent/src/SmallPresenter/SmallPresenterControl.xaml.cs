@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Interop;
@@ -228,7 +227,7 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter.SmallPresenter
 				}
 				finally
 				{
-					DeleteObject(hBitmap);
+					TalnoVo.WinUtils.WinAPI.gdi32.DeleteObject(hBitmap);
 				}
 			}
 			else
@@ -239,9 +238,5 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter.SmallPresenter
 			// when the item has an XPS resource.
 			HasXPS = Messenger != null && CatResProvider != null && !string.IsNullOrEmpty(CatResProvider.GetXpsResName(MetkaForGraphicalHelp));
 		}
-
-		[DllImport("gdi32.dll")]
-		[return: MarshalAs(UnmanagedType.Bool)]
-		private static extern bool DeleteObject(IntPtr hObject);
 	}
 }
