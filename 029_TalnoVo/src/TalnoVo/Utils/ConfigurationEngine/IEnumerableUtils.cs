@@ -40,10 +40,7 @@ namespace TalnoVo.Utils.ConfigurationEngine
 		private static bool LinqImplementationOfSequenceEqual(IEnumerable anE1, IEnumerable anE2)
 		{
 			IEnumerator lE1 = anE1.GetEnumerator();
-			// Reset may throw on enumerators that do not support it, such as iterator methods.
-			lE1.Reset();
 			IEnumerator lE2 = anE2.GetEnumerator();
-			lE2.Reset();
 			while (lE1.MoveNext())
 			{
 				if (lE2.MoveNext() == false || object.Equals(lE1.Current, lE2.Current) == false)
