@@ -14,7 +14,7 @@ namespace TalnoVo.Core.IO
   /// binding.
   /// </summary>
   [ComVisible(true)]
-  [Guid("EFFC7565-3698-4B75-BA0E-600E073DFDE4")]
+  [Guid("0EC56AB2-E4E9-4445-B6C9-7FE2B6B4369C")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface ICOMByteArrayStream
   {
