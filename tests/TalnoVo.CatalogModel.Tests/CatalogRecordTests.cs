@@ -56,5 +56,16 @@ namespace TalnoVo.CatalogModel.Tests
             Read(izolacyjna, 1, Struct<PlytaIzolacyjna_1>("Nazwa", "P2", "Flagi", 1u));
             Assert.Equal("P2", izolacyjna.NazwaDoTabelki);
         }
+
+        [Fact]
+        public void WellSize_KeepsTheMandatoryAccessoriesOfItsRecord10()
+        {
+            var size = new StudzienkaWielkoscInternal();
+            var data = Bytes(Struct<OdwDoAkcesorium_1>("IleElementow", 1)).Concat(Bytes(Struct<OdwOdwolanie_1>("Metka", 123456789, "Ilosc", 2000))).ToArray();
+            size.ReadRecordPart(10, (uint)data.Length, new BinaryReader(new MemoryStream(data), Encoding.Unicode));
+            var akc = Assert.Single(size.AkcObowiazkowe.SelectMany(a => a.Odwolanie));
+            Assert.Equal(123456789, akc.Metka);
+            Assert.Equal(2.0, akc.Ilosc);
+        }
     }
 }

@@ -53,9 +53,12 @@ namespace TalnoVo.CatalogModel.Part
                         Wysokosc = rec.Wysokosc / 1000.0;
                         return true;
                     }
+                case 10:
+                    {
+                        AkcObowiazkowe.Add((IOdwDoAkcesorium)new OdwDoAkcesoriumInternal(aCoTo, aSize, aStreamReader));
+                        return true;
+                    }
             }
-            // Only record 1 is handled; accessory records return false, so AkcObowiazkowe stays
-            // empty.
             return false;
         }
 
