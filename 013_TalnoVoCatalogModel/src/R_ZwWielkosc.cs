@@ -151,8 +151,8 @@ namespace TalnoVo.CatalogModel
                     Gobl = Units.CalculateToSiUnit(((double)zwWielkosc_1.Gobl / 1000.0), Core.UnitSystem.UnitID.KilogramOnSecond);
                     Gmin = Units.CalculateToSiUnit(((double)zwWielkosc_1.Gmin / 1000.0), Core.UnitSystem.UnitID.KilogramOnSecond);
                     Gmax = Units.CalculateToSiUnit(((double)zwWielkosc_1.Gmax / 1000.0), Core.UnitSystem.UnitID.KilogramOnSecond);
-                    // Noise pressure drop is scaled by 1/1000 and converted from decibels.
-                    DeltaPSzum = Units.CalculateToSiUnit(((double)zwWielkosc_1.DeltaPSzum / 1000.0), Core.UnitSystem.UnitID.Decible);
+                    // Noise pressure drop is scaled by 1/1000 and converted from pascals.
+                    DeltaPSzum = Units.CalculateToSiUnit(((double)zwWielkosc_1.DeltaPSzum / 1000.0), Core.UnitSystem.UnitID.Pascal);
                     WsplczSzum = ((double)zwWielkosc_1.WsplczSzum / 1000.0);
                     // A plain thousandths value that is not passed through Units. For example,
                     // 1250 gives 1.25.

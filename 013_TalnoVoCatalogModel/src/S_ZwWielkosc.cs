@@ -157,8 +157,8 @@ namespace TalnoVo.CatalogModel
                     Gmin = Units.CalculateToSiUnit(((double)zwWielkosc_1.Gmin / 1000.0), Core.UnitSystem.UnitID.KilogramOnSecond);
                     Gmax = Units.CalculateToSiUnit(((double)zwWielkosc_1.Gmax / 1000.0), Core.UnitSystem.UnitID.KilogramOnSecond);
                     // Noise pressure drop uses the same thousandths scaling, converted from
-                    // decibels.
-                    DeltaPSzum = Units.CalculateToSiUnit(((double)zwWielkosc_1.DeltaPSzum / 1000.0), Core.UnitSystem.UnitID.Decible);
+                    // pascals.
+                    DeltaPSzum = Units.CalculateToSiUnit(((double)zwWielkosc_1.DeltaPSzum / 1000.0), Core.UnitSystem.UnitID.Pascal);
                     // A plain ratio in thousandths that is not passed through Units.
                     WsplczSzum = ((double)zwWielkosc_1.WsplczSzum / 1000.0);
                     return true;
