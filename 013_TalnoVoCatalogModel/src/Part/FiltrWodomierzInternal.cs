@@ -247,7 +247,7 @@ namespace TalnoVo.CatalogModel.Part
     #region IRecordCorrector
 
     /// <summary>
-    /// Builds the display name from the diameter, the nominal flow label, Gnom and a length unit
+    /// Builds the display name from the diameter, the nominal flow label, Gnom and the m3/h unit
     /// symbol, and overwrites any earlier Nazwa.
     /// </summary>
     public void CorrectReadedRecord(IKatalog aOwner)
