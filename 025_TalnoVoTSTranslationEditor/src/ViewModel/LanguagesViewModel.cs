@@ -72,12 +72,12 @@ namespace TalnoVo.TS.TranslationEditor.ViewModel
 
             try
             {
-                LanguageData[] lRemoteData = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.GetLanguagesAsync());
-
-                // The busy state is released in finally so a failure while rebuilding the list
-                // cannot leave the owner busy for good.
+                // The busy state is released in finally so a failed fetch or a failure while
+                // rebuilding the list cannot leave the owner busy for good.
                 try
                 {
+                    LanguageData[] lRemoteData = await RemoteHandler.ExecuteFacadeServiceOperationAsync(c => c.GetLanguagesAsync());
+
                     if (toSelectId == null)
                     {
                         toSelectId = SelectedView?.Id;
