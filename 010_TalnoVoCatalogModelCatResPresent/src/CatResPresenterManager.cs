@@ -109,11 +109,10 @@ namespace TalnoVo.CatalogModel.CatRes.Presenter
 					// before it is removed.
 					CleanupCurrentXps(presenterViewerInterface);
 
-					// GetTempFileName creates an empty file, and the ".{name}.xps" suffix makes a
-					// second path beside it. Only that second path is stored, so only that file is
-					// ever deleted.
+					// A random name in the temp folder plus a ".{name}.xps" suffix. The random name
+					// creates no file, so the stored copy is the only file to delete.
 					_currentTmpXpsPath = string.Format("{0}.{1}.xps",
-																							Path.GetTempFileName(),
+																							Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()),
 																							_catResProvider.GetXpsResName(aMetka));
 
 					try
