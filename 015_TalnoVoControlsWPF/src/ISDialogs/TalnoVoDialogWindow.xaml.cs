@@ -43,7 +43,9 @@ namespace TalnoVo.Controls.WPF.ISDialogs
 			TalnoVoDialogViewModel talnovoDialogViewModel = (TalnoVoDialogViewModel)((TalnoVoDialogWindow)sender).DataContext;
 			if (talnovoDialogViewModel?.ButtonCommands != null)
 			{
-				switch (talnovoDialogViewModel.ResultDialog)
+				// The do-not-show-again flag is only reported to the caller; the action follows the button.
+				ISDialogButtonsKind resultDialog = talnovoDialogViewModel.ResultDialog & ~ISDialogButtonsKind.DoNotShowMessageAnyMore;
+				switch (resultDialog)
 				{
 					case ISDialogButtonsKind.Cancel:
 					case ISDialogButtonsKind.NoButton:
@@ -56,7 +58,7 @@ namespace TalnoVo.Controls.WPF.ISDialogs
 					case ISDialogButtonsKind.Ignore:
 					case ISDialogButtonsKind.YesToAll:
 					case ISDialogButtonsKind.NoToAll:
-						talnovoDialogViewModel.ButtonCommands.ExecuteAction(talnovoDialogViewModel.ResultDialog);
+						talnovoDialogViewModel.ButtonCommands.ExecuteAction(resultDialog);
 						break;
 				}
 			}
