@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.Windows;
 using TalnoVo.Controls.WPF.ISDialogs;
 using TalnoVo.Controls.WPF.ISDialogs.InputText;
@@ -24,6 +27,49 @@ namespace TalnoVo.Controls.WPF.Tests
 
 			vm.IsConfirmationMessageDisabled = true;
 			Assert.Equal(ISDialogButtonsKind.Cancel | ISDialogButtonsKind.DoNotShowMessageAnyMore, vm.ResultDialog);
+		}
+
+		private class RecordingCommands : IButtonCommands
+		{
+			public readonly List<ISDialogButtonsKind> Executed = new List<ISDialogButtonsKind>();
+			public void ExecuteAction(ISDialogButtonsKind aButtonKind) => Executed.Add(aButtonKind);
+			public bool CanExecuteAction(ISDialogButtonsKind aButtonKind) => true;
+		}
+
+		// The dialog is a WPF Window, shown on an STA thread.
+		[NeedsWpfFact]
+		public void DialogWindow_RunsTheButtonsAction_AlsoWithDoNotShowAgainTicked()
+		{
+			Exception error = null;
+			var thread = new Thread(() =>
+			{
+				try
+				{
+					Assert.Equal(new[] { ISDialogButtonsKind.Ok }, CloseDialogWithDoNotShowAgain(vm => vm.Buttons[0].SetResult.Execute(null)));
+					Assert.Equal(new[] { ISDialogButtonsKind.Cancel }, CloseDialogWithDoNotShowAgain(vm => { }));
+				}
+				catch (Exception e) { error = e; }
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			Assert.Null(error);
+		}
+
+		private static ISDialogButtonsKind[] CloseDialogWithDoNotShowAgain(Action<TalnoVoDialogViewModel> aPress)
+		{
+			var commands = new RecordingCommands();
+			var wnd = new TalnoVoDialogWindow();
+			var vm = new TalnoVoDialogViewModel(wnd.Close, new[] { ISDialogButtonsKind.Ok, ISDialogButtonsKind.Cancel }, null,
+				commands, "Title", MessageBoxImage.None, 0, true, false, true) { IsConfirmationMessageDisabled = true };
+			wnd.DataContext = vm;
+			wnd.Show();
+			aPress(vm);
+			if (wnd.IsVisible)
+				wnd.Close();
+
+			Assert.True((vm.ResultDialog & ISDialogButtonsKind.DoNotShowMessageAnyMore) != 0);
+			return commands.Executed.ToArray();
 		}
 
 		[Fact]
