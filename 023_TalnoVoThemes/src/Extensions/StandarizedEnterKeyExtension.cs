@@ -10,17 +10,19 @@ namespace TalnoVo.Themes.Extensions
 		/// </summary>
 		public static readonly DependencyProperty EnabledProperty =
 			DependencyProperty.RegisterAttached("Enabled", typeof(bool), typeof(FrameworkElement),
-				new PropertyMetadata(false));
+				new PropertyMetadata(false, EnabledChanged));
 
 		public static void SetEnabled(UIElement element, bool value)
 		{
-			// Stops a repeated true from adding the handler twice, which would move focus two
-			// steps per Enter press.
-			if (GetEnabled(element) == value)
-				return;
-
             element.SetValue(EnabledProperty, value);
-            if (value)
+		}
+
+		private static void EnabledChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			// Runs only when the value changes, so a repeated true does not add the handler twice,
+			// which would move focus two steps per Enter press.
+			UIElement element = (UIElement)d;
+            if ((bool)e.NewValue)
                 element.KeyDown += UIElementKeyDown;
             else
                 element.KeyDown -= UIElementKeyDown;
