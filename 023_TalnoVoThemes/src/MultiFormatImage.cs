@@ -115,9 +115,11 @@ namespace TalnoVo.Themes
 
         private void LoadImage(Stream aStream)
         {
+            // OnLoad decodes everything now, so the frames outlive the stream, which the caller
+            // may dispose right after this call.
             var decoder = BitmapDecoder.Create(aStream,
                                                BitmapCreateOptions.None,
-                                               BitmapCacheOption.None);
+                                               BitmapCacheOption.OnLoad);
             
             if (!decoder.Frames.Any())
             {

@@ -1,0 +1,42 @@
+using System;
+using System.Threading;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using Xunit;
+
+namespace TalnoVo.Themes.Tests
+{
+	public class MultiFormatImageTests
+	{
+		private static void RunOnSta(Action anAction)
+		{
+			Exception error = null;
+			var thread = new Thread(() =>
+			{
+				try { anAction(); }
+				catch (Exception e) { error = e; }
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			Assert.Null(error);
+		}
+
+		// Icons decode with WPF's BitmapDecoder.
+		[NeedsWpfFact]
+		public void IconFromResources_CanBeDrawnAfterLoading()
+		{
+			RunOnSta(() =>
+			{
+				// Registers the pack:// scheme that the icon URIs use.
+				Assert.Equal("pack", System.IO.Packaging.PackUriHelper.UriSchemePack);
+				var icon = (BitmapSource)Icons.Instance.GetIcon("pro/CD.ico", 32, 32);
+
+				var pixels = new FormatConvertedBitmap(icon, PixelFormats.Bgra32, null, 0);
+				var data = new byte[pixels.PixelWidth * pixels.PixelHeight * 4];
+				pixels.CopyPixels(data, pixels.PixelWidth * 4, 0);
+				Assert.Contains(data, b => b != 0);
+			});
+		}
+	}
+}
