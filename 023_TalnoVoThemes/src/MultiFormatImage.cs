@@ -115,20 +115,20 @@ namespace TalnoVo.Themes
 
         private void LoadImage(Stream aStream)
         {
-            // OnLoad decodes everything now, so the frames outlive the stream, which the caller
-            // may dispose right after this call.
-            var decoder = BitmapDecoder.Create(aStream,
-                                               BitmapCreateOptions.None,
-                                               BitmapCacheOption.OnLoad);
-            
-            if (!decoder.Frames.Any())
-            {
-                _iconStatus = IconStatus.FailedOnLoad;
-                return;
-            }
-
             try
             {
+                // OnLoad decodes everything now, so the frames outlive the stream, which the caller
+                // may dispose right after this call.
+                var decoder = BitmapDecoder.Create(aStream,
+                                                   BitmapCreateOptions.None,
+                                                   BitmapCacheOption.OnLoad);
+
+                if (!decoder.Frames.Any())
+                {
+                    _iconStatus = IconStatus.FailedOnLoad;
+                    return;
+                }
+
                 //
                 // Check if the images have a size which we can handle fastly
                 // 
@@ -173,6 +173,10 @@ namespace TalnoVo.Themes
                 _iconStatus = IconStatus.FailedOnLoad;
             }
             catch (IOException)
+            {
+                _iconStatus = IconStatus.FailedOnLoad;
+            }
+            catch (NotSupportedException)
             {
                 _iconStatus = IconStatus.FailedOnLoad;
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Threading;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
@@ -36,6 +37,16 @@ namespace TalnoVo.Themes.Tests
 				var data = new byte[pixels.PixelWidth * pixels.PixelHeight * 4];
 				pixels.CopyPixels(data, pixels.PixelWidth * 4, 0);
 				Assert.Contains(data, b => b != 0);
+			});
+		}
+
+		[NeedsWpfFact]
+		public void IconWithBadData_GivesNoImage()
+		{
+			RunOnSta(() =>
+			{
+				var picture = new PictureDataType { PictureType = "ICO", PictureData = Convert.ToBase64String(Encoding.ASCII.GetBytes("no icon here")) };
+				Assert.Null(new CustomerInfo().ExtractPicture(picture, 16));
 			});
 		}
 	}

@@ -105,8 +105,8 @@ namespace TalnoVo.Themes.Logos
                 Uri uri = TalnoVo.Themes.Icons.IconNameToUriPath(iconName);
                 try
                 {
-                    // Only IOException marks the load as failed. Any other exception goes to the
-                    // caller.
+                    // A missing resource (IOException) marks the load as failed here; bad image
+                    // data is marked by Load(stream). Any other exception goes to the caller.
                     using (Stream stream = Application.GetResourceStream(uri).Stream)
                     {
                         Load(stream);
@@ -122,14 +122,14 @@ namespace TalnoVo.Themes.Logos
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Load(System.IO.Stream stream)
         {
-            System.Windows.Media.Imaging.BitmapDecoder decoder = System.Windows.Media.Imaging.BitmapDecoder.Create(stream, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.OnLoad);
-            if (!System.Linq.Enumerable.Any(decoder.Frames))
-            {
-                status = TalnoVo.Themes.IconStatus.FailedOnLoad;
-                return;
-            }
             try
             {
+                System.Windows.Media.Imaging.BitmapDecoder decoder = System.Windows.Media.Imaging.BitmapDecoder.Create(stream, System.Windows.Media.Imaging.BitmapCreateOptions.None, System.Windows.Media.Imaging.BitmapCacheOption.OnLoad);
+                if (!System.Linq.Enumerable.Any(decoder.Frames))
+                {
+                    status = TalnoVo.Themes.IconStatus.FailedOnLoad;
+                    return;
+                }
                 // Standard mode needs every frame to be square and of a listed size. This
                 // guarantees sizeIndex is never -1 below.
                 if (System.Linq.Enumerable.All(decoder.Frames, l => l.PixelWidth == l.PixelHeight && !(IndexOfStandardSize(l.PixelWidth) < 0)))
@@ -166,6 +166,10 @@ namespace TalnoVo.Themes.Logos
                 status = TalnoVo.Themes.IconStatus.FailedOnLoad;
             }
             catch (System.IO.IOException)
+            {
+                status = TalnoVo.Themes.IconStatus.FailedOnLoad;
+            }
+            catch (System.NotSupportedException)
             {
                 status = TalnoVo.Themes.IconStatus.FailedOnLoad;
             }
