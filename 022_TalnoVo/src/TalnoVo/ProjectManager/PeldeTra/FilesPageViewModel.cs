@@ -1,6 +1,7 @@
 namespace TalnoVo.ProjectManager.PeldeTra
 {
 	using System;
+	using System.Collections.Concurrent;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
 	using System.ComponentModel.Composition;
@@ -78,7 +79,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			_files = new ObservableCollection<FileViewModel>();
 		}
 
-		private static IDictionary<string, IFileType> CreateFileTypesDictionary(FilesPageViewModel aFileTypesOwner, OpenFilesManager anOpenFilesManager)
+		private static ConcurrentDictionary<string, IFileType> CreateFileTypesDictionary(FilesPageViewModel aFileTypesOwner, OpenFilesManager anOpenFilesManager)
 			{
 				string[] supportedLookupFileTypes = new[] 
 			{
@@ -116,14 +117,14 @@ namespace TalnoVo.ProjectManager.PeldeTra
 						result.Add(fileType, fileTypeObject);
 					}
 				}
-				return result;
+				return new ConcurrentDictionary<string, IFileType>(result);
 			}
 
 		/// <summary>
 		/// Built lazily because OpenFilesManager is injected by MEF after construction and must be
 		/// set before the first use.
 		/// </summary>
-		private IDictionary<string, IFileType> FileTypes => _fileTypes ?? (_fileTypes = CreateFileTypesDictionary(this, OpenFilesManager));
+		private ConcurrentDictionary<string, IFileType> FileTypes => _fileTypes ?? (_fileTypes = CreateFileTypesDictionary(this, OpenFilesManager));
 
 		public FolderBaseViewModel ActiveFolder
 		{
@@ -300,7 +301,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 									  var fileType = new KnownFileType(extLower);
 									  if (!cancellationToken.IsCancellationRequested)
 									  {
-										  FileTypes.Add(extLower, fileType);
+										  FileTypes.TryAdd(extLower, fileType);
 									  }
 								  }
 							  }
@@ -418,7 +419,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			if (fileType == null)
 			{
 				fileType = new KnownFileType(key);
-				FileTypes.Add(key, fileType);
+				fileType = FileTypes.GetOrAdd(key, fileType);
 			}
 			// This needs a live token source, so it is only valid while a read is in progress or
 			// after one has started; with no active folder the source is null.
@@ -585,7 +586,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 
 		#endregion //PreviewMouseDownHandler
 
-		private IDictionary<string, IFileType> _fileTypes;
+		private ConcurrentDictionary<string, IFileType> _fileTypes;
 
 		public void StartDrag(DragInfo dragInfo)
 		{
