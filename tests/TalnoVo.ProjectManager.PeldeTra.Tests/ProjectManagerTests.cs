@@ -120,6 +120,29 @@ namespace TalnoVo.ProjectManager.PeldeTra.Tests
 		}
 
 		[Fact]
+		public void Locations_ARefreshKeepsTheLoadedSubfolders()
+		{
+			Make(@"data/a/x.txt", @"loc/b/y.txt");
+			var settings = new SettingsProvider();
+			var locations = new FolderBaseViewModel[] {
+				new DefaultFolderLocationViewModel(Path.Combine(_dir, "data"), new Messenger(), settings, null, 1),
+				new FolderLocationViewModel(new FileLocationSettings { Path = Path.Combine(_dir, "loc") }, settings, null, 1) };
+			foreach (var location in locations)
+			{
+				// Loaded subfolders are swapped in on the dispatcher, which is missing here, so one is added by hand.
+				var sub = new FolderViewModel(Directory.GetDirectories(location.Path).Single(), location.Path, location, 2);
+				location.AddChild(sub);
+				var children = location.Children;
+
+				// A change in the folder reloads it through the same call as the first load.
+				location.ForceLoadChildren();
+
+				Assert.Same(children, location.Children);
+				Assert.Same(sub, location.Children.Single());
+			}
+		}
+
+		[Fact]
 		public void Files_ProjectBackupsAreATypeOfTheirOwn()
 		{
 			var extension = typeof(FilesPageViewModel).GetMethod("GetExtensionWithIsProjBak", BindingFlags.NonPublic | BindingFlags.Static);

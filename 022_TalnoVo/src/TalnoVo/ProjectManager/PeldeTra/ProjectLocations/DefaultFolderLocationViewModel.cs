@@ -44,8 +44,12 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 		protected override void LoadChildren()
 		{
 			// This replaces the DummyChild placeholder collection with an empty one before the
-			// base class fills in the real children.
-			Children = new ObservableCollection<FolderBaseViewModel>();
+			// base class fills in the real children; on a refresh the loaded children are kept
+			// for the base class to reuse.
+			if (HasDummyChild)
+			{
+				Children = new ObservableCollection<FolderBaseViewModel>();
+			}
 
 			base.LoadChildren();
 		}

@@ -35,8 +35,12 @@ namespace TalnoVo.ProjectManager.PeldeTra.ProjectLocations
 
 		protected override void LoadChildren()
 		{
-			// A fresh collection drops the dummy child before the base load fills it in.
-			Children = new ObservableCollection<FolderBaseViewModel>();
+			// A fresh collection drops the dummy child before the base load fills it in; on a
+			// refresh the loaded children are kept for the base load to reuse.
+			if (HasDummyChild)
+			{
+				Children = new ObservableCollection<FolderBaseViewModel>();
+			}
 			base.LoadChildren();
 		}
 
