@@ -188,7 +188,9 @@ namespace TalnoVo.ProjectManager.PeldeTra
 							 {
 								 if (CanBeVisibleInProjectManager(anArgs.FullPath))
 								 {
-									 FileViewModel fileViewModel = CreateFileViewModel(anArgs.FullPath);
+									 // This needs a live token source, so it is only valid while a read is in
+									 // progress or after one has started; with no active folder the source is null.
+									 FileViewModel fileViewModel = CreateFileViewModel(anArgs.FullPath, _readFolderContentsCancellationTokenSource.Token);
 									 _files.Insert(FindProperIndex(fileViewModel), fileViewModel);
 								 }
 							 }
@@ -314,7 +316,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 							  IEnumerable<FileViewModel> fvms = Directory.EnumerateFiles(activeFolderPath)
 								 .Where(f => !string.IsNullOrEmpty(GetExtensionWithIsProjBak(f)))
 								 .Where(f => CanBeVisibleInProjectManager(f))
-								 .Select(CreateFileViewModel)
+								 .Select(f => CreateFileViewModel(f, cancellationToken))
 								 .OrderBy(fvm => fvm);
 							  // Files are handed to the UI in batches of 20, each added on the
 							  // dispatcher at ApplicationIdle priority while this worker waits, so
@@ -410,7 +412,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 			return i;
 		}
 
-		private FileViewModel CreateFileViewModel(string aFileName)
+		private FileViewModel CreateFileViewModel(string aFileName, CancellationToken aCancellationToken)
 		{
 			IFileType fileType;
 			var fileNameExt = GetExtensionWithIsProjBak(aFileName);
@@ -421,9 +423,7 @@ namespace TalnoVo.ProjectManager.PeldeTra
 				fileType = new KnownFileType(key);
 				fileType = FileTypes.GetOrAdd(key, fileType);
 			}
-			// This needs a live token source, so it is only valid while a read is in progress or
-			// after one has started; with no active folder the source is null.
-			return new FileViewModel(aFileName, fileType, Messenger, _readFolderContentsCancellationTokenSource.Token);
+			return new FileViewModel(aFileName, fileType, Messenger, aCancellationToken);
 		}
 
 		private void StartFileSystemWatcher()
