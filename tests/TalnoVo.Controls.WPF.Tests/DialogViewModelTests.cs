@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Windows;
 using TalnoVo.Controls.WPF.ISDialogs;
 using TalnoVo.Controls.WPF.ISDialogs.InputText;
@@ -40,20 +39,11 @@ namespace TalnoVo.Controls.WPF.Tests
 		[NeedsWpfFact]
 		public void DialogWindow_RunsTheButtonsAction_AlsoWithDoNotShowAgainTicked()
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
+			StaThread.Run(() =>
 			{
-				try
-				{
-					Assert.Equal(new[] { ISDialogButtonsKind.Ok }, CloseDialogWithDoNotShowAgain(vm => vm.Buttons[0].SetResult.Execute(null)));
-					Assert.Equal(new[] { ISDialogButtonsKind.Cancel }, CloseDialogWithDoNotShowAgain(vm => { }));
-				}
-				catch (Exception e) { error = e; }
+				Assert.Equal(new[] { ISDialogButtonsKind.Ok }, CloseDialogWithDoNotShowAgain(vm => vm.Buttons[0].SetResult.Execute(null)));
+				Assert.Equal(new[] { ISDialogButtonsKind.Cancel }, CloseDialogWithDoNotShowAgain(vm => { }));
 			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
 		}
 
 		private static ISDialogButtonsKind[] CloseDialogWithDoNotShowAgain(Action<TalnoVoDialogViewModel> aPress)

@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using TalnoVo.Controls.WPF.ExceptionHandling;
 using Xunit;
 
@@ -11,16 +10,7 @@ namespace TalnoVo.Controls.WPF.Tests
 		[NeedsWpfFact]
 		public void ContinueWork_ClosesTheErrorWindowWithContinueChosen_WhereWorkCanGoOn()
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				try { ChooseContinueWork(); }
-				catch (Exception e) { error = e; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
+			StaThread.Run(ChooseContinueWork);
 		}
 
 		private static void ChooseContinueWork()

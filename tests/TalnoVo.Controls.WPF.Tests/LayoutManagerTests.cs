@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -38,16 +37,7 @@ namespace TalnoVo.Controls.WPF.Tests
 		[NeedsWpfFact]
 		public void SavedAndRestoredLayout_GivesTheSameModulePlacement()
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				try { SaveAndRestore(); }
-				catch (Exception e) { error = e; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
+			StaThread.Run(SaveAndRestore);
 		}
 
 		private static void SaveAndRestore()

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Threading;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Xunit;
@@ -9,25 +8,11 @@ namespace TalnoVo.Themes.Tests
 {
 	public class MultiFormatImageTests
 	{
-		private static void RunOnSta(Action anAction)
-		{
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				try { anAction(); }
-				catch (Exception e) { error = e; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
-		}
-
 		// Icons decode with WPF's BitmapDecoder.
 		[NeedsWpfFact]
 		public void IconFromResources_CanBeDrawnAfterLoading()
 		{
-			RunOnSta(() =>
+			StaThread.Run(() =>
 			{
 				// Registers the pack:// scheme that the icon URIs use.
 				Assert.Equal("pack", System.IO.Packaging.PackUriHelper.UriSchemePack);
@@ -43,7 +28,7 @@ namespace TalnoVo.Themes.Tests
 		[NeedsWpfFact]
 		public void IconWithBadData_GivesNoImage()
 		{
-			RunOnSta(() =>
+			StaThread.Run(() =>
 			{
 				var picture = new PictureDataType { PictureType = "ICO", PictureData = Convert.ToBase64String(Encoding.ASCII.GetBytes("no icon here")) };
 				Assert.Null(new CustomerInfo().ExtractPicture(picture, 16));

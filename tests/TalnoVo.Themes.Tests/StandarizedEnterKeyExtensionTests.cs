@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -22,30 +21,21 @@ namespace TalnoVo.Themes.Tests
 		[NeedsWpfFact]
 		public void Enabled_TakesOverEnter_AlsoWhenSetWithoutSetEnabled()
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
+			StaThread.Run(() =>
 			{
-				try
+				var border = new Border();
+				Func<bool> pressEnter = () =>
 				{
-					var border = new Border();
-					Func<bool> pressEnter = () =>
-					{
-						var args = new KeyEventArgs(Keyboard.PrimaryDevice, new TestPresentationSource(), 0, Key.Enter) { RoutedEvent = Keyboard.KeyDownEvent };
-						border.RaiseEvent(args);
-						return args.Handled;
-					};
-					border.SetValue(StandarizedEnterKeyExtension.EnabledProperty, true);
-					Assert.True(pressEnter());
+					var args = new KeyEventArgs(Keyboard.PrimaryDevice, new TestPresentationSource(), 0, Key.Enter) { RoutedEvent = Keyboard.KeyDownEvent };
+					border.RaiseEvent(args);
+					return args.Handled;
+				};
+				border.SetValue(StandarizedEnterKeyExtension.EnabledProperty, true);
+				Assert.True(pressEnter());
 
-					StandarizedEnterKeyExtension.SetEnabled(border, false);
-					Assert.False(pressEnter());
-				}
-				catch (Exception e) { error = e; }
+				StandarizedEnterKeyExtension.SetEnabled(border, false);
+				Assert.False(pressEnter());
 			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
 		}
 	}
 }
