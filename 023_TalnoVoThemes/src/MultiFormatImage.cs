@@ -162,8 +162,9 @@ namespace TalnoVo.Themes
                             _imageBySize[sizeIndex] = frame;
                         }
                     }
-                    else
+                    else if (_imageBySize == null)
                     {
+                        // Keep only the first frame, which has the deepest colour.
                         _imageBySize = new ImageSource[] { frame };
                     }
                 }

@@ -26,6 +26,23 @@ namespace TalnoVo.Themes.Tests
 		}
 
 		[NeedsWpfFact]
+		public void IconOfCustomSize_KeepsTheDeepestFrame()
+		{
+			StaThread.Run(() =>
+			{
+				// The decoder reads the format from the data; a TIFF keeps each frame's own depth.
+				var encoder = new TiffBitmapEncoder();
+				encoder.Frames.Add(BitmapFrame.Create(BitmapSource.Create(20, 20, 96, 96, PixelFormats.Bgra32, null, new byte[20 * 20 * 4], 20 * 4)));
+				encoder.Frames.Add(BitmapFrame.Create(BitmapSource.Create(20, 20, 96, 96, PixelFormats.Gray8, null, new byte[20 * 20], 20)));
+				var data = new System.IO.MemoryStream();
+				encoder.Save(data);
+
+				var picture = new PictureDataType { PictureType = "ICO", PictureData = Convert.ToBase64String(data.ToArray()) };
+				Assert.Equal(32, ((BitmapSource)new CustomerInfo().ExtractPicture(picture, 20)).Format.BitsPerPixel);
+			});
+		}
+
+		[NeedsWpfFact]
 		public void IconWithBadData_GivesNoImage()
 		{
 			StaThread.Run(() =>

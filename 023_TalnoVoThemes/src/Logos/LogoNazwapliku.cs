@@ -153,10 +153,9 @@ namespace TalnoVo.Themes.Logos
                             images[sizeIndex] = frame;
                         }
                     }
-                    else
+                    else if ((object)images == null)
                     {
-                        // Each frame replaces the last one, so the frame with the lowest bit depth
-                        // is the one kept.
+                        // Only the first frame is kept, which has the highest bit depth.
                         images = new System.Windows.Media.ImageSource[] { frame };
                     }
                 }
