@@ -5,11 +5,11 @@ using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using GalaSoft.MvvmLight.Messaging;
 using TalnoVo.Controls.WPF;
+using TalnoVo.Controls.WPF.Tests;
 using TalnoVo.Infrastructure;
 using TalnoVo.Infrastructure.Interfaces;
 using TalnoVo.Infrastructure.MessageDefinitions;
@@ -81,16 +81,7 @@ namespace TalnoVo.HelpSystem.Part.Tests
 		[NeedsWpfFact]
 		public void HelpContextQuery_IsAnsweredWithTheKeyAboveTheFocusedElement()
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				try { QueryFocusedElement(); }
-				catch (Exception e) { error = e; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			thread.Join();
-			Assert.Null(error);
+			StaThread.Run(QueryFocusedElement);
 		}
 
 		private static void QueryFocusedElement()

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using TalnoVo.Controls.WPF.Tests;
 using Xunit;
 
 namespace TalnoVo.Themes.Tests

@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using TalnoVo.Themes.Extensions;
+using TalnoVo.Controls.WPF.Tests;
 using Xunit;
 
 namespace TalnoVo.Themes.Tests
